@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Data;
@@ -129,6 +130,23 @@ namespace Core.TelreNex.Client.Report
             }
         }
 
+
+        /// <summary>
+        ///  新增：记录编辑区域的来源、生产产线、铸机号、重量
+        /// </summary>
+        private void addM()
+        {
+            ArrayList arrlst = new ArrayList();
+            arrlst.Add(Convert.ToString(this.cmb_LY.Value));
+            arrlst.Add(Convert.ToString(this.cmd_CX.Value));
+            arrlst.Add(Convert.ToString(this.Cmb_ZJ.Value));
+            arrlst.Add(this.txt_ZL.Text.Trim());
+            arrlst.Add(Environment.UserName);
+            string strMessage = "";
+            ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "InsertRSXX", new object[] { arrlst }, ref strMessage);
+            if (strMessage != "")
+                MessageBox.Show(strMessage);
+        }
 
         /// <summary>
         ///  保存

@@ -392,6 +392,7 @@ namespace Core.TelreNex.Client.Report
             this.cedkczt.Size = new System.Drawing.Size(73, 20);
             this.cedkczt.TabIndex = 22;
             this.cedkczt.Text = "库存状态";
+            this.cedkczt.CheckedChanged += new System.EventHandler(this.cedkczt_CheckedChanged);
             // 
             // ucmeState
             // 

@@ -1,0 +1,8 @@
+// Stand-in for the client's print module Core.TelreNex.Client.Print: forms import the namespace
+// and call nothing from it, so it holds only this marker.
+namespace Core.TelreNex.Client.Print
+{
+    public static class PrintModule
+    {
+    }
+}

@@ -1,0 +1,169 @@
+// Stand-in for Infragistics.Win.UltraWinEditors: each editor is the WinForms control of the same role.
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public enum NumericType { Integer, Double, Decimal }
+
+    public class UltraTextEditor : TextBox, ISupportInitialize
+    {
+        private Appearance appearance;
+
+        public Appearance Appearance
+        {
+            get { return appearance ?? (appearance = new Appearance()); }
+            set { appearance = value; }
+        }
+
+        public object Value
+        {
+            get { return Text; }
+            set { Text = value == null ? "" : value.ToString(); }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class UltraCheckEditor : CheckBox, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class UltraComboEditor : ComboBox, ISupportInitialize
+    {
+        private readonly ValueListItemsCollection items = new ValueListItemsCollection();
+        private Appearance appearance;
+
+        public UltraComboEditor()
+        {
+            items.Changed = delegate
+            {
+                base.Items.Clear();
+                base.Items.AddRange(items.Cast<object>().ToArray());
+            };
+        }
+
+        public Appearance Appearance
+        {
+            get { return appearance ?? (appearance = new Appearance()); }
+            set { appearance = value; }
+        }
+
+        public new ValueListItemsCollection Items
+        {
+            get { return items; }
+        }
+
+        public new Infragistics.Win.DropDownStyle DropDownStyle
+        {
+            get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? Infragistics.Win.DropDownStyle.DropDownList : Infragistics.Win.DropDownStyle.DropDown; }
+            set { base.DropDownStyle = value == Infragistics.Win.DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
+        /// <summary>The chosen item's data value; the typed text where no item is chosen; null when empty.</summary>
+        public object Value
+        {
+            get
+            {
+                ValueListItem item = SelectedItem as ValueListItem;
+                if (item != null) return item.DataValue;
+                return base.DropDownStyle != ComboBoxStyle.DropDownList && Text != "" ? Text : null;
+            }
+            set
+            {
+                ValueListItem item = value == null ? null : items.FirstOrDefault(i => Equals(i.DataValue, value) || (i.DataValue != null && i.DataValue.ToString() == value.ToString()));
+                SelectedItem = item;
+                if (item == null && base.DropDownStyle != ComboBoxStyle.DropDownList) Text = value == null ? "" : value.ToString();
+            }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    {
+        private string maskInput;
+
+        public UltraDateTimeEditor()
+        {
+            Format = DateTimePickerFormat.Custom;
+            CustomFormat = "yyyy-MM-dd";
+        }
+
+        public new object Value
+        {
+            get { return base.Value; }
+            set { base.Value = value == null ? DateTime.Now : Convert.ToDateTime(value); }
+        }
+
+        public DateTime DateTime
+        {
+            get { return base.Value; }
+            set { base.Value = value; }
+        }
+
+        /// <summary>The input mask: "yyyy-mm-dd hh:mm" style masks show the time too.</summary>
+        public string MaskInput
+        {
+            get { return maskInput; }
+            set
+            {
+                maskInput = value;
+                CustomFormat = value != null && value.Contains("hh") ? (value.Contains("ss") ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd HH:mm") : "yyyy-MM-dd";
+            }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class UltraNumericEditor : NumericUpDown
+    {
+        private string maskInput;
+
+        public UltraNumericEditor()
+        {
+            Minimum = -999999999;
+            Maximum = 999999999;
+            base.Value = 0;
+        }
+
+        public NumericType NumericType { get; set; }
+
+        public new object Value
+        {
+            get { return NumericType == NumericType.Integer ? (object)(int)base.Value : NumericType == NumericType.Double ? (object)(double)base.Value : base.Value; }
+            set { base.Value = value == null || value is DBNull ? 0 : Convert.ToDecimal(value); }
+        }
+
+        public object MinValue
+        {
+            get { return Minimum; }
+            set { Minimum = Convert.ToDecimal(value); }
+        }
+
+        public object MaxValue
+        {
+            get { return Maximum; }
+            set { Maximum = Convert.ToDecimal(value); }
+        }
+
+        /// <summary>The input mask: the digits after the point set the decimal places.</summary>
+        public string MaskInput
+        {
+            get { return maskInput; }
+            set
+            {
+                maskInput = value;
+                int point = value == null ? -1 : value.IndexOf('.');
+                DecimalPlaces = point < 0 ? 0 : value.Length - point - 1;
+            }
+        }
+    }
+}

@@ -1,0 +1,490 @@
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid and UltraCombo on a WinForms DataGridView.
+// The bound table shows through a DataView; the first band of the designer layout is applied by key
+// (caption, hidden, width, format, order, check boxes); the label-only columns of a row layout show
+// as header lines above the columns they stand over; summaries show as a footer computed from the
+// rows; row filtering shows a filter box above each column.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class UltraGrid : Panel, ISupportInitialize
+    {
+        private const int LineHeight = 22;
+        private readonly DataGridView view;
+        private readonly Panel headerLines;
+        private readonly Panel filterRow;
+        private readonly Panel footer;
+        private object dataSource;
+        private DataView data;
+        private bool syncingFilters;
+
+        public UltraGrid()
+        {
+            DisplayLayout = new UltraGridLayout(this);
+            view = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                AutoGenerateColumns = false,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                BackgroundColor = SystemColors.Window,
+                ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize,
+            };
+            view.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            headerLines = new Panel { Dock = DockStyle.Top, Visible = false };
+            headerLines.Paint += PaintHeaderLines;
+            filterRow = new Panel { Dock = DockStyle.Top, Height = LineHeight, Visible = false };
+            footer = new Panel { Dock = DockStyle.Bottom, Visible = false };
+            footer.Paint += PaintFooter;
+            Controls.Add(view);
+            Controls.Add(filterRow);
+            Controls.Add(headerLines);
+            Controls.Add(footer);
+            view.Scroll += delegate { LayoutChanged(); };
+            view.ColumnWidthChanged += delegate { LayoutChanged(); };
+            view.ColumnDisplayIndexChanged += delegate { LayoutChanged(); };
+            view.Sorted += delegate { footer.Invalidate(); };
+        }
+
+        public UltraGridLayout DisplayLayout { get; private set; }
+
+        public RowsCollection Rows
+        {
+            get { return new RowsCollection(view); }
+        }
+
+        /// <summary>A DataSet (its first table), a DataTable or a DataView.</summary>
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                dataSource = value;
+                Bind(ResolveTable(value));
+            }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        /// <summary>Commits the cell being edited into the bound row.</summary>
+        public void UpdateData()
+        {
+            view.EndEdit();
+            if (data != null && view.CurrentRow != null && view.CurrentRow.DataBoundItem is DataRowView)
+                ((DataRowView)view.CurrentRow.DataBoundItem).EndEdit();
+        }
+
+        internal static DataTable ResolveTable(object source)
+        {
+            DataSet set = source as DataSet;
+            if (set != null) return set.Tables.Count > 0 ? set.Tables[0] : null;
+            DataView dataView = source as DataView;
+            return dataView != null ? dataView.Table : source as DataTable;
+        }
+
+        internal UltraGridBand Band
+        {
+            get { return DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null; }
+        }
+
+        /// <summary>The columns shown, left to right.</summary>
+        internal List<UltraGridColumn> ShownColumns
+        {
+            get { return view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => (UltraGridColumn)c.Tag).ToList(); }
+        }
+
+        /// <summary>The header lines as the export writes them: caption, first and last shown column.</summary>
+        internal List<List<Tuple<string, int, int>>> HeaderLineSpans()
+        {
+            List<UltraGridColumn> shown = ShownColumns;
+            List<List<Tuple<string, int, int>>> lines = new List<List<Tuple<string, int, int>>>();
+            if (Band == null) return lines;
+            foreach (List<UltraGridColumn> line in Band.HeaderLines)
+            {
+                List<Tuple<string, int, int>> spans = new List<Tuple<string, int, int>>();
+                foreach (UltraGridColumn label in line)
+                {
+                    List<int> under = Band.Under(label).Select(c => shown.IndexOf(c)).Where(i => i >= 0).ToList();
+                    if (under.Count > 0) spans.Add(Tuple.Create(label.Header.Caption.Trim(), under.Min(), under.Max()));
+                }
+                lines.Add(spans);
+            }
+            return lines;
+        }
+
+        /// <summary>The value of a summary over the rows shown, formatted by its DisplayFormat.</summary>
+        internal string SummaryText(SummarySettings summary)
+        {
+            if (data == null || !data.Table.Columns.Contains(summary.SourceColumnKey)) return "";
+            List<object> values = data.Cast<DataRowView>().Select(r => r[summary.SourceColumnKey]).Where(v => v != null && !(v is DBNull)).ToList();
+            object result;
+            switch (summary.SummaryType)
+            {
+                case SummaryType.Count:
+                    result = values.Count;
+                    break;
+                case SummaryType.Maximum:
+                    result = values.Count == 0 ? null : (object)values.Max(v => Convert.ToDecimal(v));
+                    break;
+                case SummaryType.Minimum:
+                    result = values.Count == 0 ? null : (object)values.Min(v => Convert.ToDecimal(v));
+                    break;
+                case SummaryType.Average:
+                    result = values.Count == 0 ? null : (object)values.Average(v => Convert.ToDecimal(v));
+                    break;
+                default:
+                    result = values.Sum(v => Convert.ToDecimal(v));
+                    break;
+            }
+            return string.Format(summary.DisplayFormat ?? "{0}", result);
+        }
+
+        private void Bind(DataTable table)
+        {
+            view.DataSource = null;
+            view.Columns.Clear();
+            data = null;
+            if (table == null)
+            {
+                LayoutChanged();
+                return;
+            }
+            UltraGridBand band = Band;
+            if (band == null)
+                DisplayLayout.BandsSerializer.Add(band = new UltraGridBand(table.TableName, -1));
+            foreach (DataColumn column in table.Columns)
+            {
+                if (band.Columns.Exists(column.ColumnName)) continue;
+                UltraGridColumn added = band.Columns.Add(new UltraGridColumn(column.ColumnName));
+                added.Header.VisiblePosition = band.Columns.Count + 1000;
+                added.RowLayoutColumnInfo.OriginX = band.Columns.Count + 1000;
+            }
+            foreach (UltraGridColumn column in band.CellColumns.Where(c => c.IsUnbound || table.Columns.Contains(c.Key)))
+            {
+                DataColumn field = column.IsUnbound ? null : table.Columns[column.Key];
+                DataGridViewColumn cell;
+                if (column.Style == ColumnStyle.CheckBox)
+                {
+                    DataGridViewCheckBoxColumn check = new DataGridViewCheckBoxColumn();
+                    if (field == null || field.DataType == typeof(string))
+                    {
+                        check.TrueValue = "TRUE";
+                        check.FalseValue = "FALSE";
+                    }
+                    cell = check;
+                }
+                else cell = new DataGridViewTextBoxColumn();
+                cell.Name = column.Key;
+                cell.DataPropertyName = field == null ? "" : field.ColumnName;
+                cell.Tag = column;
+                cell.SortMode = DisplayLayout.Override.HeaderClickAction == HeaderClickAction.Select ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
+                view.Columns.Add(cell);
+                ApplyColumn(column, cell);
+            }
+            view.RowHeadersVisible = DisplayLayout.Override.RowSelectors != DefaultableBoolean.False;
+            data = new DataView(table);
+            view.DataSource = data;
+            ApplyFilters();
+        }
+
+        private void ApplyColumn(UltraGridColumn column, DataGridViewColumn cell)
+        {
+            cell.HeaderText = column.Header.Caption;
+            cell.Visible = !column.Hidden;
+            int width = column.Width > 0 ? column.Width : column.RowLayoutColumnInfo.PreferredCellSize.Width;
+            if (width > 0) cell.Width = width;
+            cell.ReadOnly = column.CellActivation != Activation.AllowEdit || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
+            string format = column.Format;
+            if (format == null && !string.IsNullOrEmpty(column.MaskInput) && column.DataType == typeof(DateTime))
+                format = column.MaskInput.Replace("mm-", "MM-").Replace("hh", "HH");
+            if (format != null) cell.DefaultCellStyle.Format = format;
+            Appearance look = column.CellAppearance;
+            if (look != null)
+            {
+                if (!look.ForeColor.IsEmpty) cell.DefaultCellStyle.ForeColor = look.ForeColor;
+                if (!look.BackColor.IsEmpty) cell.DefaultCellStyle.BackColor = look.BackColor;
+                if (look.Alignment.HasValue) cell.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)look.Alignment.Value;
+            }
+        }
+
+        internal void ColumnChanged(UltraGridColumn column)
+        {
+            DataGridViewColumn cell = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+            if (cell != null) ApplyColumn(column, cell);
+            LayoutChanged();
+        }
+
+        private void LayoutChanged()
+        {
+            List<List<Tuple<string, int, int>>> lines = HeaderLineSpans();
+            headerLines.Visible = lines.Count > 0 && data != null;
+            headerLines.Height = LineHeight * Math.Max(1, lines.Count);
+            headerLines.Invalidate();
+            bool hasSummaries = Band != null && Band.Summaries.Count > 0 && data != null;
+            footer.Visible = hasSummaries;
+            footer.Height = LineHeight * (Band != null && Band.SummaryFooterCaption != null ? 2 : 1);
+            footer.Invalidate();
+            PlaceFilterBoxes();
+        }
+
+        private Rectangle ColumnBounds(UltraGridColumn column)
+        {
+            DataGridViewColumn cell = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+            return cell == null ? Rectangle.Empty : view.GetColumnDisplayRectangle(cell.Index, false);
+        }
+
+        private void PaintHeaderLines(object sender, PaintEventArgs e)
+        {
+            if (Band == null) return;
+            int top = 0;
+            foreach (List<UltraGridColumn> line in Band.HeaderLines)
+            {
+                foreach (UltraGridColumn label in line)
+                {
+                    List<Rectangle> under = Band.Under(label).Select(ColumnBounds).Where(r => r.Width > 0).ToList();
+                    if (under.Count == 0) continue;
+                    Rectangle box = Rectangle.FromLTRB(under.Min(r => r.Left), top, under.Max(r => r.Right) - 1, top + LineHeight - 1);
+                    e.Graphics.FillRectangle(SystemBrushes.Control, box);
+                    e.Graphics.DrawRectangle(SystemPens.ControlDark, box);
+                    TextRenderer.DrawText(e.Graphics, label.Header.Caption.Trim(), Font, box, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                }
+                top += LineHeight;
+            }
+        }
+
+        private void PaintFooter(object sender, PaintEventArgs e)
+        {
+            if (Band == null) return;
+            int top = 0;
+            if (Band.SummaryFooterCaption != null)
+            {
+                TextRenderer.DrawText(e.Graphics, Band.SummaryFooterCaption, Font, new Rectangle(2, 0, footer.Width, LineHeight), SystemColors.ControlText, TextFormatFlags.VerticalCenter);
+                top = LineHeight;
+            }
+            foreach (SummarySettings summary in Band.Summaries)
+            {
+                UltraGridColumn at = Band.Columns.Exists(summary.SummaryPositionColumnKey) ? Band.Columns[summary.SummaryPositionColumnKey] : null;
+                Rectangle cell = at == null ? Rectangle.Empty : ColumnBounds(at);
+                if (cell.Width == 0) continue;
+                Rectangle box = new Rectangle(cell.Left, top, cell.Width - 1, LineHeight - 1);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, box);
+                TextRenderer.DrawText(e.Graphics, SummaryText(summary), Font, box, SystemColors.ControlText, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        internal void ShowFilterRow(bool show)
+        {
+            filterRow.Visible = show;
+            PlaceFilterBoxes();
+        }
+
+        private void PlaceFilterBoxes()
+        {
+            if (!filterRow.Visible) return;
+            foreach (DataGridViewColumn cell in view.Columns)
+            {
+                UltraGridColumn column = (UltraGridColumn)cell.Tag;
+                TextBox box = filterRow.Controls.Cast<TextBox>().FirstOrDefault(b => b.Tag == column);
+                if (box == null)
+                {
+                    box = new TextBox { Tag = column, Name = "filter_" + column.Key };
+                    box.TextChanged += delegate
+                    {
+                        if (syncingFilters) return;
+                        FilterConditionsCollection conditions = column.Band.ColumnFilters[column].FilterConditions;
+                        syncingFilters = true;
+                        conditions.Clear();
+                        syncingFilters = false;
+                        if (box.Text != "") conditions.Add(FilterComparisionOperator.Contains, box.Text);
+                        else ApplyFilters();
+                    };
+                    filterRow.Controls.Add(box);
+                }
+                Rectangle bounds = view.GetColumnDisplayRectangle(cell.Index, false);
+                box.Visible = bounds.Width > 0 && column.AllowRowFiltering != DefaultableBoolean.False;
+                box.SetBounds(bounds.Left, 0, bounds.Width, LineHeight);
+            }
+        }
+
+        /// <summary>Keeps the rows that meet every column filter; a cleared filter empties its box.</summary>
+        internal void ApplyFilters()
+        {
+            if (syncingFilters || data == null || Band == null) return;
+            List<string> terms = new List<string>();
+            foreach (ColumnFilter filter in Band.ColumnFilters.Active)
+            {
+                if (!data.Table.Columns.Contains(filter.Column.Key)) continue;
+                foreach (FilterCondition condition in filter.FilterConditions)
+                {
+                    string text = Convert.ToString(condition.CompareValue).Replace("'", "''");
+                    string field = "CONVERT([" + filter.Column.Key + "], 'System.String')";
+                    if (condition.ComparisionOperator == FilterComparisionOperator.Equals) terms.Add(field + " = '" + text + "'");
+                    else terms.Add(field + " LIKE '%" + text.Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%'");
+                }
+            }
+            data.RowFilter = string.Join(" AND ", terms);
+            syncingFilters = true;
+            foreach (TextBox box in filterRow.Controls.Cast<TextBox>())
+                if (Band.ColumnFilters[(UltraGridColumn)box.Tag].FilterConditions.Count == 0) box.Text = "";
+            syncingFilters = false;
+            LayoutChanged();
+        }
+    }
+
+    public class RowsCollection : IEnumerable<UltraGridRow>
+    {
+        private readonly DataGridView view;
+
+        internal RowsCollection(DataGridView view)
+        {
+            this.view = view;
+        }
+
+        public int Count
+        {
+            get { return view.Rows.Count; }
+        }
+
+        public UltraGridRow this[int index]
+        {
+            get { return new UltraGridRow(view.Rows[index]); }
+        }
+
+        public IEnumerator<UltraGridRow> GetEnumerator()
+        {
+            return view.Rows.Cast<DataGridViewRow>().Select(r => new UltraGridRow(r)).GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+
+    public class UltraGridRow
+    {
+        private readonly DataGridViewRow row;
+
+        internal UltraGridRow(DataGridViewRow row)
+        {
+            this.row = row;
+        }
+
+        public int Index
+        {
+            get { return row.Index; }
+        }
+
+        public object ListObject
+        {
+            get { return row.DataBoundItem; }
+        }
+
+        public CellsCollection Cells
+        {
+            get { return new CellsCollection(row); }
+        }
+    }
+
+    public class CellsCollection
+    {
+        private readonly DataGridViewRow row;
+
+        internal CellsCollection(DataGridViewRow row)
+        {
+            this.row = row;
+        }
+
+        public UltraGridCell this[string key]
+        {
+            get { return new UltraGridCell(row.Cells[key]); }
+        }
+
+        public UltraGridCell this[int index]
+        {
+            get { return new UltraGridCell(row.Cells[index]); }
+        }
+    }
+
+    public class UltraGridCell
+    {
+        private readonly DataGridViewCell cell;
+
+        internal UltraGridCell(DataGridViewCell cell)
+        {
+            this.cell = cell;
+        }
+
+        public UltraGridColumn Column
+        {
+            get { return (UltraGridColumn)cell.OwningColumn.Tag; }
+        }
+
+        /// <summary>The bound value; a write goes into the bound row.</summary>
+        public object Value
+        {
+            get { return cell.Value; }
+            set { cell.Value = value; }
+        }
+
+        public string Text
+        {
+            get { return Convert.ToString(cell.FormattedValue); }
+        }
+    }
+
+    /// <summary>A drop-down list of the rows of a table: the value member's value, the display member shown.</summary>
+    public class UltraCombo : ComboBox, ISupportInitialize
+    {
+        private object dataSource;
+
+        public UltraCombo()
+        {
+            DisplayLayout = new UltraGridLayout(null);
+        }
+
+        public UltraGridLayout DisplayLayout { get; private set; }
+        public Appearance Appearance { get; set; }
+        public CharacterCasing CharacterCasing { get; set; }
+
+        public new object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                dataSource = value;
+                DataTable table = UltraGrid.ResolveTable(value);
+                DisplayLayout.Bands.Clear();
+                if (table == null)
+                {
+                    base.DataSource = null;
+                    return;
+                }
+                UltraGridBand band = new UltraGridBand(table.TableName, -1);
+                foreach (DataColumn column in table.Columns) band.Columns.Add(new UltraGridColumn(column.ColumnName));
+                DisplayLayout.BandsSerializer.Add(band);
+                string first = table.Columns.Count > 0 ? table.Columns[0].ColumnName : "";
+                if (string.IsNullOrEmpty(DisplayMember)) DisplayMember = first;
+                if (string.IsNullOrEmpty(ValueMember)) ValueMember = first;
+                base.DataSource = table;
+            }
+        }
+
+        public object Value
+        {
+            get { return SelectedValue; }
+            set { SelectedValue = value; }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
