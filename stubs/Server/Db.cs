@@ -144,6 +144,7 @@ namespace Core.TelreNex.Server
                     continue;
                 }
                 // Oracle reads "1UNION" as 1 followed by UNION; PostgreSQL wants the space.
+                if (node.Text.Length == 0) continue;
                 if (text.Length > 0 && char.IsDigit(text[text.Length - 1]) && (char.IsLetter(node.Text[0]) || node.Text[0] == '_'))
                     text.Append(' ');
                 text.Append(node.Text);

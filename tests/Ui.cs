@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Core.Mes.Shell;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Core.TelreNex.Client.Report.Tests
+{
+    /// <summary>Drives a form as a user does: opens it as the shell does, clicks, answers its dialogs.</summary>
+    internal sealed class Ui : IDisposable
+    {
+        private readonly System.Windows.Forms.Timer dialogs = new System.Windows.Forms.Timer { Interval = 50 };
+
+        public Ui(string className)
+        {
+            Form = Program.Open(className);
+            dialogs.Tick += delegate { AnswerDialogs(); };
+            dialogs.Start();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        public Form Form { get; private set; }
+
+        /// <summary>The texts of the message boxes shown, in order; each is answered with its first button.</summary>
+        public List<string> Messages { get; } = new List<string>();
+
+        /// <summary>The file name the next save dialog is answered with.</summary>
+        public string SaveAs { get; set; }
+
+        public T Get<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true).Single();
+        }
+
+        public void Click(string button)
+        {
+            Get<Button>(button).PerformClick();
+            Application.DoEvents();
+        }
+
+        public void Tool(string key)
+        {
+            ToolStripItem tool = AllStrips(Form).SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Name == key);
+            tool.PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Pumps messages until the grid has been bound again (an async query has come back).</summary>
+        public UltraGrid WaitForRows(string gridName, Action query)
+        {
+            UltraGrid grid = Get<UltraGrid>(gridName);
+            object before = grid.DataSource;
+            query();
+            Pump(() => grid.DataSource != before);
+            Assert.NotSame(before, grid.DataSource);
+            return grid;
+        }
+
+        public static void Pump(Func<bool> done)
+        {
+            DateTime deadline = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < deadline)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static List<object> Column(UltraGrid grid, string key)
+        {
+            return grid.Rows.Select(r => r.Cells[key].Value).ToList();
+        }
+
+        private static IEnumerable<ToolStrip> AllStrips(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                if (child is ToolStrip) yield return (ToolStrip)child;
+                foreach (ToolStrip strip in AllStrips(child)) yield return strip;
+            }
+        }
+
+        private static object Field(object target, string name)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (field != null) return field.GetValue(target);
+            }
+            return null;
+        }
+
+        private void AnswerDialogs()
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (open.GetType().Name == "MessageBoxForm" && open.Visible)
+                {
+                    Messages.Add((string)Field(open, "msgbox_text"));
+                    ((Button[])Field(open, "buttons"))[0].PerformClick();
+                }
+                else if (open.GetType().Name == "DialogForm" && open.Visible && Field(open, "owner") is FileDialog)
+                {
+                    FileDialog dialog = (FileDialog)Field(open, "owner");
+                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = SaveAs;
+                    ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            dialogs.Stop();
+            if (!Form.IsDisposed) Form.Close();
+            Form.Dispose();
+            Application.DoEvents();
+        }
+    }
+}
