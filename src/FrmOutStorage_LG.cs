@@ -156,11 +156,11 @@ namespace Core.TelreNex.Client.Report
                     {
                         if (this.ultraComboDHCR.Value.ToString() == "1")
                         {
-                            sqlstr = sqlstr + " AND T2.MOME IS NULL ";
+                            sqlstr = sqlstr + " AND T2.MOME IS NOT NULL ";
                         }
                         else
                         {
-                            sqlstr = sqlstr + " AND T2.MOME IS NOT NULL ";
+                            sqlstr = sqlstr + " AND T2.MOME IS NULL ";
                         }
                     }
                 }

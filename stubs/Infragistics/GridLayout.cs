@@ -76,9 +76,8 @@ namespace Infragistics.Win.UltraWinGrid
             IsUnbound = true;
         }
 
-        public UltraGridColumn(string key, int nonBoundIndex, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key)
+        public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key)
         {
-            IsUnbound = nonBoundIndex >= 0;
             SortIndicator = sortIndicator;
             this.hidden = hidden;
         }
