@@ -35,7 +35,7 @@ namespace Infragistics.Win.UltraWinGrid
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
                 BackgroundColor = SystemColors.Window,
-                ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize,
+                ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing,
             };
             view.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
             headerLines = new Panel { Dock = DockStyle.Top, Visible = false };
@@ -224,6 +224,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void LayoutChanged()
         {
+            int captionLines = view.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText.Split('\n').Length).DefaultIfEmpty(1).Max();
+            view.ColumnHeadersHeight = captionLines * (Font.Height + 2) + 6;
             List<List<Tuple<string, int, int>>> lines = HeaderLineSpans();
             headerLines.Visible = lines.Count > 0 && data != null;
             headerLines.Height = LineHeight * Math.Max(1, lines.Count);

@@ -29,6 +29,8 @@ namespace Core.Mes.Shell
         public static int Main(string[] args)
         {
             Application.EnableVisualStyles();
+            // As the host does: an error in a form's handler is shown, and the client goes on.
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message, "错误");
             if (args.Length > 0)
             {
                 try
