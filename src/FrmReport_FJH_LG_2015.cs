@@ -657,7 +657,7 @@ namespace Core.TelreNex.Client.Report
                 + RQRQ.Text.ToString().Trim() + "  统计日:" + dateTimePicker1.Value.ToString("yyyy-MM-dd hh:mm:ss");
             // This selects the first plant by default, so an immediate query goes to the
             // first-plant branch.
-            ProdLine.Value = 0;
+            ProdLine.Value = "0";
             // This overrides the designer font size of 9 with 11.25.
             this.ultraGrid1.Font = new System.Drawing.Font("宋体", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
         }

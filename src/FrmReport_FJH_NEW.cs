@@ -213,7 +213,7 @@ namespace Core.TelreNex.Client.Report
                 + this.ultraTextEditor2.Text.ToString().Trim()
                 + "  统计日:" + this.dateTimePicker1.Value.ToString("yyyy-MM-dd hh:mm:ss");
             // This selects the first plant by default, so an unchanged combo queries it.
-            ProdLine.Value = 0;
+            ProdLine.Value = "0";
             // This overrides the 9-point font set in the designer.
             this.ultraGrid1.Font = new Font("宋体", 11.25f, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(134)));
         }

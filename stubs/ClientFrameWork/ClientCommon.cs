@@ -78,7 +78,7 @@ namespace Core.Mes.ClientFrameWork
 
         public Point BusyLocation { get; set; }
 
-        public void AsyncExecuteMethod(string serverName, string className, string methodName, object[] args)
+        public void AsyncExecuteMethod(string serverName, string className, string methodName, params object[] args)
         {
             Control parent = ParentBusy;
             SynchronizationContext context = SynchronizationContext.Current;

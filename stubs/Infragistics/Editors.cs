@@ -76,7 +76,7 @@ namespace Infragistics.Win.UltraWinEditors
             }
             set
             {
-                ValueListItem item = value == null ? null : items.FirstOrDefault(i => Equals(i.DataValue, value) || (i.DataValue != null && i.DataValue.ToString() == value.ToString()));
+                ValueListItem item = value == null ? null : items.FirstOrDefault(i => Equals(i.DataValue, value));
                 SelectedItem = item;
                 if (item == null && base.DropDownStyle != ComboBoxStyle.DropDownList) Text = value == null ? "" : value.ToString();
             }
@@ -165,5 +165,60 @@ namespace Infragistics.Win.UltraWinEditors
                 DecimalPlaces = point < 0 ? 0 : value.Length - point - 1;
             }
         }
+    }
+}
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    /// <summary>A set of option buttons, one for each item; CheckedIndex is the chosen one.</summary>
+    public class UltraOptionSet : System.Windows.Forms.FlowLayoutPanel, ISupportInitialize
+    {
+        private readonly ValueListItemsCollection items = new ValueListItemsCollection();
+        private int checkedIndex = -1;
+
+        public UltraOptionSet()
+        {
+            items.Changed = delegate
+            {
+                Controls.Clear();
+                foreach (ValueListItem item in items)
+                {
+                    RadioButton button = new RadioButton { Text = item.ToString(), AutoSize = true, Tag = item };
+                    button.CheckedChanged += delegate { if (button.Checked) CheckedIndex = items.IndexOf((ValueListItem)button.Tag); };
+                    Controls.Add(button);
+                }
+                CheckedIndex = checkedIndex;
+            };
+        }
+
+        public event EventHandler ValueChanged;
+
+        public ValueListItemsCollection Items { get { return items; } }
+        public Appearance ItemAppearance { get; set; }
+
+        public int CheckedIndex
+        {
+            get { return checkedIndex; }
+            set
+            {
+                bool changed = value != checkedIndex;
+                checkedIndex = value;
+                if (value >= 0 && value < Controls.Count) ((RadioButton)Controls[value]).Checked = true;
+                if (changed && ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+            }
+        }
+
+        public ValueListItem CheckedItem
+        {
+            get { return checkedIndex >= 0 && checkedIndex < items.Count ? items[checkedIndex] : null; }
+        }
+
+        public object Value
+        {
+            get { return CheckedItem == null ? null : CheckedItem.DataValue; }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

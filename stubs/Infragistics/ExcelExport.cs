@@ -12,8 +12,24 @@ using NPOI.SS.Util;
 
 namespace Infragistics.Win.UltraWinGrid.ExcelExport
 {
+    public class BeginExportEventArgs : EventArgs
+    {
+        public BeginExportEventArgs(UltraGridLayout layout, IWorkbook workbook)
+        {
+            Layout = layout;
+            Workbook = workbook;
+        }
+
+        public UltraGridLayout Layout { get; private set; }
+        public IWorkbook Workbook { get; private set; }
+    }
+
+    public delegate void BeginExportEventHandler(object sender, BeginExportEventArgs e);
+
     public class UltraGridExcelExporter : Component
     {
+        public event BeginExportEventHandler BeginExport;
+
         public UltraGridExcelExporter() { }
 
         public UltraGridExcelExporter(IContainer container)
@@ -24,6 +40,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
         public void Export(UltraGrid grid, string fileName)
         {
             HSSFWorkbook book = new HSSFWorkbook();
+            if (BeginExport != null) BeginExport(this, new BeginExportEventArgs(grid.DisplayLayout, book));
             ISheet sheet = book.CreateSheet(string.IsNullOrEmpty(grid.Name) ? "Sheet1" : grid.Name);
             ICellStyle bold = book.CreateCellStyle();
             IFont font = book.CreateFont();

@@ -14,6 +14,36 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
+    public class InitializeLayoutEventArgs : EventArgs
+    {
+        public InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; }
+        public UltraGridLayout Layout { get; private set; }
+    }
+
+    public class InitializeRowEventArgs : EventArgs
+    {
+        public InitializeRowEventArgs(UltraGridRow row, bool reInitialize) { Row = row; ReInitialize = reInitialize; }
+        public UltraGridRow Row { get; private set; }
+        public bool ReInitialize { get; private set; }
+    }
+
+    public class DoubleClickRowEventArgs : EventArgs
+    {
+        public DoubleClickRowEventArgs(UltraGridRow row) { Row = row; }
+        public UltraGridRow Row { get; private set; }
+    }
+
+    public class DoubleClickHeaderEventArgs : EventArgs
+    {
+        public DoubleClickHeaderEventArgs(ColumnHeader header) { Header = header; }
+        public ColumnHeader Header { get; private set; }
+    }
+
+    public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
+    public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
+    public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
+    public delegate void DoubleClickHeaderEventHandler(object sender, DoubleClickHeaderEventArgs e);
+
     public class UltraGrid : Panel, ISupportInitialize
     {
         private const int LineHeight = 22;
@@ -38,6 +68,7 @@ namespace Infragistics.Win.UltraWinGrid
                 ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing,
             };
             view.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            view.DefaultCellStyle.WrapMode = DataGridViewTriState.False;
             headerLines = new Panel { Dock = DockStyle.Top, Visible = false };
             headerLines.Paint += PaintHeaderLines;
             filterRow = new Panel { Dock = DockStyle.Top, Height = LineHeight, Visible = false };
@@ -50,8 +81,31 @@ namespace Infragistics.Win.UltraWinGrid
             view.Scroll += delegate { LayoutChanged(); };
             view.ColumnWidthChanged += delegate { LayoutChanged(); };
             view.ColumnDisplayIndexChanged += delegate { LayoutChanged(); };
-            view.Sorted += delegate { footer.Invalidate(); };
+            view.Sorted += delegate
+            {
+                footer.Invalidate();
+                InitializeRows();
+            };
+            view.CellDoubleClick += (sender, e) =>
+            {
+                if (e.RowIndex >= 0 && DoubleClickRow != null) DoubleClickRow(this, new DoubleClickRowEventArgs(Rows[e.RowIndex]));
+                else if (e.RowIndex < 0 && e.ColumnIndex >= 0 && DoubleClickHeader != null)
+                    DoubleClickHeader(this, new DoubleClickHeaderEventArgs(((UltraGridColumn)view.Columns[e.ColumnIndex].Tag).Header));
+            };
         }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            view.Font = Font;
+            InitializeRows();
+            LayoutChanged();
+        }
+
+        public event InitializeLayoutEventHandler InitializeLayout;
+        public event InitializeRowEventHandler InitializeRow;
+        public event DoubleClickRowEventHandler DoubleClickRow;
+        public event DoubleClickHeaderEventHandler DoubleClickHeader;
 
         public UltraGridLayout DisplayLayout { get; private set; }
 
@@ -86,6 +140,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             DataSet set = source as DataSet;
             if (set != null) return set.Tables.Count > 0 ? set.Tables[0] : null;
+            Infragistics.Win.UltraWinDataSource.UltraDataSource designed = source as Infragistics.Win.UltraWinDataSource.UltraDataSource;
+            if (designed != null) return designed.ToTable();
             DataView dataView = source as DataView;
             return dataView != null ? dataView.Table : source as DataTable;
         }
@@ -192,7 +248,21 @@ namespace Infragistics.Win.UltraWinGrid
             view.RowHeadersVisible = DisplayLayout.Override.RowSelectors != DefaultableBoolean.False;
             data = new DataView(table);
             view.DataSource = data;
+            if (InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs(DisplayLayout));
             ApplyFilters();
+        }
+
+        /// <summary>
+        /// Gives each row shown the grid's font (Mono draws CJK text only with a row's own font) and
+        /// raises InitializeRow for it, as the rows are (re)made.
+        /// </summary>
+        private void InitializeRows()
+        {
+            foreach (DataGridViewRow row in view.Rows)
+            {
+                row.DefaultCellStyle.Font = Font;
+                if (InitializeRow != null) InitializeRow(this, new InitializeRowEventArgs(new UltraGridRow(row), false));
+            }
         }
 
         private void ApplyColumn(UltraGridColumn column, DataGridViewColumn cell)
@@ -228,7 +298,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.ColumnHeadersHeight = captionLines * (Font.Height + 2) + 6;
             List<List<Tuple<string, int, int>>> lines = HeaderLineSpans();
             headerLines.Visible = lines.Count > 0 && data != null;
-            headerLines.Height = LineHeight * Math.Max(1, lines.Count);
+            headerLines.Height = Math.Max(1, HeaderLineHeights().Sum());
             headerLines.Invalidate();
             bool hasSummaries = Band != null && Band.Summaries.Count > 0 && data != null;
             footer.Visible = hasSummaries;
@@ -243,22 +313,47 @@ namespace Infragistics.Win.UltraWinGrid
             return cell == null ? Rectangle.Empty : view.GetColumnDisplayRectangle(cell.Index, false);
         }
 
+        private Font LabelFont(UltraGridColumn label)
+        {
+            return label.Header.Appearance == null ? Font : label.Header.Appearance.FontData.Apply(Font);
+        }
+
+        private Rectangle LabelBounds(UltraGridColumn label)
+        {
+            List<Rectangle> under = Band.Under(label).Select(ColumnBounds).Where(r => r.Width > 0).ToList();
+            return under.Count == 0 ? Rectangle.Empty : Rectangle.FromLTRB(under.Min(r => r.Left), 0, under.Max(r => r.Right), 0);
+        }
+
+        /// <summary>Each header line as high as its captions need, wrapped to the columns they stand over.</summary>
+        private List<int> HeaderLineHeights()
+        {
+            if (Band == null) return new List<int>();
+            return Band.HeaderLines.Select(line => line.Select(label =>
+            {
+                Rectangle box = LabelBounds(label);
+                return box.Width == 0 ? 0 : TextRenderer.MeasureText(label.Header.Caption.Trim(), LabelFont(label), new Size(box.Width, 0), TextFormatFlags.WordBreak).Height;
+            }).DefaultIfEmpty(0).Max() + 8).Select(h => Math.Max(h, LineHeight)).ToList();
+        }
+
         private void PaintHeaderLines(object sender, PaintEventArgs e)
         {
             if (Band == null) return;
             int top = 0;
-            foreach (List<UltraGridColumn> line in Band.HeaderLines)
+            List<int> heights = HeaderLineHeights();
+            List<List<UltraGridColumn>> lines = Band.HeaderLines;
+            for (int i = 0; i < lines.Count; i++)
             {
-                foreach (UltraGridColumn label in line)
+                foreach (UltraGridColumn label in lines[i])
                 {
-                    List<Rectangle> under = Band.Under(label).Select(ColumnBounds).Where(r => r.Width > 0).ToList();
-                    if (under.Count == 0) continue;
-                    Rectangle box = Rectangle.FromLTRB(under.Min(r => r.Left), top, under.Max(r => r.Right) - 1, top + LineHeight - 1);
+                    Rectangle box = LabelBounds(label);
+                    if (box.Width == 0) continue;
+                    box = new Rectangle(box.Left, top, box.Width - 1, heights[i] - 1);
                     e.Graphics.FillRectangle(SystemBrushes.Control, box);
                     e.Graphics.DrawRectangle(SystemPens.ControlDark, box);
-                    TextRenderer.DrawText(e.Graphics, label.Header.Caption.Trim(), Font, box, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    TextRenderer.DrawText(e.Graphics, label.Header.Caption.Trim(), LabelFont(label), box, SystemColors.ControlText,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
                 }
-                top += LineHeight;
+                top += heights[i];
             }
         }
 
@@ -338,6 +433,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (Band.ColumnFilters[(UltraGridColumn)box.Tag].FilterConditions.Count == 0) box.Text = "";
             syncingFilters = false;
             LayoutChanged();
+            InitializeRows();
         }
     }
 
@@ -388,6 +484,27 @@ namespace Infragistics.Win.UltraWinGrid
         public object ListObject
         {
             get { return row.DataBoundItem; }
+        }
+
+        /// <summary>The row's colours and font; a change shows at once.</summary>
+        public Appearance Appearance
+        {
+            get
+            {
+                Appearance look = row.Tag as Appearance;
+                if (look == null)
+                {
+                    row.Tag = look = new Appearance();
+                    look.Changed = delegate
+                    {
+                        if (!look.ForeColor.IsEmpty) row.DefaultCellStyle.ForeColor = look.ForeColor;
+                        if (!look.BackColor.IsEmpty) row.DefaultCellStyle.BackColor = look.BackColor;
+                        Font font = row.DataGridView == null ? null : row.DataGridView.Font;
+                        if (font != null && look.FontData.Apply(font) != font) row.DefaultCellStyle.Font = look.FontData.Apply(font);
+                    };
+                }
+                return look;
+            }
         }
 
         public CellsCollection Cells

@@ -21,6 +21,10 @@ namespace Infragistics.Win.UltraWinGrid
     public enum CellClickAction { Default, Edit, EditAndSelectText, RowSelect, CellSelect }
     public enum SummaryType { Average, Count, Maximum, Minimum, Sum, Formula, Custom, Extreme }
     public enum SummaryPosition { Left, Right, Center, UseSummaryPositionColumn }
+    public enum ViewStyle { MultiBand, SingleBand }
+    public enum SelectType { Default, None, Single, Extended, SingleAutoDrag, ExtendedAutoDrag }
+    public enum MergedCellContentArea { Default, VirtualRect, VisibleRect }
+    public enum ColumnAutoSizeMode { Default, None, VisibleRows, SiblingRowsOnly, AllRowsInBand, AllRowsRecursive }
     public enum FilterComparisionOperator { Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, Like, Contains, StartsWith }
 
     public class ColumnHeader
@@ -97,6 +101,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Type DataType { get; set; }
         public object EditorControl { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
+        public object DefaultCellValue { get; set; }
 
         public int Index
         {
@@ -390,6 +395,11 @@ namespace Infragistics.Win.UltraWinGrid
         public RowSelectorNumberStyle RowSelectorNumberStyle { get; set; }
         public FilterUIType FilterUIType { get; set; }
         public DefaultableBoolean AllowUpdate { get; set; }
+        public Appearance SelectedRowAppearance { get; set; }
+        public int MinRowHeight { get; set; }
+        public SelectType SelectTypeCell { get; set; }
+        public MergedCellContentArea MergedCellContentArea { get; set; }
+        public ColumnAutoSizeMode ColumnAutoSizeMode { get; set; }
 
         /// <summary>True shows a filter box above each column; the text typed keeps the rows that contain it.</summary>
         public DefaultableBoolean AllowRowFiltering
@@ -426,6 +436,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int MaxRowScrollRegions { get; set; }
         public ScrollBounds ScrollBounds { get; set; }
         public ScrollStyle ScrollStyle { get; set; }
+        public ViewStyle ViewStyle { get; set; }
 
         /// <summary>The designer's bands; the first is applied to the bound data.</summary>
         public BandsSerializerCollection BandsSerializer

@@ -6,7 +6,7 @@ using System.Data;
 
 namespace Core.TelreNex.Server.Report
 {
-    public class Report_FJH_YCMZ
+    public partial class Report_FJH_YCMZ
     {
         /// <summary>Runs a query the form sends whole.</summary>
         public DataSet FillUrdGrid(string sql)

@@ -2,7 +2,7 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -27,3 +27,40 @@ CREATE TABLE cxuser.kcg_fjhyy (billetno varchar(20), isvalid varchar(2), fjhyy v
 CREATE TABLE cxuser.hot_billet_reason (billteid varchar(20), no_direct_reason varchar(30), no_hot_reason varchar(30),
     no_hot_steelname varchar(2), no_craft_steelname varchar(2));
 CREATE TABLE cxuser.kcg_xm (billetno varchar(20), xmetime timestamp, xmresult varchar(50), xmyy varchar(30), remark varchar(200));
+
+-- The off-plan (FJH) and first-time-miss (YCMZ) records the off-plan reports and detail lists read:
+-- slabs of the steel plants (SOURCE 4001LG0 / 4001LGX; PRODUCETIME text yyyyMMddHHmmss), plates of
+-- the medium and heavy plate lines (PRODLINE 4001ZB1 / 4001HB1) and coils of the strip lines, each
+-- with the plant (SOURCE) and caster (CCMID) of its slab. YN_FJH / YN_YCMZ are '是' or '否'.
+CREATE TABLE fjh_slab (
+    billetno varchar(20), heatno varchar(20), source varchar(20), ccmid varchar(4), producetime varchar(14),
+    platetype varchar(20), orderno varchar(30), thick numeric, width numeric, length numeric, theoryweight numeric,
+    steelname varchar(50), isxm varchar(4), chemresult_lk varchar(20), chemresult_fx varchar(20), faceresult varchar(20),
+    comprehensiveresult varchar(20), storagestatus varchar(10), gowhere varchar(20),
+    yn_fjh varchar(4), fjh_qxlb varchar(20), fjhyy varchar(100), yn_ycmz varchar(4), ycmz_qxlb varchar(20), ycbmzyy varchar(100));
+CREATE TABLE fjh_plate (
+    prodline varchar(20), source varchar(20), ccmid varchar(4), billetid varchar(20), determinantcardnumber varchar(50),
+    ply numeric, width numeric, length numeric, theoryweight numeric, planorderform varchar(30), allotorderform varchar(30),
+    fjh_qxlb varchar(20), fjh_yy varchar(100), determinantresult varchar(20), yn_fjh varchar(4), fjhyy varchar(100),
+    yn_ycmz varchar(4), ycmz_qxlb varchar(20), ycbmzyy varchar(100), instoragetime timestamp, plannumber varchar(30),
+    stoveno varchar(20), plancardnumber varchar(50), instroagesteel varchar(50), rollnumber varchar(30), role varchar(20),
+    cutsidestate varchar(20), rcl_state varchar(20), ischeckscar varchar(4), detectmarbookin varchar(50), bugreason varchar(100),
+    degradereason varchar(100), determinantreason varchar(100), checkorg varchar(50), attestationresult varchar(50),
+    storagestatus varchar(10), gzlb varchar(50), gylb varchar(50), tdsj timestamp, sendtime timestamp);
+CREATE TABLE fjh_coil (
+    prodline varchar(20), source varchar(20), ccmid varchar(4), producetime varchar(14), slab_stock_ent_dtime varchar(14),
+    yn_fjh varchar(4), fjh_qxlb varchar(20), fjhyy varchar(100), yn_ycmz varchar(4), ycmz_qxlb varchar(20), ycbmzyy varchar(100),
+    planorderform varchar(30), spec_abbsym varchar(50), old_sampl_no varchar(20), charge_no varchar(20), spec_stl_grd varchar(50),
+    coil_thk numeric, coil_wth numeric, act_wgt numeric, ingr_dec_grd varchar(20), matlqlty_dec_grd varchar(20),
+    wgt_dec_rst varchar(20), size_dec_rst varchar(20), extshape_dec_grd varchar(20), determinantresult varchar(20),
+    sfzk varchar(4), jtqx varchar(100), allotorderform varchar(30), coil_qu_xiang varchar(50), cur_prog_cd varchar(20),
+    hc_coil_no varchar(20), yjhq varchar(20));
+
+-- The indicator rows of the off-plan summaries, in the order the forms colour and drill into them.
+-- A row with SRC sums the weight of that table's records of the plant, by caster, that match LINE
+-- (PRODLINE, or the start of GOWHERE for slabs), FLAG (FJH, YCMZ, KC = in stock, ALL) and CATEGORY
+-- (the defect class), inside the window WIN (P = the period, M = month to date, B = the storage band);
+-- a row with PARTS adds those rows; a row with NUM and DEN is NUM / DEN in percent; other rows are headings.
+CREATE TABLE rpt_fjh_zb (
+    report varchar(10), rowindex int, zb varchar(100), jldw varchar(10), src varchar(10), line varchar(20), flag varchar(10),
+    category varchar(20), win varchar(2), parts varchar(50), num int, den int, PRIMARY KEY (report, rowindex));

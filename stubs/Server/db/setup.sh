@@ -10,7 +10,7 @@ as_postgres "-tc \"SELECT 1 FROM pg_database WHERE datname='mes'\"" | grep -q 1 
 as_postgres "-d mes" < "$here/oracle.sql"
 as_postgres "-c \"ALTER DATABASE mes SET search_path = public, oracle, pg_catalog\""
 export PGPASSWORD=mes PGOPTIONS=--client-min-messages=warning
-psql -q -v ON_ERROR_STOP=1 -h localhost -U mes -d mes -f "$here/schema.sql"
+for f in schema indicators; do psql -q -v ON_ERROR_STOP=1 -h localhost -U mes -d mes -f "$here/$f.sql"; done
 if [ "${1:-}" = "--sample" ]; then
     psql -q -v ON_ERROR_STOP=1 -h localhost -U mes -d mes -f "$here/sample.sql"
 fi

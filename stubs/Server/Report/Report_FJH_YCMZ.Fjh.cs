@@ -1,0 +1,221 @@
+// Stand-in for the application server's Report_FJH_YCMZ: the off-plan (FJH) and first-time-miss
+// (YCMZ) detail lists and summaries. The lists read FJH_SLAB, FJH_PLATE and FJH_COIL; a summary
+// computes each indicator row of RPT_FJH_ZB from the same tables over the windows the form sends.
+// The forms' fragments (" between to_date(...) and to_date(...)", " T.PRODUCETIME >= '...' ...")
+// are spliced where the server puts them.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace Core.TelreNex.Server.Report
+{
+    public partial class Report_FJH_YCMZ
+    {
+        private const string SlabDate = "to_date({0}.PRODUCETIME,'yyyymmddhh24miss')";
+
+        private static DataSet SlabList(string alias, string where, params object[] values)
+        {
+            string columns = string.Join(", ", "YN_FJH,FJH_QXLB,FJHYY,YN_YCMZ,YCMZ_QXLB,YCBMZYY,PRODUCETIME,CCMID,PLATETYPE,ORDERNO,HEATNO,BILLETNO,THICK,WIDTH,LENGTH,THEORYWEIGHT,STEELNAME,ISXM,CHEMRESULT_LK,CHEMRESULT_FX,FACERESULT,COMPREHENSIVERESULT,STORAGESTATUS,GOWHERE"
+                .Split(',').Select(c => alias + "." + c));
+            return Db.Query("SELECT " + columns + ", " + alias + ".SOURCE SLAB_SOURCE FROM FJH_SLAB " + alias + " WHERE " + where + " ORDER BY " + alias + ".PRODUCETIME, " + alias + ".BILLETNO", values);
+        }
+
+        private static DataSet PlateList(string line, string where)
+        {
+            return Db.Query("SELECT CCMID, BILLETID, DETERMINANTCARDNUMBER, PLY, WIDTH, LENGTH, THEORYWEIGHT, PLANORDERFORM, ALLOTORDERFORM, FJH_QXLB, FJH_YY, DETERMINANTRESULT, "
+                            + "YN_FJH, FJHYY, YN_YCMZ, YCMZ_QXLB, YCBMZYY, INSTORAGETIME, PLANNUMBER, STOVENO, PLANCARDNUMBER, INSTROAGESTEEL, ROLLNUMBER, ROLE, CUTSIDESTATE, RCL_STATE, "
+                            + "ISCHECKSCAR, DETECTMARBOOKIN, BUGREASON, DEGRADEREASON, DETERMINANTREASON, CHECKORG, ATTESTATIONRESULT, STORAGESTATUS, SOURCE, GZLB, GYLB, TDSJ, SENDTIME "
+                            + "FROM FJH_PLATE T WHERE T.PRODLINE=@p0 AND " + where + " ORDER BY T.INSTORAGETIME, T.BILLETID", line);
+        }
+
+        private static DataSet CoilList(string line, string where)
+        {
+            return Db.Query("SELECT YN_FJH, FJH_QXLB, FJHYY, YN_YCMZ, YCMZ_QXLB, YCBMZYY, PRODUCETIME, PLANORDERFORM, SPEC_ABBSYM, OLD_SAMPL_NO, CHARGE_NO, SPEC_STL_GRD, "
+                            + "COIL_THK, COIL_WTH, ACT_WGT, INGR_DEC_GRD, MATLQLTY_DEC_GRD, WGT_DEC_RST, SIZE_DEC_RST, EXTSHAPE_DEC_GRD, DETERMINANTRESULT, SFZK, JTQX, "
+                            + "ALLOTORDERFORM, COIL_QU_XIANG, PRODLINE, CUR_PROG_CD, HC_COIL_NO, YJHQ FROM FJH_COIL T WHERE T.PRODLINE=@p0 AND " + where
+                            + " ORDER BY T.PRODUCETIME, T.OLD_SAMPL_NO", line);
+        }
+
+        /// <summary>The slabs of plant 1 made in the window (a column-less " between ..." fragment).</summary>
+        public DataSet Rpt_LG1_FJH_Detail(string condition)
+        {
+            return SlabList("T", "T.SOURCE='4001LG0' AND " + string.Format(SlabDate, "T") + condition);
+        }
+
+        /// <summary>The slabs of plant 2 that the condition on alias T selects.</summary>
+        public DataSet Rpt_LG2_FJH_Detail(string condition)
+        {
+            return SlabList("T", "T.SOURCE='4001LGX' AND " + condition);
+        }
+
+        /// <summary>The slabs sent to the medium plate line in the window; the fragment may add " AND a.source=...".</summary>
+        public DataSet Rpt_ZBYL_FJH_Detail(string condition)
+        {
+            return SlabList("a", "a.GOWHERE='4001ZB1' AND " + string.Format(SlabDate, "a") + condition);
+        }
+
+        public DataSet Rpt_HBYL_FJH_Detail(string condition)
+        {
+            return SlabList("a", "a.GOWHERE='4001HB1' AND " + string.Format(SlabDate, "a") + condition);
+        }
+
+        /// <summary>The slabs of plant 1 in stock; a window, where given, on their making.</summary>
+        public DataSet Rpt_LG1_KC_Detail(string condition)
+        {
+            return SlabList("T", "T.SOURCE='4001LG0' AND T.STORAGESTATUS='在库'" + (string.IsNullOrEmpty(condition) ? "" : " AND " + string.Format(SlabDate, "T") + condition));
+        }
+
+        /// <summary>The slabs of plant 2 in stock; a condition on alias T, where given.</summary>
+        public DataSet Rpt_LG2_KC_Detail(string condition)
+        {
+            return SlabList("T", "T.SOURCE='4001LGX' AND T.STORAGESTATUS='在库'" + (string.IsNullOrEmpty(condition) ? "" : " AND " + condition));
+        }
+
+        /// <summary>The slabs of plant 1 sold or transferred outside (4001WQ1) in the window.</summary>
+        public DataSet Rpt_LG1_WQ_Detail(string condition)
+        {
+            return SlabList("T", "T.SOURCE='4001LG0' AND T.GOWHERE='4001WQ1' AND " + string.Format(SlabDate, "T") + condition);
+        }
+
+        public DataSet Rpt_LG2_WQ_Detail(string condition)
+        {
+            return SlabList("T", "T.SOURCE='4001LGX' AND T.GOWHERE='4001WQ2' AND " + condition);
+        }
+
+        /// <summary>The slabs of plant 1 off plan (FJH) or missed (YCMZ) for their chemistry, in the window.</summary>
+        public DataSet Rpt_LG1_CF_Detail(string condition, string flag)
+        {
+            return SlabList("T", "T.SOURCE='4001LG0' AND T." + ChemColumn(flag) + "='成分' AND " + string.Format(SlabDate, "T") + condition);
+        }
+
+        /// <summary>The same for plant 2; the condition is on alias a.</summary>
+        public DataSet Rpt_LG2_CF_Detail(string condition, string flag)
+        {
+            return SlabList("a", "a.SOURCE='4001LGX' AND a." + ChemColumn(flag) + "='成分' AND " + condition);
+        }
+
+        private static string ChemColumn(string flag)
+        {
+            if (flag != "FJH" && flag != "YCMZ") throw new ArgumentException("flag: FJH or YCMZ");
+            return flag == "FJH" ? "FJH_QXLB" : "YCMZ_QXLB";
+        }
+
+        /// <summary>The medium plates stored in the window; a second window, where given, also applies.</summary>
+        public DataSet Rpt_ZB_FJH_Detail(string condition, string condition1)
+        {
+            return PlateList("4001ZB1", "T.INSTORAGETIME" + condition + (condition1 == null ? "" : " AND T.INSTORAGETIME" + condition1));
+        }
+
+        public DataSet Rpt_HB_FJH_Detail(string condition, string condition1)
+        {
+            return PlateList("4001HB1", "T.INSTORAGETIME" + condition + (condition1 == null ? "" : " AND T.INSTORAGETIME" + condition1));
+        }
+
+        /// <summary>The coils of a strip line that the condition on alias T selects.</summary>
+        public DataSet Rpt_JB_FJH_Detail(string condition) { return CoilList("4001JB1", condition); }
+        public DataSet Rpt_LT_FJH_Detail(string condition) { return CoilList("4001LT1", condition); }
+        public DataSet Rpt_SX_FJH_Detail(string condition) { return CoilList("4001SX1", condition); }
+        public DataSet Rpt_RZ_FJH_Detail(string condition) { return CoilList("4001RZ1", condition); }
+        public DataSet Rpt_SZJB_FJH_Detail(string condition) { return CoilList("4001SZ1", condition); }
+
+        /// <summary>The hot strip coils whose slabs entered stock in the window (T.SLAB_STOCK_ENT_DTIME).</summary>
+        public DataSet Rpt_RZYL_FJH_Detail(string condition) { return CoilList("4001RZ1", condition); }
+
+        /// <summary>Plant 1, 2014 layout: the period, month to date, the period again, the storage band.</summary>
+        public DataSet Rpt_FJH_Query_2014(string period, string monthToDate, string period2, string band)
+        {
+            return Indicators("LG2014", "4001LG0", period, monthToDate, band, null, null);
+        }
+
+        /// <summary>Plant 2, 2014 layout: the period, month to date, the period again, and the band as text bounds.</summary>
+        public DataSet Rpt_FJH_LG2_Query2014(string period, string monthToDate, string period2, string from, string to)
+        {
+            return Indicators("LG2014", "4001LGX", period, monthToDate, null, from, to);
+        }
+
+        public DataSet Rpt_FJH_Query(string period, string monthToDate, string period2)
+        {
+            return Indicators("LG", "4001LG0", period, monthToDate, period, null, null);
+        }
+
+        public DataSet Rpt_FJH_LG2_Query(string period, string monthToDate, string period2, string from, string to)
+        {
+            return Indicators("LG", "4001LGX", period, monthToDate, null, from, to);
+        }
+
+        /// <summary>
+        /// The indicator rows of a report for one plant: ROWINDEX, ZB, DAY1..DAY4 (casters 1 to 4),
+        /// DAYALL (the plant) and JLDW. The band window B is a date fragment, or else text bounds.
+        /// </summary>
+        private static DataSet Indicators(string report, string plant, string period, string monthToDate, string band, string from, string to)
+        {
+            DataTable rows = Db.Query("SELECT * FROM RPT_FJH_ZB WHERE REPORT=@p0 ORDER BY ROWINDEX", report).Tables[0];
+            Dictionary<int, decimal?[]> values = new Dictionary<int, decimal?[]>();
+            Func<int, decimal?[]> value = null;
+            value = index =>
+            {
+                decimal?[] found;
+                if (values.TryGetValue(index, out found)) return found;
+                DataRow row = rows.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["ROWINDEX"]) == index);
+                decimal?[] result = new decimal?[5];
+                if (!(row["SRC"] is DBNull))
+                    result = Amounts(row, plant, period, monthToDate, band, from, to);
+                else if (!(row["PARTS"] is DBNull))
+                {
+                    List<decimal?[]> parts = row["PARTS"].ToString().Split(',').Select(p => value(int.Parse(p))).ToList();
+                    for (int i = 0; i < 5; i++) result[i] = parts.Sum(p => p[i] ?? 0);
+                }
+                else if (!(row["NUM"] is DBNull))
+                {
+                    decimal?[] num = value(Convert.ToInt32(row["NUM"])), den = value(Convert.ToInt32(row["DEN"]));
+                    for (int i = 0; i < 5; i++)
+                        result[i] = den[i].GetValueOrDefault() == 0 ? (decimal?)null : Math.Round((num[i] ?? 0) * 100 / den[i].Value, 2);
+                }
+                return values[index] = result;
+            };
+            DataTable table = new DataTable("Table");
+            table.Columns.Add("ROWINDEX", typeof(string));
+            table.Columns.Add("ZB", typeof(string));
+            foreach (string day in new[] { "DAY1", "DAY2", "DAY3", "DAY4", "DAYALL" }) table.Columns.Add(day, typeof(decimal));
+            table.Columns.Add("JLDW", typeof(string));
+            foreach (DataRow row in rows.Rows)
+            {
+                int index = Convert.ToInt32(row["ROWINDEX"]);
+                decimal?[] days = value(index);
+                table.Rows.Add((index + 1).ToString("00"), row["ZB"], days[0], days[1], days[2], days[3], days[4], row["JLDW"]);
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(table);
+            return ds;
+        }
+
+        /// <summary>The weight of an indicator's records by caster 1 to 4 and in all, inside its window.</summary>
+        private static decimal?[] Amounts(DataRow row, string plant, string period, string monthToDate, string band, string from, string to)
+        {
+            string src = row["SRC"].ToString();
+            string table = src == "SLAB" ? "FJH_SLAB" : src == "PLATE" ? "FJH_PLATE" : "FJH_COIL";
+            string weight = src == "COIL" ? "T.ACT_WGT" : "T.THEORYWEIGHT";
+            string date = src == "PLATE" ? "T.INSTORAGETIME" : string.Format(SlabDate, "T");
+            string text = src == "PLATE" ? "to_char(T.INSTORAGETIME,'yyyymmddhh24miss')" : "T.PRODUCETIME";
+            string sql = "SELECT " + string.Join(", ", Enumerable.Range(1, 4).Select(c => "COALESCE(SUM(CASE WHEN T.CCMID='" + c + "' THEN " + weight + " END),0)"))
+                         + ", COALESCE(SUM(" + weight + "),0) FROM " + table + " T WHERE T.SOURCE=@p0";
+            if (!(row["LINE"] is DBNull)) sql += src == "SLAB" ? " AND T.GOWHERE LIKE @p1 || '%'" : " AND T.PRODLINE=@p1";
+            switch (row["FLAG"].ToString())
+            {
+                case "FJH": sql += " AND T.YN_FJH='是'" + (row["CATEGORY"] is DBNull ? "" : " AND T.FJH_QXLB=@p2"); break;
+                case "YCMZ": sql += " AND T.YN_YCMZ='是'" + (row["CATEGORY"] is DBNull ? "" : " AND T.YCMZ_QXLB=@p2"); break;
+                case "KC": sql += " AND T.STORAGESTATUS='在库'"; break;
+                case "CK": sql += " AND T.STORAGESTATUS='出库'"; break;
+            }
+            switch (row["WIN"].ToString())
+            {
+                case "P": sql += " AND " + date + period; break;
+                case "M": sql += " AND " + date + monthToDate; break;
+                case "B": sql += band != null ? " AND " + date + band : " AND " + text + " BETWEEN @p3 AND @p4"; break;
+            }
+            object[] sums = Db.Query(sql, plant, row["LINE"].ToString(), row["CATEGORY"].ToString(), from, to).Tables[0].Rows[0].ItemArray;
+            return sums.Select(s => (decimal?)Convert.ToDecimal(s)).ToArray();
+        }
+    }
+}
