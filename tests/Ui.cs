@@ -31,12 +31,30 @@ namespace Core.TelreNex.Client.Report.Tests
         /// <summary>The texts of the message boxes shown, in order; each is answered with its first button.</summary>
         public List<string> Messages { get; } = new List<string>();
 
+        /// <summary>The forms opened modally from this one (a detail list), each inspected by Inspect and closed.</summary>
+        public List<Form> Opened { get; } = new List<Form>();
+
+        public Action<Form> Inspect { get; set; }
+
         /// <summary>The file name the next save dialog is answered with.</summary>
         public string SaveAs { get; set; }
 
         public T Get<T>(string name) where T : Control
         {
-            return (T)Form.Controls.Find(name, true).Single();
+            return Get<T>(Form, name);
+        }
+
+        public static T Get<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Double-clicks a row of a grid, as the user does.</summary>
+        public void DoubleClickRow(string gridName, int row)
+        {
+            DataGridView view = Get<UltraGrid>(gridName).Controls.OfType<DataGridView>().Single();
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row) });
+            Application.DoEvents();
         }
 
         public void Click(string button)
@@ -105,6 +123,18 @@ namespace Core.TelreNex.Client.Report.Tests
                 {
                     Messages.Add((string)Field(open, "msgbox_text"));
                     ((Button[])Field(open, "buttons"))[0].PerformClick();
+                }
+                else if (open is Core.Mes.ClientFrameWork.FrmBase && open != Form && open.Visible && open.Modal && !Opened.Contains(open))
+                {
+                    // Run after this tick: Mono does not tick a timer again inside its own Tick, and
+                    // the inspection may open dialogs of its own.
+                    Form detail = open;
+                    Opened.Add(detail);
+                    detail.BeginInvoke(new Action(() =>
+                    {
+                        if (Inspect != null) Inspect(detail);
+                        detail.Close();
+                    }));
                 }
                 else if (open.GetType().Name == "DialogForm" && open.Visible && Field(open, "owner") is FileDialog)
                 {

@@ -54,6 +54,7 @@ namespace Infragistics.Win.UltraWinGrid
         private object dataSource;
         private DataView data;
         private bool syncingFilters;
+        private bool initializing;
 
         public UltraGrid()
         {
@@ -121,12 +122,21 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 dataSource = value;
-                Bind(ResolveTable(value));
+                if (!initializing) Bind(ResolveTable(value));
             }
         }
 
-        public void BeginInit() { }
-        public void EndInit() { }
+        /// <summary>While the designer builds the grid, a data source waits for the layout.</summary>
+        public void BeginInit()
+        {
+            initializing = true;
+        }
+
+        public void EndInit()
+        {
+            initializing = false;
+            if (dataSource != null) Bind(ResolveTable(dataSource));
+        }
 
         /// <summary>Commits the cell being edited into the bound row.</summary>
         public void UpdateData()
