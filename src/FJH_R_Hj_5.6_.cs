@@ -513,7 +513,7 @@ namespace Core.TelreNex.Client.Report
             column17.Header.Appearance = appearance2;
             column17.Header.Caption = "统计日:2006-11-13                 统计期:2006-11-13                 入库日期:2006-11-13                  入库周期:2006-11-13       ";
             column17.Header.VisiblePosition = 8;
-            column17.RowLayoutColumnInfo.LabelPosition = LabelPosition.None;
+            column17.RowLayoutColumnInfo.LabelPosition = LabelPosition.LabelOnly;
             column17.RowLayoutColumnInfo.OriginX = 0;
             column17.RowLayoutColumnInfo.OriginY = 1;
             column17.RowLayoutColumnInfo.PreferredCellSize = new Size(720, 0);
@@ -526,7 +526,7 @@ namespace Core.TelreNex.Client.Report
             column18.Header.Appearance = appearance3;
             column18.Header.Caption = "热轧卷钢材非计划品率、一次命中率统计报表";
             column18.Header.VisiblePosition = 9;
-            column18.RowLayoutColumnInfo.LabelPosition = LabelPosition.None;
+            column18.RowLayoutColumnInfo.LabelPosition = LabelPosition.LabelOnly;
             column18.RowLayoutColumnInfo.OriginX = 0;
             column18.RowLayoutColumnInfo.OriginY = 0;
             column18.RowLayoutColumnInfo.PreferredCellSize = new Size(720, 0);

@@ -140,6 +140,7 @@ namespace Core.TelreNex.Client.Report
             this.button1.Size = new System.Drawing.Size(67, 25);
             this.button1.TabIndex = 113;
             this.button1.Text = "关闭";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
           
             // 
             // label6
@@ -567,7 +568,7 @@ namespace Core.TelreNex.Client.Report
             ultraGridColumn10.Header.Caption = "统计日:2006-11-13                 统计期:2006-11-13                 入库日期:2006-11-13  " +
                 "                入库周期:2006-11-13       ";
             ultraGridColumn10.Header.VisiblePosition = 8;
-            ultraGridColumn10.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+            ultraGridColumn10.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
             ultraGridColumn10.RowLayoutColumnInfo.OriginX = 0;
             ultraGridColumn10.RowLayoutColumnInfo.OriginY = 1;
             ultraGridColumn10.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(720, 0);
@@ -580,7 +581,7 @@ namespace Core.TelreNex.Client.Report
             ultraGridColumn11.Header.Appearance = appearance3;
             ultraGridColumn11.Header.Caption = "冷轧卷钢材非计划品率、一次命中率统计报表";
             ultraGridColumn11.Header.VisiblePosition = 9;
-            ultraGridColumn11.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+            ultraGridColumn11.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
             ultraGridColumn11.RowLayoutColumnInfo.OriginX = 0;
             ultraGridColumn11.RowLayoutColumnInfo.OriginY = 0;
             ultraGridColumn11.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(720, 0);
@@ -821,6 +822,14 @@ namespace Core.TelreNex.Client.Report
              }
         }
         
+        /// <summary>
+        /// 关闭
+        /// </summary>
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
 	    private void bExc_Click(object sender, System.EventArgs e)
 	    {
 	        // The suggested name is made from the form's Text plus yyMMdd, at the root of drive C.

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Core.Mes.ClientFrameWork;
-using Core.Mes.ClientFrameWork.ClientCommon;
+using static Core.Mes.ClientFrameWork.ClientCommon;
 using Core.Mes.IBaseInterface;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.Util;
@@ -171,6 +171,7 @@ namespace Core.TelreNex.Client.Report
             this.button1.Size = new System.Drawing.Size(67, 25);
             this.button1.TabIndex = 113;
             this.button1.Text = "关闭";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
 
             this.label6.AutoSize = true;
             this.label6.BackColor = System.Drawing.Color.Transparent;
@@ -762,6 +763,14 @@ namespace Core.TelreNex.Client.Report
             }
 
         }
+        /// <summary>
+        /// 关闭
+        /// </summary>
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
         private void bExc_Click(object sender, EventArgs e)
         {
             // This default name is only a suggestion. The user's choice in the dialog replaces it.

@@ -390,7 +390,7 @@ namespace Core.TelreNex.Client.Report
             ccc.Caption = "统计期 : " + dateTimePicker1.Value.ToString("yyyy-MM-dd") + "~" + dateTimePicker2.Value.ToString("yyyy-MM-dd") + "           入库日期:" + dateTimePicker1.Value.AddDays(-hkzq).ToString("yyyy-MM-dd") + "~" + dateTimePicker2.Value.AddDays(-hkzq).ToString("yyyy-MM-dd") + "          统计日:" + dateTimePicker1.Value.ToString("yyyy-MM-dd") + "             入库周期：" + RQRQ.Text.ToString().Trim(); ;
             // This runs after the caption is built, so selecting the production line here leaves
             // the header text unchanged.
-            ProdLine.Value = 0;
+            ProdLine.Value = "0";
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -16,6 +17,19 @@ namespace Core.TelreNex.Client.Report.Tests
     internal sealed class Ui : IDisposable
     {
         private readonly System.Windows.Forms.Timer dialogs = new System.Windows.Forms.Timer { Interval = 50 };
+
+        /// <summary>
+        /// Forms read their help files from Application.StartupPath, which Mono takes from the first
+        /// command-line argument: under dotnet test the test host's folder. The files go there too.
+        /// </summary>
+        static Ui()
+        {
+            foreach (string help in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "Help*.rtf"))
+            {
+                string target = Path.Combine(Application.StartupPath, Path.GetFileName(help));
+                if (!File.Exists(target)) File.Copy(help, target);
+            }
+        }
 
         public Ui(string className)
         {

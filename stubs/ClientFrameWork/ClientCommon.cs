@@ -13,6 +13,17 @@ namespace Core.Mes.ClientFrameWork
     public static class ClientCommon
     {
         public static readonly RemotingHelp _RemotingHelp = new RemotingHelp();
+
+        /// <summary>The report adapters of the framework: forms import them and call nothing from them.</summary>
+        public static class ClientReportOperate
+        {
+            public static class ClientReportAdapter
+            {
+                public static class FlexcellClientAdapter
+                {
+                }
+            }
+        }
     }
 
     public class RemotingHelp

@@ -37,7 +37,7 @@ namespace Infragistics.Win.UltraWinDataSource
     /// <summary>A row given as key, value, key, value, ...</summary>
     public class UltraDataRow
     {
-        public UltraDataRow(object[] keysAndValues)
+        public UltraDataRow(params object[] keysAndValues)
         {
             KeysAndValues = keysAndValues;
         }

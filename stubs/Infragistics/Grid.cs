@@ -44,7 +44,12 @@ namespace Infragistics.Win.UltraWinGrid
     public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
     public delegate void DoubleClickHeaderEventHandler(object sender, DoubleClickHeaderEventArgs e);
 
-    public class UltraGrid : Panel, ISupportInitialize
+    public abstract class UltraGridBase : Panel
+    {
+        public UltraGridLayout DisplayLayout { get; protected set; }
+    }
+
+    public class UltraGrid : UltraGridBase, ISupportInitialize
     {
         private const int LineHeight = 22;
         private readonly DataGridView view;
@@ -107,8 +112,6 @@ namespace Infragistics.Win.UltraWinGrid
         public event InitializeRowEventHandler InitializeRow;
         public event DoubleClickRowEventHandler DoubleClickRow;
         public event DoubleClickHeaderEventHandler DoubleClickHeader;
-
-        public UltraGridLayout DisplayLayout { get; private set; }
 
         public RowsCollection Rows
         {
@@ -567,6 +570,25 @@ namespace Infragistics.Win.UltraWinGrid
         public string Text
         {
             get { return Convert.ToString(cell.FormattedValue); }
+        }
+
+        /// <summary>The cell's colours; a change shows at once.</summary>
+        public Appearance Appearance
+        {
+            get
+            {
+                Appearance look = cell.Tag as Appearance;
+                if (look == null)
+                {
+                    cell.Tag = look = new Appearance();
+                    look.Changed = delegate
+                    {
+                        if (!look.ForeColor.IsEmpty) cell.Style.ForeColor = look.ForeColor;
+                        if (!look.BackColor.IsEmpty) cell.Style.BackColor = look.BackColor;
+                    };
+                }
+                return look;
+            }
         }
     }
 

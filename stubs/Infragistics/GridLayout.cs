@@ -60,6 +60,7 @@ namespace Infragistics.Win.UltraWinGrid
         public LabelPosition LabelPosition { get; set; }
         public Size PreferredCellSize { get; set; }
         public Size PreferredLabelSize { get; set; }
+        public Insets LabelInsets { get; } = new Insets();
     }
 
     public class UltraGridColumn

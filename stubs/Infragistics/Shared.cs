@@ -1,7 +1,15 @@
-// Stand-in for Infragistics.Shared: forms import the namespace and call nothing from it.
+// Stand-ins for Infragistics namespaces that forms import and call nothing from.
 namespace Infragistics.Shared
 {
     public static class SharedNamespace
+    {
+    }
+}
+
+// Stand-in for Infragistics.Win.UltraWinTabs: forms import the namespace and call nothing from it.
+namespace Infragistics.Win.UltraWinTabs
+{
+    public static class UltraWinTabsNamespace
     {
     }
 }

@@ -122,6 +122,9 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTabsCollection Tabs { get { return tabs; } }
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
+
+        /// <summary>The controls the designer shares across tabs; they stay where the designer put them.</summary>
+        public List<Control> SharedControls { get; } = new List<Control>();
         public ViewStyle ViewStyle { get; set; }
 
         public new UltraTab SelectedTab

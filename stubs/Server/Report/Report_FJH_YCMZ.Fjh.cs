@@ -125,30 +125,108 @@ namespace Core.TelreNex.Server.Report
         /// <summary>Plant 1, 2014 layout: the period, month to date, the period again, the storage band.</summary>
         public DataSet Rpt_FJH_Query_2014(string period, string monthToDate, string period2, string band)
         {
-            return Indicators("LG2014", "4001LG0", period, monthToDate, band, null, null);
+            return Indicators("LG2014", "4001LG0", null, period, monthToDate, band, null, null);
         }
 
         /// <summary>Plant 2, 2014 layout: the period, month to date, the period again, and the band as text bounds.</summary>
         public DataSet Rpt_FJH_LG2_Query2014(string period, string monthToDate, string period2, string from, string to)
         {
-            return Indicators("LG2014", "4001LGX", period, monthToDate, null, from, to);
+            return Indicators("LG2014", "4001LGX", null, period, monthToDate, null, from, to);
         }
 
         public DataSet Rpt_FJH_Query(string period, string monthToDate, string period2)
         {
-            return Indicators("LG", "4001LG0", period, monthToDate, period, null, null);
+            return Indicators("LG", "4001LG0", null, period, monthToDate, period, null, null);
         }
 
         public DataSet Rpt_FJH_LG2_Query(string period, string monthToDate, string period2, string from, string to)
         {
-            return Indicators("LG", "4001LGX", period, monthToDate, null, from, to);
+            return Indicators("LG", "4001LGX", null, period, monthToDate, null, from, to);
+        }
+
+        private static readonly string[] RollingClasses = { "钢质", "热轧", "冷轧", "其他" };
+        private static readonly string[] PlateClasses = { "钢质", "轧制", "冷轧", "其它" };
+
+        /// <summary>Cold-rolled coils (pickling-rolling and continuous annealing lines): the period, month to date, the chosen one, text bounds.</summary>
+        public DataSet Rpt_FJH_LZ_Query(string period, string monthToDate, string chosen, string from, string to)
+        {
+            return Indicators("LZ", null, RollingClasses, period, monthToDate, null, from, to);
+        }
+
+        public DataSet Rpt_FJH_LZ_Query2014(string period, string monthToDate, string chosen, string from, string to)
+        {
+            return Indicators("LZ2014", null, RollingClasses, period, monthToDate, null, from, to);
+        }
+
+        /// <summary>Hot-rolled coils.</summary>
+        public DataSet Rpt_FJH_RZ_Query(string period, string monthToDate, string chosen, string from, string to)
+        {
+            return Indicators("RZ", null, RollingClasses, period, monthToDate, null, from, to);
+        }
+
+        public DataSet Rpt_FJH_RZ_Query2014(string period, string monthToDate, string chosen, string from, string to)
+        {
+            return Indicators("RZ2014", null, RollingClasses, period, monthToDate, null, from, to);
+        }
+
+        /// <summary>Medium and heavy plates, 2014 layout: the period, month to date, the chosen one, text bounds, the storage band.</summary>
+        public DataSet Rpt_FJH_ZB_Query2014(string period, string monthToDate, string chosen, string from, string to, string band)
+        {
+            return Indicators("ZHB2014", null, PlateClasses, period, monthToDate, band, from, to);
+        }
+
+        /// <summary>The medium plate line, and the heavy plate line, in the older layout.</summary>
+        public DataSet Rpt_FJH_ZB_Query(string period, string monthToDate, string chosen, string from, string to)
+        {
+            return Indicators("ZB", null, PlateClasses, period, monthToDate, null, from, to);
+        }
+
+        public DataSet Rpt_FJH_HB_Query(string period, string monthToDate, string chosen, string from, string to)
+        {
+            return Indicators("HB", null, PlateClasses, period, monthToDate, null, from, to);
         }
 
         /// <summary>
-        /// The indicator rows of a report for one plant: ROWINDEX, ZB, DAY1..DAY4 (casters 1 to 4),
-        /// DAYALL (the plant) and JLDW. The band window B is a date fragment, or else text bounds.
+        /// The off-plan tonnage (FJHZL), rate (FJHPL, % of all the unit's records) and difference from
+        /// the target (MBB = FJHPL - KHMB) of each unit, for the period (DAY, from..to, text bounds
+        /// yyyyMMdd .. yyyyMMddHHmmss), the month and the year up to its end.
         /// </summary>
-        private static DataSet Indicators(string report, string plant, string period, string monthToDate, string band, string from, string to)
+        public DataSet Rpt_FJH_Query_2016(string from, string to)
+        {
+            string monthStart = to.Substring(0, 6) + "01", yearStart = to.Substring(0, 4) + "0101";
+            DataSet ds = Db.Query("SELECT UNIT, ZB, KHMB, SRC, LINE FROM RPT_FJH_2016 ORDER BY ROWINDEX");
+            DataTable table = ds.Tables[0];
+            foreach (string period in new[] { "DAY", "MONTH", "YEAR" })
+                foreach (string column in new[] { "FJHZL_", "FJHPL_", "MBB_" }) table.Columns.Add(column + period, typeof(decimal));
+            foreach (DataRow row in table.Rows)
+            {
+                string src = row["SRC"].ToString();
+                string source = src == "SLAB" ? "FJH_SLAB T WHERE T.SOURCE=@p0" : (src == "PLATE" ? "FJH_PLATE" : "FJH_COIL") + " T WHERE T.PRODLINE=@p0";
+                string weight = src == "COIL" ? "T.ACT_WGT" : "T.THEORYWEIGHT";
+                string text = src == "PLATE" ? "to_char(T.INSTORAGETIME,'yyyymmddhh24miss')" : "T.PRODUCETIME";
+                foreach (KeyValuePair<string, string> period in new Dictionary<string, string> { { "DAY", from }, { "MONTH", monthStart }, { "YEAR", yearStart } })
+                {
+                    DataRow sums = Db.Query("SELECT COALESCE(SUM(CASE WHEN T.YN_FJH='是' THEN " + weight + " END),0) FJH, COALESCE(SUM(" + weight + "),0) ALLW FROM " + source
+                                            + " AND " + text + " BETWEEN @p1 AND @p2", row["LINE"], period.Value, to).Tables[0].Rows[0];
+                    decimal fjh = Convert.ToDecimal(sums["FJH"]), all = Convert.ToDecimal(sums["ALLW"]);
+                    row["FJHZL_" + period.Key] = fjh;
+                    if (all == 0) continue;
+                    row["FJHPL_" + period.Key] = Math.Round(fjh * 100 / all, 2);
+                    row["MBB_" + period.Key] = Math.Round(fjh * 100 / all, 2) - Convert.ToDecimal(row["KHMB"]);
+                }
+            }
+            table.Columns.Remove("SRC");
+            table.Columns.Remove("LINE");
+            return ds;
+        }
+
+        /// <summary>
+        /// The indicator rows of a report: ROWINDEX, ZB, DAY1..DAY4, DAYALL and JLDW. DAY1..DAY4 are the
+        /// casters 1 to 4, or, where classes are given, the defect classes of the off-plan and missed
+        /// records (a total of all records shows the same in each). Plant, where given, is the records'
+        /// SOURCE. The band window B is a date fragment, or else text bounds.
+        /// </summary>
+        private static DataSet Indicators(string report, string plant, string[] classes, string period, string monthToDate, string band, string from, string to)
         {
             DataTable rows = Db.Query("SELECT * FROM RPT_FJH_ZB WHERE REPORT=@p0 ORDER BY ROWINDEX", report).Tables[0];
             Dictionary<int, decimal?[]> values = new Dictionary<int, decimal?[]>();
@@ -160,7 +238,7 @@ namespace Core.TelreNex.Server.Report
                 DataRow row = rows.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["ROWINDEX"]) == index);
                 decimal?[] result = new decimal?[5];
                 if (!(row["SRC"] is DBNull))
-                    result = Amounts(row, plant, period, monthToDate, band, from, to);
+                    result = Amounts(row, plant, classes, period, monthToDate, band, from, to);
                 else if (!(row["PARTS"] is DBNull))
                 {
                     List<decimal?[]> parts = row["PARTS"].ToString().Split(',').Select(p => value(int.Parse(p))).ToList();
@@ -190,22 +268,25 @@ namespace Core.TelreNex.Server.Report
             return ds;
         }
 
-        /// <summary>The weight of an indicator's records by caster 1 to 4 and in all, inside its window.</summary>
-        private static decimal?[] Amounts(DataRow row, string plant, string period, string monthToDate, string band, string from, string to)
+        /// <summary>The weight of an indicator's records by caster 1 to 4 (or by class) and in all, inside its window.</summary>
+        private static decimal?[] Amounts(DataRow row, string plant, string[] classes, string period, string monthToDate, string band, string from, string to)
         {
             string src = row["SRC"].ToString();
             string table = src == "SLAB" ? "FJH_SLAB" : src == "PLATE" ? "FJH_PLATE" : "FJH_COIL";
             string weight = src == "COIL" ? "T.ACT_WGT" : "T.THEORYWEIGHT";
             string date = src == "PLATE" ? "T.INSTORAGETIME" : string.Format(SlabDate, "T");
             string text = src == "PLATE" ? "to_char(T.INSTORAGETIME,'yyyymmddhh24miss')" : "T.PRODUCETIME";
-            string sql = "SELECT " + string.Join(", ", Enumerable.Range(1, 4).Select(c => "COALESCE(SUM(CASE WHEN T.CCMID='" + c + "' THEN " + weight + " END),0)"))
-                         + ", COALESCE(SUM(" + weight + "),0) FROM " + table + " T WHERE T.SOURCE=@p0";
+            string flag = row["FLAG"].ToString();
+            string split = classes == null ? "T.CCMID" : flag == "FJH" ? "T.FJH_QXLB" : flag == "YCMZ" ? "T.YCMZ_QXLB" : null;
+            string sql = "SELECT " + string.Join(", ", Enumerable.Range(0, 4).Select(c => split == null ? "COALESCE(SUM(" + weight + "),0)"
+                             : "COALESCE(SUM(CASE WHEN " + split + "=@p" + (5 + c) + " THEN " + weight + " END),0)"))
+                         + ", COALESCE(SUM(" + weight + "),0) FROM " + table + " T WHERE " + (plant == null ? "1=1" : "T.SOURCE=@p0");
             if (!(row["LINE"] is DBNull)) sql += src == "SLAB" ? " AND T.GOWHERE LIKE @p1 || '%'" : " AND T.PRODLINE=@p1";
-            switch (row["FLAG"].ToString())
+            switch (flag)
             {
                 case "FJH": sql += " AND T.YN_FJH='是'" + (row["CATEGORY"] is DBNull ? "" : " AND T.FJH_QXLB=@p2"); break;
                 case "YCMZ": sql += " AND T.YN_YCMZ='是'" + (row["CATEGORY"] is DBNull ? "" : " AND T.YCMZ_QXLB=@p2"); break;
-                case "KC": sql += " AND T.STORAGESTATUS='在库'"; break;
+                case "KC": sql += src == "COIL" ? " AND T.SFZK='是'" : " AND T.STORAGESTATUS='在库'"; break;
                 case "CK": sql += " AND T.STORAGESTATUS='出库'"; break;
             }
             switch (row["WIN"].ToString())
@@ -214,7 +295,9 @@ namespace Core.TelreNex.Server.Report
                 case "M": sql += " AND " + date + monthToDate; break;
                 case "B": sql += band != null ? " AND " + date + band : " AND " + text + " BETWEEN @p3 AND @p4"; break;
             }
-            object[] sums = Db.Query(sql, plant, row["LINE"].ToString(), row["CATEGORY"].ToString(), from, to).Tables[0].Rows[0].ItemArray;
+            string[] splitValues = classes ?? new[] { "1", "2", "3", "4" };
+            object[] sums = Db.Query(sql, plant, row["LINE"].ToString(), row["CATEGORY"].ToString(), from, to,
+                splitValues[0], splitValues[1], splitValues[2], splitValues[3]).Tables[0].Rows[0].ItemArray;
             return sums.Select(s => (decimal?)Convert.ToDecimal(s)).ToArray();
         }
     }

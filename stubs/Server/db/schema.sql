@@ -2,7 +2,7 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -64,3 +64,7 @@ CREATE TABLE fjh_coil (
 CREATE TABLE rpt_fjh_zb (
     report varchar(10), rowindex int, zb varchar(100), jldw varchar(10), src varchar(10), line varchar(20), flag varchar(10),
     category varchar(20), win varchar(2), parts varchar(50), num int, den int, PRIMARY KEY (report, rowindex));
+
+-- The units of FrmFJH_2016's completion report, with the off-plan rate target (KHMB, %) of each:
+-- the slabs of a plant (LINE is their SOURCE), or the plates or coils of a line (LINE is PRODLINE).
+CREATE TABLE rpt_fjh_2016 (rowindex int PRIMARY KEY, unit varchar(20), zb varchar(50), src varchar(10), line varchar(20), khmb numeric);
