@@ -33,3 +33,10 @@ namespace Core.Mes.ClientFrameWork.PublicClass
     {
     }
 }
+
+namespace Core.Mes.Launch
+{
+    public static class LaunchNamespace
+    {
+    }
+}

@@ -59,6 +59,14 @@ namespace Infragistics.Win.UltraWinEditors
             get { return items; }
         }
 
+        public event EventHandler ValueChanged;
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (ValueChanged != null) ValueChanged(this, e);
+        }
+
         public new Infragistics.Win.DropDownStyle DropDownStyle
         {
             get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? Infragistics.Win.DropDownStyle.DropDownList : Infragistics.Win.DropDownStyle.DropDown; }

@@ -39,6 +39,13 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnHeader Header { get; private set; }
     }
 
+    public class DoubleClickCellEventArgs : EventArgs
+    {
+        public DoubleClickCellEventArgs(UltraGridCell cell) { Cell = cell; }
+        public UltraGridCell Cell { get; private set; }
+    }
+
+    public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
     public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
@@ -94,6 +101,7 @@ namespace Infragistics.Win.UltraWinGrid
             };
             view.CellDoubleClick += (sender, e) =>
             {
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && DoubleClickCell != null) DoubleClickCell(this, new DoubleClickCellEventArgs(Rows[e.RowIndex].Cells[e.ColumnIndex]));
                 if (e.RowIndex >= 0 && DoubleClickRow != null) DoubleClickRow(this, new DoubleClickRowEventArgs(Rows[e.RowIndex]));
                 else if (e.RowIndex < 0 && e.ColumnIndex >= 0 && DoubleClickHeader != null)
                     DoubleClickHeader(this, new DoubleClickHeaderEventArgs(((UltraGridColumn)view.Columns[e.ColumnIndex].Tag).Header));
@@ -111,6 +119,7 @@ namespace Infragistics.Win.UltraWinGrid
         public event InitializeLayoutEventHandler InitializeLayout;
         public event InitializeRowEventHandler InitializeRow;
         public event DoubleClickRowEventHandler DoubleClickRow;
+        public event DoubleClickCellEventHandler DoubleClickCell;
         public event DoubleClickHeaderEventHandler DoubleClickHeader;
 
         public RowsCollection Rows
@@ -118,16 +127,18 @@ namespace Infragistics.Win.UltraWinGrid
             get { return new RowsCollection(view); }
         }
 
-        /// <summary>A DataSet (its first table), a DataTable or a DataView.</summary>
+        /// <summary>A DataSet (its DataMember table, else its first), a DataTable or a DataView.</summary>
         public object DataSource
         {
             get { return dataSource; }
             set
             {
                 dataSource = value;
-                if (!initializing) Bind(ResolveTable(value));
+                if (!initializing) Bind(ResolveTable(value, DataMember));
             }
         }
+
+        public string DataMember { get; set; }
 
         /// <summary>While the designer builds the grid, a data source waits for the layout.</summary>
         public void BeginInit()
@@ -138,7 +149,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void EndInit()
         {
             initializing = false;
-            if (dataSource != null) Bind(ResolveTable(dataSource));
+            if (dataSource != null) Bind(ResolveTable(dataSource, DataMember));
         }
 
         /// <summary>Commits the cell being edited into the bound row.</summary>
@@ -149,10 +160,10 @@ namespace Infragistics.Win.UltraWinGrid
                 ((DataRowView)view.CurrentRow.DataBoundItem).EndEdit();
         }
 
-        internal static DataTable ResolveTable(object source)
+        internal static DataTable ResolveTable(object source, string member = null)
         {
             DataSet set = source as DataSet;
-            if (set != null) return set.Tables.Count > 0 ? set.Tables[0] : null;
+            if (set != null) return !string.IsNullOrEmpty(member) && set.Tables.Contains(member) ? set.Tables[member] : set.Tables.Count > 0 ? set.Tables[0] : null;
             Infragistics.Win.UltraWinDataSource.UltraDataSource designed = source as Infragistics.Win.UltraWinDataSource.UltraDataSource;
             if (designed != null) return designed.ToTable();
             DataView dataView = source as DataView;
@@ -558,6 +569,11 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn Column
         {
             get { return (UltraGridColumn)cell.OwningColumn.Tag; }
+        }
+
+        public UltraGridRow Row
+        {
+            get { return new UltraGridRow(cell.OwningRow); }
         }
 
         /// <summary>The bound value; a write goes into the bound row.</summary>

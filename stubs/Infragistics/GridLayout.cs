@@ -27,27 +27,45 @@ namespace Infragistics.Win.UltraWinGrid
     public enum ColumnAutoSizeMode { Default, None, VisibleRows, SiblingRowsOnly, AllRowsInBand, AllRowsRecursive }
     public enum FilterComparisionOperator { Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, Like, Contains, StartsWith }
 
-    public class ColumnHeader
+    public abstract class HeaderBase
     {
         private string caption;
 
+        public int VisiblePosition { get; set; }
+        public Appearance Appearance { get; set; }
+
+        public string Caption
+        {
+            get { return caption ?? DefaultCaption; }
+            set
+            {
+                caption = value;
+                OnChanged();
+            }
+        }
+
+        protected abstract string DefaultCaption { get; }
+
+        protected abstract void OnChanged();
+    }
+
+    public class ColumnHeader : HeaderBase
+    {
         internal ColumnHeader(UltraGridColumn column)
         {
             Column = column;
         }
 
         public UltraGridColumn Column { get; private set; }
-        public int VisiblePosition { get; set; }
-        public Appearance Appearance { get; set; }
 
-        public string Caption
+        protected override string DefaultCaption
         {
-            get { return caption ?? Column.Key; }
-            set
-            {
-                caption = value;
-                Column.Changed();
-            }
+            get { return Column.Key; }
+        }
+
+        protected override void OnChanged()
+        {
+            Column.Changed();
         }
     }
 
@@ -61,6 +79,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Size PreferredCellSize { get; set; }
         public Size PreferredLabelSize { get; set; }
         public Insets LabelInsets { get; } = new Insets();
+        public Size MinimumCellSize { get; set; }
+        public Size MinimumLabelSize { get; set; }
     }
 
     public class UltraGridColumn
@@ -103,6 +123,7 @@ namespace Infragistics.Win.UltraWinGrid
         public object EditorControl { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
         public object DefaultCellValue { get; set; }
+        public Appearance MaskLiteralsAppearance { get; set; }
 
         public int Index
         {

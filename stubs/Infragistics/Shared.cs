@@ -13,3 +13,11 @@ namespace Infragistics.Win.UltraWinTabs
     {
     }
 }
+
+// Stand-in for Infragistics.Excel: forms import the namespace and call nothing from it.
+namespace Infragistics.Excel
+{
+    public static class ExcelNamespace
+    {
+    }
+}
