@@ -211,8 +211,9 @@ namespace Core.TelreNex.Server.Report
                     decimal fjh = Convert.ToDecimal(sums["FJH"]), all = Convert.ToDecimal(sums["ALLW"]);
                     row["FJHZL_" + period.Key] = fjh;
                     if (all == 0) continue;
-                    row["FJHPL_" + period.Key] = Math.Round(fjh * 100 / all, 2);
-                    row["MBB_" + period.Key] = Math.Round(fjh * 100 / all, 2) - Convert.ToDecimal(row["KHMB"]);
+                    decimal rate = Math.Round(fjh * 100 / all, 2);
+                    row["FJHPL_" + period.Key] = rate;
+                    row["MBB_" + period.Key] = rate - Convert.ToDecimal(row["KHMB"]);
                 }
             }
             table.Columns.Remove("SRC");
