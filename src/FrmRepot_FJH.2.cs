@@ -664,6 +664,7 @@ namespace Core.TelreNex.Client.Report
             this.ultraGrid8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ultraGrid8.Location = new System.Drawing.Point(723, 0);
             this.ultraGrid8.Name = "ultraGrid8";
+            this.ultraGrid8.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.ultraGrid8_DoubleClickCell);
             this.ultraGrid8.Size = new System.Drawing.Size(381, 256);
             this.ultraGrid8.TabIndex = 6;
             // 

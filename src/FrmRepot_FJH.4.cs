@@ -234,7 +234,7 @@ namespace Core.TelreNex.Client.Report
 			((Infragistics.Win.UltraWinGrid.HeaderBase)(ultraGridColumn69.Header)).Appearance = appearance70;
 			((Infragistics.Win.UltraWinGrid.HeaderBase)(ultraGridColumn69.Header)).Caption = "钢板非计划率统计表（七）";
 			((Infragistics.Win.UltraWinGrid.HeaderBase)(ultraGridColumn69.Header)).VisiblePosition = 14;
-			ultraGridColumn69.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+			ultraGridColumn69.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
 			ultraGridColumn69.RowLayoutColumnInfo.MinimumCellSize = new System.Drawing.Size(1, 1);
 			ultraGridColumn69.RowLayoutColumnInfo.MinimumLabelSize = new System.Drawing.Size(1, 1);
 			ultraGridColumn69.RowLayoutColumnInfo.OriginX = 0;
@@ -249,7 +249,7 @@ namespace Core.TelreNex.Client.Report
 			((Infragistics.Win.UltraWinGrid.HeaderBase)(ultraGridColumn70.Header)).Appearance = appearance71;
 			((Infragistics.Win.UltraWinGrid.HeaderBase)(ultraGridColumn70.Header)).Caption = "报表日期 : 2008-12-02";
 			((Infragistics.Win.UltraWinGrid.HeaderBase)(ultraGridColumn70.Header)).VisiblePosition = 15;
-			ultraGridColumn70.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+			ultraGridColumn70.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
 			ultraGridColumn70.RowLayoutColumnInfo.MinimumCellSize = new System.Drawing.Size(1, 1);
 			ultraGridColumn70.RowLayoutColumnInfo.MinimumLabelSize = new System.Drawing.Size(1, 1);
 			ultraGridColumn70.RowLayoutColumnInfo.OriginX = 0;
@@ -262,7 +262,7 @@ namespace Core.TelreNex.Client.Report
 			((Infragistics.Win.UltraWinGrid.HeaderBase)(ultraGridColumn71.Header)).Appearance = appearance72;
 			((Infragistics.Win.UltraWinGrid.HeaderBase)(ultraGridColumn71.Header)).Caption = "后道非计划量(钢质)分类,t";
 			((Infragistics.Win.UltraWinGrid.HeaderBase)(ultraGridColumn71.Header)).VisiblePosition = 16;
-			ultraGridColumn71.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+			ultraGridColumn71.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
 			ultraGridColumn71.RowLayoutColumnInfo.OriginX = 1;
 			ultraGridColumn71.RowLayoutColumnInfo.OriginY = 2;
 			ultraGridColumn71.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(911, 0);

@@ -107,10 +107,9 @@ namespace Core.TelreNex.Client.Report
                         {
                             ultraGrid3.Rows[i].Cells["XH_RATE"].Value = 0;
                         }
-                        // When ProdLine index 2 is selected, the two "other" remainders in
-                        // ultraGrid4 and ultraGrid5 are not worked out and keep whatever values
-                        // they had.
-                        if (ProdLine.SelectedIndex != 2)
+                        // The two "other" remainders in ultraGrid4 and ultraGrid5 are worked out for
+                        // the plate lines (index 0 and 1) only; the strip lines show grids 9 and 10.
+                        if (ProdLine.SelectedIndex < 2)
                         {
                             // Each term is rounded to 3 decimals before the subtraction, so the
                             // remainder matches the rounded figures shown in the grid.
@@ -188,7 +187,7 @@ namespace Core.TelreNex.Client.Report
                 //执行SQL所用SCHEMA名称
                 int schema_name_num = Convert.ToInt32(this.ultraTextEditor2.Text.ToString().Trim());
 
-                FrmRepot_FJH_detail frmRepot_FJH_Detail = new FrmRepot_FJH_detail();
+                FrmReport_FJH_LG_Detail frmRepot_FJH_Detail = new FrmReport_FJH_LG_Detail { ProdLine = ProdLine.SelectedIndex == 0 ? "0" : "1" };
 
                 //定义条件
                 //统计期一
@@ -276,7 +275,7 @@ namespace Core.TelreNex.Client.Report
             {
                 int schema_name_num = Convert.ToInt32(this.ultraTextEditor2.Text.ToString().Trim());
 
-                FrmRepot_FJH_detail frmRepot_FJH_Detail = new FrmRepot_FJH_detail();
+                FrmReport_FJH_LG_Detail frmRepot_FJH_Detail = new FrmReport_FJH_LG_Detail { ProdLine = ProdLine.SelectedIndex == 0 ? "0" : "1" };
 
                 // Saved snapshots are refused here too, using the same MAKETIME check on
                 // ultraGrid2.
@@ -356,10 +355,10 @@ namespace Core.TelreNex.Client.Report
             {
                 int schema_name_num = Convert.ToInt32(this.ultraTextEditor2.Text.ToString().Trim());
 
-                FrmRepot_FJH_detail frmRepot_FJH_Detail = new FrmRepot_FJH_detail();
-                FrmRepot_FJH_detail_RZ frmRepot_FJH_Detail_rz = new FrmRepot_FJH_detail_RZ();
-                FrmRepot_FJH_detail_SX frmRepot_FJH_detail_sx = new FrmRepot_FJH_detail_SX();
-                FrmRepot_FJH_detail_LT frmRepot_FJH_detail_lt = new FrmRepot_FJH_detail_LT();
+                FrmReport_FJH_LG_Detail frmRepot_FJH_Detail = new FrmReport_FJH_LG_Detail { ProdLine = ProdLine.SelectedIndex == 0 ? "0" : "1" };
+                Frm_ZG_FJHDetail frmRepot_FJH_Detail_rz = new Frm_ZG_FJHDetail { Pline = "3" };
+                Frm_ZG_FJHDetail frmRepot_FJH_detail_sx = new Frm_ZG_FJHDetail { Pline = "2" };
+                Frm_ZG_FJHDetail frmRepot_FJH_detail_lt = new Frm_ZG_FJHDetail { Pline = "1" };
 
                 //定义条件
                 //统计期一

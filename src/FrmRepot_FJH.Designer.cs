@@ -178,7 +178,7 @@ namespace Core.TelreNex.Client.Report
 			band3_Column0.Header.Appearance = band3_Column0Appearance;
 			band3_Column0.Header.Caption = "钢板非计划率统计表（三）";
 			band3_Column0.Header.VisiblePosition = 8;
-			band3_Column0.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+			band3_Column0.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
 			band3_Column0.RowLayoutColumnInfo.MinimumCellSize = new System.Drawing.Size(1, 1);
 			band3_Column0.RowLayoutColumnInfo.MinimumLabelSize = new System.Drawing.Size(1, 1);
 			band3_Column0.RowLayoutColumnInfo.OriginX = 0;
@@ -193,7 +193,7 @@ namespace Core.TelreNex.Client.Report
 			band3_Column1.Header.Appearance = band3_Column1Appearance;
 			band3_Column1.Header.Caption = "报表日期 : 2008-12-02";
 			band3_Column1.Header.VisiblePosition = 9;
-			band3_Column1.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+			band3_Column1.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
 			band3_Column1.RowLayoutColumnInfo.MinimumCellSize = new System.Drawing.Size(1, 1);
 			band3_Column1.RowLayoutColumnInfo.MinimumLabelSize = new System.Drawing.Size(1, 1);
 			band3_Column1.RowLayoutColumnInfo.OriginX = 0;
@@ -206,7 +206,7 @@ namespace Core.TelreNex.Client.Report
 			band3_Column2.Header.Appearance = band3_Column2Appearance;
 			band3_Column2.Header.Caption = "发销售期约订单量情况";
 			band3_Column2.Header.VisiblePosition = 10;
-			band3_Column2.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+			band3_Column2.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
 			band3_Column2.RowLayoutColumnInfo.OriginX = 2;
 			band3_Column2.RowLayoutColumnInfo.OriginY = 2;
 			band3_Column2.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(168, 0);
@@ -218,7 +218,7 @@ namespace Core.TelreNex.Client.Report
 			band3_Column3.Header.Appearance = band3_Column3Appearance;
 			band3_Column3.Header.Caption = "发销售现货品订单情况";
 			band3_Column3.Header.VisiblePosition = 11;
-			band3_Column3.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+			band3_Column3.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
 			band3_Column3.RowLayoutColumnInfo.OriginX = 4;
 			band3_Column3.RowLayoutColumnInfo.OriginY = 2;
 			band3_Column3.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(424, 0);
@@ -475,7 +475,7 @@ namespace Core.TelreNex.Client.Report
 			band13_Column16.Header.Appearance = band13_Column16Appearance;
 			band13_Column16.Header.Caption = "钢板非计划率统计表（四）";
 			band13_Column16.Header.VisiblePosition = 15;
-			band13_Column16.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+			band13_Column16.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
 			band13_Column16.RowLayoutColumnInfo.MinimumCellSize = new System.Drawing.Size(1, 1);
 			band13_Column16.RowLayoutColumnInfo.MinimumLabelSize = new System.Drawing.Size(1, 1);
 			band13_Column16.RowLayoutColumnInfo.OriginX = 0;
@@ -492,7 +492,7 @@ namespace Core.TelreNex.Client.Report
 			band13_Column17.Header.Caption = "报表日期 : 2008-12-02";
 			band13_Column17.Header.VisiblePosition = 16;
 			band13_Column17.Hidden = true;
-			band13_Column17.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+			band13_Column17.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
 			band13_Column17.RowLayoutColumnInfo.MinimumCellSize = new System.Drawing.Size(1, 1);
 			band13_Column17.RowLayoutColumnInfo.MinimumLabelSize = new System.Drawing.Size(1, 1);
 			band13_Column17.RowLayoutColumnInfo.OriginX = 0;
@@ -505,7 +505,7 @@ namespace Core.TelreNex.Client.Report
 			band13_Column3.Header.Appearance = band13_Column3Appearance;
 			band13_Column3.Header.Caption = "现场非计划量(轧制)分类,t";
 			band13_Column3.Header.VisiblePosition = 17;
-			band13_Column3.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.None;
+			band13_Column3.RowLayoutColumnInfo.LabelPosition = Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly;
 			band13_Column3.RowLayoutColumnInfo.OriginX = 1;
 			band13_Column3.RowLayoutColumnInfo.OriginY = 1;
 			band13_Column3.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(1196, 0);

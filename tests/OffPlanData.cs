@@ -16,20 +16,20 @@ namespace Core.TelreNex.Client.Report.Tests
         {
             Db.Execute("INSERT INTO FJH_SLAB (BILLETNO, SOURCE, CCMID, PRODUCETIME, THEORYWEIGHT, GOWHERE, YN_FJH, FJH_QXLB, YN_YCMZ, YCMZ_QXLB, STORAGESTATUS) "
                        + "VALUES (@p0, @p1, @p2, to_char(@p3, 'yyyymmddhh24miss'), @p4, @p5, @p6, @p7, @p8, @p9, @p10)",
-                billet, plant, caster, made, weight, whither, fjh == null ? "否" : "是", fjh, ycmz == null ? "否" : "是", ycmz, storage);
+                billet, plant, caster, made, weight, whither, fjh == null ? "N" : "Y", fjh, ycmz == null ? "N" : "Y", ycmz, storage);
         }
 
         public static void Plate(string id, string line, string plant, string caster, DateTime stored, decimal weight, bool fjh = false, bool ycmz = false)
         {
             Db.Execute("INSERT INTO FJH_PLATE (BILLETID, PRODLINE, SOURCE, CCMID, INSTORAGETIME, THEORYWEIGHT, YN_FJH, YN_YCMZ) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
-                id, line, plant, caster, stored, weight, fjh ? "是" : "否", ycmz ? "是" : "否");
+                id, line, plant, caster, stored, weight, fjh ? "Y" : "N", ycmz ? "Y" : "N");
         }
 
         public static void Coil(string no, string line, string plant, string caster, DateTime made, decimal weight, bool fjh = false, DateTime? slabStored = null)
         {
             Db.Execute("INSERT INTO FJH_COIL (OLD_SAMPL_NO, PRODLINE, SOURCE, CCMID, PRODUCETIME, SLAB_STOCK_ENT_DTIME, ACT_WGT, YN_FJH, YN_YCMZ) "
-                       + "VALUES (@p0, @p1, @p2, @p3, to_char(@p4, 'yyyymmddhh24miss'), to_char(@p5, 'yyyymmddhh24miss'), @p6, @p7, '否')",
-                no, line, plant, caster, made, slabStored ?? made, weight, fjh ? "是" : "否");
+                       + "VALUES (@p0, @p1, @p2, @p3, to_char(@p4, 'yyyymmddhh24miss'), to_char(@p5, 'yyyymmddhh24miss'), @p6, @p7, 'N')",
+                no, line, plant, caster, made, slabStored ?? made, weight, fjh ? "Y" : "N");
         }
     }
 }

@@ -17,6 +17,7 @@ namespace Core.TelreNex.Client.Report.Tests
     internal sealed class Ui : IDisposable
     {
         private readonly System.Windows.Forms.Timer dialogs = new System.Windows.Forms.Timer { Interval = 50 };
+        private readonly HashSet<Form> answered = new HashSet<Form>();
 
         /// <summary>
         /// Forms read their help files from Application.StartupPath, which Mono takes from the first
@@ -53,6 +54,9 @@ namespace Core.TelreNex.Client.Report.Tests
         /// <summary>The file name the next save dialog is answered with.</summary>
         public string SaveAs { get; set; }
 
+        /// <summary>How many save dialogs have been answered.</summary>
+        public int Saves { get; private set; }
+
         public T Get<T>(string name) where T : Control
         {
             return Get<T>(Form, name);
@@ -68,6 +72,14 @@ namespace Core.TelreNex.Client.Report.Tests
         {
             DataGridView view = Get<UltraGrid>(gridName).Controls.OfType<DataGridView>().Single();
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row) });
+            Application.DoEvents();
+        }
+
+        /// <summary>Double-clicks the cell of a column in a row of a grid.</summary>
+        public void DoubleClickCell(string gridName, int row, string key)
+        {
+            DataGridView view = Get<UltraGrid>(gridName).Controls.OfType<DataGridView>().Single();
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(view.Columns[key].Index, row) });
             Application.DoEvents();
         }
 
@@ -152,9 +164,15 @@ namespace Core.TelreNex.Client.Report.Tests
                 }
                 else if (open.GetType().Name == "DialogForm" && open.Visible && Field(open, "owner") is FileDialog)
                 {
+                    // Answered after this tick too: saving may open the next dialog (FrmRepot_FJH's tab 3).
                     FileDialog dialog = (FileDialog)Field(open, "owner");
-                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = SaveAs;
-                    ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                    if (!answered.Add(open)) continue;
+                    open.BeginInvoke(new Action(() =>
+                    {
+                        ((ComboBox)Field(dialog, "fileNameComboBox")).Text = SaveAs;
+                        ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                        Saves++;
+                    }));
                 }
             }
         }

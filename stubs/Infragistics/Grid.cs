@@ -149,7 +149,10 @@ namespace Infragistics.Win.UltraWinGrid
         public void EndInit()
         {
             initializing = false;
-            if (dataSource != null) Bind(ResolveTable(dataSource, DataMember));
+            // A DataSet still being initialized holds its tables back until its own EndInit.
+            DataSet set = dataSource as DataSet;
+            if (set != null && !set.IsInitialized) set.Initialized += delegate { if (dataSource == set) Bind(ResolveTable(set, DataMember)); };
+            else if (dataSource != null) Bind(ResolveTable(dataSource, DataMember));
         }
 
         /// <summary>Commits the cell being edited into the bound row.</summary>

@@ -358,7 +358,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                return Columns.Where(c => c.IsLabelOnly).GroupBy(c => c.RowLayoutColumnInfo.OriginY).OrderBy(g => g.Key)
+                return Columns.Where(c => c.IsLabelOnly && !c.Hidden).GroupBy(c => c.RowLayoutColumnInfo.OriginY).OrderBy(g => g.Key)
                     .Select(g => g.OrderBy(c => c.RowLayoutColumnInfo.OriginX).ToList()).ToList();
             }
         }

@@ -26,14 +26,15 @@ namespace Core.TelreNex.Server.Report
             return Db.Query("SELECT CCMID, BILLETID, DETERMINANTCARDNUMBER, PLY, WIDTH, LENGTH, THEORYWEIGHT, PLANORDERFORM, ALLOTORDERFORM, FJH_QXLB, FJH_YY, DETERMINANTRESULT, "
                             + "YN_FJH, FJHYY, YN_YCMZ, YCMZ_QXLB, YCBMZYY, INSTORAGETIME, PLANNUMBER, STOVENO, PLANCARDNUMBER, INSTROAGESTEEL, ROLLNUMBER, ROLE, CUTSIDESTATE, RCL_STATE, "
                             + "ISCHECKSCAR, DETECTMARBOOKIN, BUGREASON, DEGRADEREASON, DETERMINANTREASON, CHECKORG, ATTESTATIONRESULT, STORAGESTATUS, SOURCE, GZLB, GYLB, TDSJ, SENDTIME "
-                            + "FROM FJH_PLATE T WHERE T.PRODLINE=@p0 AND " + where + " ORDER BY T.INSTORAGETIME, T.BILLETID", line);
+                            + "FROM FJH_PLATE A WHERE A.PRODLINE=@p0 AND " + where + " ORDER BY A.INSTORAGETIME, A.BILLETID", line);
         }
 
         private static DataSet CoilList(string line, string where)
         {
             return Db.Query("SELECT YN_FJH, FJH_QXLB, FJHYY, YN_YCMZ, YCMZ_QXLB, YCBMZYY, PRODUCETIME, PLANORDERFORM, SPEC_ABBSYM, OLD_SAMPL_NO, CHARGE_NO, SPEC_STL_GRD, "
                             + "COIL_THK, COIL_WTH, ACT_WGT, INGR_DEC_GRD, MATLQLTY_DEC_GRD, WGT_DEC_RST, SIZE_DEC_RST, EXTSHAPE_DEC_GRD, DETERMINANTRESULT, SFZK, JTQX, "
-                            + "ALLOTORDERFORM, COIL_QU_XIANG, PRODLINE, CUR_PROG_CD, HC_COIL_NO, YJHQ FROM FJH_COIL T WHERE T.PRODLINE=@p0 AND " + where
+                            + "ALLOTORDERFORM, COIL_QU_XIANG, PRODLINE, CUR_PROG_CD, HC_COIL_NO, YJHQ FROM FJH_COIL T WHERE T.PRODLINE=@p0 AND "
+                            + System.Text.RegularExpressions.Regex.Replace(where, @"^\s*WHERE\s", "")
                             + " ORDER BY T.PRODUCETIME, T.OLD_SAMPL_NO", line);
         }
 
@@ -101,15 +102,25 @@ namespace Core.TelreNex.Server.Report
             return flag == "FJH" ? "FJH_QXLB" : "YCMZ_QXLB";
         }
 
+        /// <summary>
+        /// The plates' condition: an " AND A.X ..." fragment on alias A (the rolling-line report), or
+        /// windows on the storage time (" between ...", and a second one or null).
+        /// </summary>
+        private static string PlateWhere(string condition, string condition1)
+        {
+            if (condition.TrimStart().StartsWith("AND")) return "TRUE " + condition;
+            return "A.INSTORAGETIME" + condition + (condition1 == null ? "" : " AND A.INSTORAGETIME" + condition1);
+        }
+
         /// <summary>The medium plates stored in the window; a second window, where given, also applies.</summary>
         public DataSet Rpt_ZB_FJH_Detail(string condition, string condition1)
         {
-            return PlateList("4001ZB1", "T.INSTORAGETIME" + condition + (condition1 == null ? "" : " AND T.INSTORAGETIME" + condition1));
+            return PlateList("4001ZB1", PlateWhere(condition, condition1));
         }
 
         public DataSet Rpt_HB_FJH_Detail(string condition, string condition1)
         {
-            return PlateList("4001HB1", "T.INSTORAGETIME" + condition + (condition1 == null ? "" : " AND T.INSTORAGETIME" + condition1));
+            return PlateList("4001HB1", PlateWhere(condition, condition1));
         }
 
         /// <summary>The coils of a strip line that the condition on alias T selects.</summary>
@@ -206,7 +217,7 @@ namespace Core.TelreNex.Server.Report
                 string text = src == "PLATE" ? "to_char(T.INSTORAGETIME,'yyyymmddhh24miss')" : "T.PRODUCETIME";
                 foreach (KeyValuePair<string, string> period in new Dictionary<string, string> { { "DAY", from }, { "MONTH", monthStart }, { "YEAR", yearStart } })
                 {
-                    DataRow sums = Db.Query("SELECT COALESCE(SUM(CASE WHEN T.YN_FJH='是' THEN " + weight + " END),0) FJH, COALESCE(SUM(" + weight + "),0) ALLW FROM " + source
+                    DataRow sums = Db.Query("SELECT COALESCE(SUM(CASE WHEN T.YN_FJH='Y' THEN " + weight + " END),0) FJH, COALESCE(SUM(" + weight + "),0) ALLW FROM " + source
                                             + " AND " + text + " BETWEEN @p1 AND @p2", row["LINE"], period.Value, to).Tables[0].Rows[0];
                     decimal fjh = Convert.ToDecimal(sums["FJH"]), all = Convert.ToDecimal(sums["ALLW"]);
                     row["FJHZL_" + period.Key] = fjh;
@@ -285,8 +296,8 @@ namespace Core.TelreNex.Server.Report
             if (!(row["LINE"] is DBNull)) sql += src == "SLAB" ? " AND T.GOWHERE LIKE @p1 || '%'" : " AND T.PRODLINE=@p1";
             switch (flag)
             {
-                case "FJH": sql += " AND T.YN_FJH='是'" + (row["CATEGORY"] is DBNull ? "" : " AND T.FJH_QXLB=@p2"); break;
-                case "YCMZ": sql += " AND T.YN_YCMZ='是'" + (row["CATEGORY"] is DBNull ? "" : " AND T.YCMZ_QXLB=@p2"); break;
+                case "FJH": sql += " AND T.YN_FJH='Y'" + (row["CATEGORY"] is DBNull ? "" : " AND T.FJH_QXLB=@p2"); break;
+                case "YCMZ": sql += " AND T.YN_YCMZ='Y'" + (row["CATEGORY"] is DBNull ? "" : " AND T.YCMZ_QXLB=@p2"); break;
                 case "KC": sql += src == "COIL" ? " AND T.SFZK='是'" : " AND T.STORAGESTATUS='在库'"; break;
                 case "CK": sql += " AND T.STORAGESTATUS='出库'"; break;
             }

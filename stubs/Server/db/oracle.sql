@@ -6,3 +6,8 @@ CREATE OR REPLACE FUNCTION public.oracle_text_eq_number(text, numeric) RETURNS b
     AS 'SELECT $1::numeric = $2' LANGUAGE sql IMMUTABLE;
 DROP OPERATOR IF EXISTS public.= (text, numeric);
 CREATE OPERATOR public.= (LEFTARG = text, RIGHTARG = numeric, FUNCTION = public.oracle_text_eq_number);
+-- Oracle's TO_DATE takes digits without the format's separators (TO_DATE('20261201083000',
+-- 'yyyy-mm-dd hh24:mi:ss')), as the forms use it on text times of yyyyMMddHHmmss.
+CREATE OR REPLACE FUNCTION public.to_date(str text, fmt text) RETURNS oracle.date
+    AS $$SELECT oracle.to_date(str, CASE WHEN str ~ '^[0-9]+$' THEN regexp_replace(fmt, '[^a-zA-Z0-9]', '', 'g') ELSE fmt END)$$
+    LANGUAGE sql STABLE;

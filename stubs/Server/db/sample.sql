@@ -32,32 +32,40 @@ SELECT 'B' || lpad(n::text, 5, '0'), 'H' || (n / 4), CASE WHEN n % 3 = 0 THEN '4
        220, 1800 + (n % 3) * 100, 9000, 25 + (n % 5), CASE WHEN n % 2 = 0 THEN 'Q345B' ELSE 'Q235B' END, '否', '合格', '合格', '合格', '合格',
        CASE WHEN n % 4 = 0 THEN '在库' ELSE '出库' END,
        (ARRAY['4001ZB1', '4001HB1', '4001RZ1', '4001WQ1', '4001HL1'])[n % 5 + 1],
-       CASE WHEN n % 6 = 0 THEN '是' ELSE '否' END, CASE WHEN n % 6 = 0 THEN (ARRAY['成分', '表面', '尺寸'])[n % 3 + 1] END,
+       CASE WHEN n % 6 = 0 THEN 'Y' ELSE 'N' END, CASE WHEN n % 6 = 0 THEN (ARRAY['成分', '表面', '尺寸'])[n % 3 + 1] END,
        CASE WHEN n % 6 = 0 THEN '成分超内控' END,
-       CASE WHEN n % 5 = 0 THEN '是' ELSE '否' END, CASE WHEN n % 5 = 0 THEN (ARRAY['成分', '表面'])[n % 2 + 1] END,
+       CASE WHEN n % 5 = 0 THEN 'Y' ELSE 'N' END, CASE WHEN n % 5 = 0 THEN (ARRAY['成分', '表面'])[n % 2 + 1] END,
        CASE WHEN n % 5 = 0 THEN '钢水成分偏差' END
 FROM generate_series(1, 60) AS n;
 DELETE FROM fjh_plate;
 INSERT INTO fjh_plate (prodline, source, ccmid, billetid, determinantcardnumber, ply, width, length, theoryweight, planorderform, allotorderform,
                        fjh_qxlb, fjh_yy, determinantresult, yn_fjh, fjhyy, yn_ycmz, ycmz_qxlb, ycbmzyy, instoragetime, plannumber, stoveno,
-                       plancardnumber, instroagesteel, rollnumber, role, cutsidestate, rcl_state, storagestatus, gzlb)
+                       plancardnumber, instroagesteel, rollnumber, role, cutsidestate, rcl_state, storagestatus, gzlb,
+                       producetime, pstatflag, tdsj, sendtime)
 SELECT CASE WHEN n % 2 = 0 THEN '4001ZB1' ELSE '4001HB1' END, CASE WHEN n % 3 = 0 THEN '4001LGX' ELSE '4001LG0' END, (n % 4 + 1)::text,
-       'P' || lpad(n::text, 5, '0'), 'Q345B', 20 + n % 10, 2200, 12000, 4 + (n % 4) * 0.5, 'DD' || (n % 7), 'DD' || (n % 7),
-       CASE WHEN n % 5 = 0 THEN '钢质' END, CASE WHEN n % 5 = 0 THEN '夹杂' END, CASE WHEN n % 5 = 0 THEN '改判' ELSE '合格' END,
-       CASE WHEN n % 5 = 0 THEN '是' ELSE '否' END, CASE WHEN n % 5 = 0 THEN '钢质夹杂' END,
-       CASE WHEN n % 7 = 0 THEN '是' ELSE '否' END, CASE WHEN n % 7 = 0 THEN '性能' END, CASE WHEN n % 7 = 0 THEN '性能不合' END,
+       'P' || lpad(n::text, 5, '0'), 'Q345B', 20 + n % 10, 2200, 12000, 4 + (n % 4) * 0.5, 'DD' || (n % 7), (ARRAY['DD', '16', '17', 'LK'])[n % 4 + 1] || n,
+       CASE WHEN n % 5 = 0 OR n % 9 = 0 THEN (ARRAY['钢质', '轧制', '其他'])[n % 3 + 1] END,
+       CASE WHEN n % 5 = 0 OR n % 9 = 0 THEN (ARRAY['夹杂', '性能', '划伤', '探伤不合格'])[n % 4 + 1] END,
+       CASE WHEN n % 5 = 0 THEN (ARRAY['40140201', '40140301', '40140303', '40140401'])[n / 5 % 4 + 1] ELSE '40140101' END,
+       CASE WHEN n % 5 = 0 THEN 'Y' ELSE 'N' END, CASE WHEN n % 5 = 0 THEN '钢质夹杂' END,
+       CASE WHEN n % 7 = 0 THEN 'Y' ELSE 'N' END, CASE WHEN n % 7 = 0 THEN '性能' END, CASE WHEN n % 7 = 0 THEN '性能不合' END,
        localtimestamp - (n % 3) * interval '1 day' - n * interval '11 minutes', 'JH' || n, 'H' || (n / 4), 'Q345B', 'Q345B', 'ZP' || (n / 10),
-       '定尺', '切边', '正火', CASE WHEN n % 3 = 0 THEN '在库' ELSE '出库' END, CASE WHEN n % 5 = 0 THEN '夹杂' END
+       '定尺', '切边', '正火', CASE WHEN n % 3 = 0 THEN '在库' ELSE '出库' END, CASE WHEN n % 5 = 0 THEN '夹杂' END,
+       localtimestamp - (n % 3) * interval '1 day' - n * interval '11 minutes' - interval '2 hours', '1',
+       CASE WHEN n % 9 = 0 THEN localtimestamp - interval '1 day' END, CASE WHEN n % 2 = 0 THEN localtimestamp - n * interval '5 minutes' END
 FROM generate_series(1, 40) AS n;
 DELETE FROM fjh_coil;
 INSERT INTO fjh_coil (prodline, source, ccmid, producetime, slab_stock_ent_dtime, yn_fjh, fjh_qxlb, fjhyy, yn_ycmz, ycmz_qxlb, ycbmzyy,
                       planorderform, spec_abbsym, old_sampl_no, charge_no, spec_stl_grd, coil_thk, coil_wth, act_wgt, determinantresult, sfzk,
-                      allotorderform, coil_qu_xiang, cur_prog_cd, hc_coil_no)
+                      allotorderform, coil_qu_xiang, cur_prog_cd, hc_coil_no, jhn_weight, tdsj, sendtime, storagestatus)
 SELECT (ARRAY['4001JB1', '4001RZ1', '4001LT1', '4001SZ1', '4001SX1'])[n % 5 + 1], CASE WHEN n % 3 = 0 THEN '4001LGX' ELSE '4001LG0' END,
        (n % 4 + 1)::text, to_char(localtimestamp - (n % 3) * interval '1 day' - n * interval '9 minutes', 'YYYYMMDDHH24MISS'),
        to_char(localtimestamp - (n % 3 + 1) * interval '1 day', 'YYYYMMDDHH24MISS'),
-       CASE WHEN n % 4 = 0 THEN '是' ELSE '否' END, CASE WHEN n % 4 = 0 THEN '钢质' END, CASE WHEN n % 4 = 0 THEN '边裂' END,
-       CASE WHEN n % 6 = 0 THEN '是' ELSE '否' END, CASE WHEN n % 6 = 0 THEN '尺寸' END, CASE WHEN n % 6 = 0 THEN '宽度超差' END,
+       CASE WHEN n % 4 = 0 THEN 'Y' ELSE 'N' END, CASE WHEN n % 4 = 0 OR n % 7 = 0 THEN (ARRAY['钢质', '轧制'])[n % 2 + 1] END,
+       CASE WHEN n % 4 = 0 OR n % 7 = 0 THEN (ARRAY['边裂', '塔形', '卷形不良'])[n % 3 + 1] END,
+       CASE WHEN n % 6 = 0 THEN 'Y' ELSE 'N' END, CASE WHEN n % 6 = 0 THEN '尺寸' END, CASE WHEN n % 6 = 0 THEN '宽度超差' END,
        'DD' || (n % 7), 'GB/T 3274', 'C' || lpad(n::text, 5, '0'), 'H' || (n / 4), 'Q235B', 3 + n % 5, 1250, 20 + n % 6,
-       CASE WHEN n % 4 = 0 THEN '改判' ELSE '合格' END, CASE WHEN n % 2 = 0 THEN '是' ELSE '否' END, 'DD' || (n % 7), '成品库', '完成', 'R' || n
+       CASE WHEN n % 4 = 0 THEN '40140301' ELSE '40140101' END, CASE WHEN n % 2 = 0 THEN '是' ELSE '否' END, (ARRAY['DD', '16', '17', 'LK'])[n % 4 + 1] || n, '成品库', '完成', 'R' || n,
+       CASE WHEN n % 4 = 0 THEN 0 ELSE 20 + n % 6 END, CASE WHEN n % 7 = 0 THEN localtimestamp - interval '1 day' END,
+       CASE WHEN n % 2 = 0 THEN localtimestamp - n * interval '5 minutes' END, CASE WHEN n % 3 = 0 THEN '在库' ELSE '出库' END
 FROM generate_series(1, 50) AS n;

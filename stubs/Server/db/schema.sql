@@ -2,7 +2,7 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -31,7 +31,7 @@ CREATE TABLE cxuser.kcg_xm (billetno varchar(20), xmetime timestamp, xmresult va
 -- The off-plan (FJH) and first-time-miss (YCMZ) records the off-plan reports and detail lists read:
 -- slabs of the steel plants (SOURCE 4001LG0 / 4001LGX; PRODUCETIME text yyyyMMddHHmmss), plates of
 -- the medium and heavy plate lines (PRODLINE 4001ZB1 / 4001HB1) and coils of the strip lines, each
--- with the plant (SOURCE) and caster (CCMID) of its slab. YN_FJH / YN_YCMZ are '是' or '否'.
+-- with the plant (SOURCE) and caster (CCMID) of its slab. YN_FJH / YN_YCMZ are 'Y' or 'N'.
 CREATE TABLE fjh_slab (
     billetno varchar(20), heatno varchar(20), source varchar(20), ccmid varchar(4), producetime varchar(14),
     platetype varchar(20), orderno varchar(30), thick numeric, width numeric, length numeric, theoryweight numeric,
@@ -46,7 +46,8 @@ CREATE TABLE fjh_plate (
     stoveno varchar(20), plancardnumber varchar(50), instroagesteel varchar(50), rollnumber varchar(30), role varchar(20),
     cutsidestate varchar(20), rcl_state varchar(20), ischeckscar varchar(4), detectmarbookin varchar(50), bugreason varchar(100),
     degradereason varchar(100), determinantreason varchar(100), checkorg varchar(50), attestationresult varchar(50),
-    storagestatus varchar(10), gzlb varchar(50), gylb varchar(50), tdsj timestamp, sendtime timestamp);
+    storagestatus varchar(10), gzlb varchar(50), gylb varchar(50), tdsj timestamp, sendtime timestamp,
+    producetime timestamp, pstatflag varchar(2));
 CREATE TABLE fjh_coil (
     prodline varchar(20), source varchar(20), ccmid varchar(4), producetime varchar(14), slab_stock_ent_dtime varchar(14),
     yn_fjh varchar(4), fjh_qxlb varchar(20), fjhyy varchar(100), yn_ycmz varchar(4), ycmz_qxlb varchar(20), ycbmzyy varchar(100),
@@ -54,7 +55,16 @@ CREATE TABLE fjh_coil (
     coil_thk numeric, coil_wth numeric, act_wgt numeric, ingr_dec_grd varchar(20), matlqlty_dec_grd varchar(20),
     wgt_dec_rst varchar(20), size_dec_rst varchar(20), extshape_dec_grd varchar(20), determinantresult varchar(20),
     sfzk varchar(4), jtqx varchar(100), allotorderform varchar(30), coil_qu_xiang varchar(50), cur_prog_cd varchar(20),
-    hc_coil_no varchar(20), yjhq varchar(20));
+    hc_coil_no varchar(20), yjhq varchar(20), jhn_weight numeric, tdsj timestamp, sendtime timestamp, storagestatus varchar(10));
+
+-- FrmRepot_FJH's report of a rolling line reads the plates (PSTATFLAG '1' = counted, off plan where
+-- YN_FJH = 'Y') or coils (off plan where JHN_WEIGHT, the weight in plan, is 0) made in the period:
+-- on site by FJH_QXLB (轧制, 钢质, other) and defect (FJH_YY, coils FJHYY); downstream where the order
+-- was withdrawn (TDSJ) in the period; shipped (SENDTIME) by order (ALLOTORDERFORM); in stock by
+-- DETERMINANTRESULT (401401.. conforming, 401404.. pending, 40140301/02 seconds, 40140303 scrap).
+-- Its stored data: the value (VAL) of each column (COL) of each table (TBL 1-10) of a line's report
+-- as saved for a key (CPKEY, the stored period), and the stock of a day (TBL 8, CPKEY yyyy-MM-dd).
+CREATE TABLE rpt_fjh_cp (prodline varchar(20), cpkey varchar(30), tbl int, col varchar(30), val varchar(50));
 
 -- The indicator rows of the off-plan summaries, in the order the forms colour and drill into them.
 -- A row with SRC sums the weight of that table's records of the plant, by caster, that match LINE
