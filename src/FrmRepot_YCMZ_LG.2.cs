@@ -11,23 +11,6 @@ namespace Core.TelreNex.Client.Report
 {
     public partial class FrmRepot_YCMZ_LG : FrmBase
     {
-        private ComboBox comboBox3;
-        private CheckBox checkBox6;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor2;
-        private DateTimePicker dateTimePicker5;
-        private DateTimePicker dateTimePicker6;
-        private DateTimePicker dateTimePicker3;
-        private DateTimePicker dateTimePicker4;
-        private DateTimePicker dateTimePicker1;
-        private CheckBox checkBox3;
-        private CheckBox checkBox2;
-        private CheckBox checkBox1;
-        private DateTimePicker dateTimePicker2;
-        private DataSet dataSet3;
-        private DataSet dataSet4;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet ultraOptionSet1;
-        private DataSet dataSet1;
-
         private void Query_YCMZ_LG1()
         {
             try

@@ -137,7 +137,7 @@ namespace Core.TelreNex.Client.Report
                         string AddSql_MonthQuery =  this.dateTimePicker3.Value.AddDays(-GZQ).ToString("yyyyMMdd") + "-" +  this.dateTimePicker4.Value.AddDays(-GZQ).ToString("yyyyMMdd");  //月累计用的转炉ID的时间段          
 
                         string AddSql_MonthQuery2 = this.dateTimePicker3.Value.ToString("yyyyMMdd") + "-" + this.dateTimePicker4.Value.ToString("yyyyMMdd");
-                        string AddSql_MonthQuery3 = " between to_date('" + this.dateTimePicker1.Value.ToString("yyyy-MM-dd") + "','yyyy-mm-dd')-30 and to_date('" + this.dateTimePicker2.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss')- 30 ";
+                        string AddSql_MonthQuery3 = " between to_date('" + this.dateTimePicker3.Value.ToString("yyyy-MM-dd") + "','yyyy-mm-dd')-30 and to_date('" + this.dateTimePicker4.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss')- 30 ";
                             
                         System.Data.DataSet resultDataSet1 = Core.Mes.ClientFrameWork.ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_YCMZ", "Report_YCMZ_LG2_1", new object[] { AddSql2, AddSql3, AddSql_MonthQuery, AddSql_MonthQuery2, AddSql_MonthQuery3 }, ref MessageInfo) as System.Data.DataSet;
                         if (MessageInfo != "")
@@ -188,7 +188,7 @@ namespace Core.TelreNex.Client.Report
                         string AddSql_MonthQuery = this.dateTimePicker5.Value.AddDays(-GZQ).ToString("yyyyMMdd") + "-" + this.dateTimePicker6.Value.AddDays(-GZQ).ToString("yyyyMMdd");  //月累计用的转炉ID的时间段          
 
                         string AddSql_MonthQuery2 = this.dateTimePicker5.Value.ToString("yyyyMMdd") + "-" + this.dateTimePicker6.Value.ToString("yyyyMMdd");
-                        string AddSql_MonthQuery3 = " between to_date('" + this.dateTimePicker1.Value.ToString("yyyy-MM-dd") + "','yyyy-mm-dd')-30 and to_date('" + this.dateTimePicker2.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss')- 30 ";
+                        string AddSql_MonthQuery3 = " between to_date('" + this.dateTimePicker5.Value.ToString("yyyy-MM-dd") + "','yyyy-mm-dd')-30 and to_date('" + this.dateTimePicker6.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss')- 30 ";
                             
                         System.Data.DataSet resultDataSet1 = Core.Mes.ClientFrameWork.ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_YCMZ", "Report_YCMZ_LG2_1", new object[] { AddSql2, AddSql3, AddSql_MonthQuery, AddSql_MonthQuery2, AddSql_MonthQuery3 }, ref MessageInfo) as System.Data.DataSet;
                         if (MessageInfo != "")
@@ -400,7 +400,7 @@ namespace Core.TelreNex.Client.Report
                 int GZQ = Convert.ToInt32(this.ultraTextEditor2.Text.ToString().Trim());
 
 
-                FrmRepot_YCMZ_detail_LG1 op1 = new FrmRepot_YCMZ_detail_LG1();
+                FrmReport_FJH_ZHB_Detail op1 = new FrmReport_FJH_ZHB_Detail { ProdLine = "0" };
 
                 string tjq1 = this.dateTimePicker1.Value.ToString("yyyyMMdd") + "-" + this.dateTimePicker2.Value.ToString("yyyyMMdd");
                 string tjq2 = this.dateTimePicker3.Value.ToString("yyyyMMdd") + "-" + this.dateTimePicker4.Value.ToString("yyyyMMdd");
@@ -458,7 +458,7 @@ namespace Core.TelreNex.Client.Report
                 int GZQ = Convert.ToInt32(this.ultraTextEditor2.Text.ToString().Trim());
 
 
-                FrmRepot_FJH_detail_LG2 op1 = new FrmRepot_FJH_detail_LG2();
+                FrmReport_FJH_ZHB_Detail op1 = new FrmReport_FJH_ZHB_Detail { ProdLine = "1" };
 
                 string tjq1 = this.dateTimePicker1.Value.ToString("yyyyMMdd") + "-" + this.dateTimePicker2.Value.ToString("yyyyMMdd");
                 string tjq2 = this.dateTimePicker3.Value.ToString("yyyyMMdd") + "-" + this.dateTimePicker4.Value.ToString("yyyyMMdd");

@@ -200,7 +200,7 @@ namespace Core.TelreNex.Client.Report
                                                                         + "  入库周期:"
                                                                         + RKZQ
                                                                         + "天  报表日期:"
-                                                                        + System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+                                                                        + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
                             // The live caption uses the cycle typed in the box and the current
                             // time. DateTime.Now is read once per grid, so the times can differ if
@@ -210,21 +210,21 @@ namespace Core.TelreNex.Client.Report
                                                                         + "  入库周期:"
                                                                         + RKZQ
                                                                         + "天  报表日期:"
-                                                                        + System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+                                                                        + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
                             this.ultraGrid4.DisplayLayout.Bands[0].Columns["DATE"].Header.Caption = "统计对象:"
                                                                         + kind + "  数据类型:实时数据"
                                                                         + "  入库周期:"
                                                                         + RKZQ
                                                                         + "天  报表日期:"
-                                                                        + System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+                                                                        + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
                             this.ultraGrid5.DisplayLayout.Bands[0].Columns["DATE"].Header.Caption = "统计对象:"
                                                                         + kind + "  数据类型:实时数据"
                                                                         + "  入库周期:"
                                                                         + RKZQ
                                                                         + "天  报表日期:"
-                                                                        + System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+                                                                        + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         }
                     //存盘数据
                     if (this.ultraOptionSet1.CheckedIndex == 0 && this.ultraGrid2.Rows.Count > 0)
@@ -235,7 +235,7 @@ namespace Core.TelreNex.Client.Report
                                 + "  入库周期:"
                                 + this.ultraGrid2.Rows[0].Cells["RKZQ"].Value.ToString()
                                 + "天  报表日期:"
-                                + System.Convert.ToDateTime(this.ultraGrid2.Rows[0].Cells["MAKETIME"].Value).ToString("yyyy-MM-dd hh:mm:ss");
+                                + System.Convert.ToDateTime(this.ultraGrid2.Rows[0].Cells["MAKETIME"].Value).ToString("yyyy-MM-dd HH:mm:ss");
                         // This grid reuses ultraGrid2's RKZQ and MAKETIME values, so all four
                         // stored captions show the same cycle and time.
                         this.ultraGrid3.DisplayLayout.Bands[0].Columns["DATE"].Header.Caption = "统计对象:"
@@ -243,20 +243,20 @@ namespace Core.TelreNex.Client.Report
                                 + "  入库周期:"
                                 + this.ultraGrid2.Rows[0].Cells["RKZQ"].Value.ToString()
                                 + "天  报表日期:"
-                                + System.Convert.ToDateTime(this.ultraGrid2.Rows[0].Cells["MAKETIME"].Value).ToString("yyyy-MM-dd hh:mm:ss");
+                                + System.Convert.ToDateTime(this.ultraGrid2.Rows[0].Cells["MAKETIME"].Value).ToString("yyyy-MM-dd HH:mm:ss");
                         this.ultraGrid4.DisplayLayout.Bands[0].Columns["DATE"].Header.Caption = "统计对象:"
                                 + kind + " 数据类型:存盘数据"
                                 + "  入库周期:"
                                 + this.ultraGrid2.Rows[0].Cells["RKZQ"].Value.ToString()
                                 + "天  报表日期:"
-                                + System.Convert.ToDateTime(this.ultraGrid2.Rows[0].Cells["MAKETIME"].Value).ToString("yyyy-MM-dd hh:mm:ss");
+                                + System.Convert.ToDateTime(this.ultraGrid2.Rows[0].Cells["MAKETIME"].Value).ToString("yyyy-MM-dd HH:mm:ss");
 
                         this.ultraGrid5.DisplayLayout.Bands[0].Columns["DATE"].Header.Caption = "统计对象:"
                                + kind + " 数据类型:存盘数据"
                                + "  入库周期:"
                                + this.ultraGrid2.Rows[0].Cells["RKZQ"].Value.ToString()
                                + "天  报表日期:"
-                               + System.Convert.ToDateTime(this.ultraGrid2.Rows[0].Cells["MAKETIME"].Value).ToString("yyyy-MM-dd hh:mm:ss");
+                               + System.Convert.ToDateTime(this.ultraGrid2.Rows[0].Cells["MAKETIME"].Value).ToString("yyyy-MM-dd HH:mm:ss");
                     }
                 }
             }

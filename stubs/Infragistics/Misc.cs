@@ -35,6 +35,21 @@ namespace Infragistics.Win.Misc
         public bool SupportThemes { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
+
+        /// <summary>The box's look: its image is the background, its back colour where one is set.</summary>
+        public Appearance Appearance
+        {
+            get { return appearance; }
+            set
+            {
+                appearance = value;
+                BackgroundImage = value == null ? null : value.Image as Image;
+                if (value != null && !value.BackColor.IsEmpty) BackColor = value.BackColor;
+            }
+        }
+
+        private Appearance appearance;
+
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -63,14 +63,14 @@ namespace Core.TelreNex.Server.Report
         private static readonly Dictionary<string, string> Plate = new Dictionary<string, string>
         {
             { "{X}", "{P} AND A.YN_FJH='Y'" }, { "{J}", "{P} AND A.YN_FJH='N'" }, { "{P}", "A.PSTATFLAG='1' AND A.PRODUCETIME{a1}" },
-            { "{K}", "A.PSTATFLAG='1' AND A.YN_FJH='Y' AND A.STORAGESTATUS='在库'" }, { "{W}", "A.THEORYWEIGHT" }, { "{D}", "A.FJH_YY" }, { "{T}", "FJH_PLATE" },
+            { "{K}", "A.PSTATFLAG='1' AND A.YN_FJH='Y' AND A.STORAGESTATUS='在库'" }, { "{W}", "A.THEORYWEIGHT" }, { "{D}", "A.FJH_YY" }, { "{T}", "FJH_PLATE" }, { "{L}", "A.PRODLINE" },
         };
 
         private static readonly Dictionary<string, string> Coil = new Dictionary<string, string>
         {
             { "{X}", "{P} AND NVL(A.JHN_WEIGHT,0)=0" }, { "{J}", "{P} AND NVL(A.JHN_WEIGHT,0)<>0" },
             { "{P}", "TO_DATE(A.PRODUCETIME,'yyyy-mm-dd hh24:mi:ss'){a1}" },
-            { "{K}", "NVL(A.JHN_WEIGHT,0)=0 AND A.STORAGESTATUS='在库'" }, { "{W}", "A.ACT_WGT" }, { "{D}", "A.FJHYY" }, { "{T}", "FJH_COIL" },
+            { "{K}", "NVL(A.JHN_WEIGHT,0)=0 AND A.STORAGESTATUS='在库'" }, { "{W}", "A.ACT_WGT" }, { "{D}", "A.FJHYY" }, { "{T}", "FJH_COIL" }, { "{L}", "A.PRODLINE" },
         };
 
         private static readonly Dictionary<string, string> Lines = new Dictionary<string, string>
@@ -88,10 +88,19 @@ namespace Core.TelreNex.Server.Report
         private static DataSet Live(string line, int n, string a1, string a2, string label, string scq)
         {
             int table = Table(line, n);
-            Dictionary<string, string> words = line == "ZB" || line == "HB" ? Plate : Coil;
-            var values = new List<object> { Lines[line] };
+            return Compute(line == "ZB" || line == "HB" ? Plate : Coil, Columns[table], Bases[table], Lines[line], a1, a2, label, scq);
+        }
+
+        /// <summary>
+        /// The row of the columns given (see Columns) over the rows of the line ({L}) in table {T}, the words of
+        /// the table's kind replaced; KEY=%NUM/DEN is NUM / DEN of that row in percent.
+        /// </summary>
+        internal static DataSet Compute(Dictionary<string, string> words, string columns, string baseCondition, string line, string a1, string a2, string label, string scq)
+        {
+            var values = new List<object> { line };
             var select = new List<string>();
-            foreach (string column in Columns[table].Split('|'))
+            var rates = new List<string[]>();
+            foreach (string column in columns.Split('|'))
             {
                 string[] part = column.Split(new[] { '=', ':' }, 2);
                 string key = part[0], cond;
@@ -102,24 +111,32 @@ namespace Core.TelreNex.Server.Report
                     select.Add("CAST(@p" + (values.Count - 1) + " AS varchar) " + key);
                     continue;
                 }
-                if (column == key) cond = Bases[table];
+                if (column == key) cond = baseCondition;
                 else if (column[key.Length] == ':')
                 {
                     values.Add(part[1]);
-                    cond = Bases[table] + " AND {D}=@p" + (values.Count - 1);
+                    cond = baseCondition + " AND {D}=@p" + (values.Count - 1);
                 }
-                else if (part[1] == "0")
+                else if (part[1] == "0" || part[1].StartsWith("%"))
                 {
-                    select.Add("0 " + key);
+                    if (part[1] != "0") rates.Add(new[] { key }.Concat(part[1].Substring(1).Split('/')).ToArray());
+                    select.Add("CAST(0 AS numeric) " + key);
                     continue;
                 }
                 else cond = part[1];
                 select.Add("ROUND(COALESCE(SUM(CASE WHEN " + cond + " THEN {W} END),0),3) " + key);
             }
-            string sql = "SELECT " + string.Join(", ", select) + " FROM {T} A WHERE A.PRODLINE=@p0";
+            string sql = "SELECT " + string.Join(", ", select) + " FROM {T} A WHERE {L}=@p0";
             for (int i = 0; i < 3; i++)
                 foreach (var word in words.Concat(Common)) sql = sql.Replace(word.Key, word.Value);
-            return Db.Query(sql.Replace("{a1}", a1).Replace("{a2}", a2), values.ToArray());
+            DataSet ds = Db.Query(sql.Replace("{a1}", a1).Replace("{a2}", a2), values.ToArray());
+            DataRow row = ds.Tables[0].Rows[0];
+            foreach (string[] rate in rates)
+            {
+                decimal num = Convert.ToDecimal(row[rate[1]]), den = Convert.ToDecimal(row[rate[2]]);
+                row[rate[0]] = den == 0 ? 0 : Math.Round(num * 100 / den, 3);
+            }
+            return ds;
         }
 
         /// <summary>The days the production period (yyyyMMdd-yyyyMMdd) starts before the statistics period.</summary>
@@ -133,9 +150,15 @@ namespace Core.TelreNex.Server.Report
         private static DataSet Stored(string line, int n, string key)
         {
             int table = Table(line, n);
-            DataTable values = Db.Query("SELECT COL, VAL FROM RPT_FJH_CP WHERE PRODLINE=@p0 AND CPKEY=@p1 AND TBL=@p2", Lines[line], key, table).Tables[0];
+            return Stored(Lines[line], table, Columns[table], key);
+        }
+
+        /// <summary>The stored row of a table of the line (or plant) for the key, in the order of the columns given.</summary>
+        internal static DataSet Stored(string line, int table, string columns, string key)
+        {
+            DataTable values = Db.Query("SELECT COL, VAL FROM RPT_FJH_CP WHERE PRODLINE=@p0 AND CPKEY=@p1 AND TBL=@p2", line, key, table).Tables[0];
             var result = new DataTable("Table");
-            foreach (string column in Columns[table].Split('|')) result.Columns.Add(column.Split('=', ':')[0]);
+            foreach (string column in columns.Split('|')) result.Columns.Add(column.Split('=', ':')[0]);
             if (values.Rows.Count > 0)
             {
                 DataRow row = result.NewRow();

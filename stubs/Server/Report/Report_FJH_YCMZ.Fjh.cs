@@ -38,15 +38,17 @@ namespace Core.TelreNex.Server.Report
                             + " ORDER BY T.PRODUCETIME, T.OLD_SAMPL_NO", line);
         }
 
-        /// <summary>The slabs of plant 1 made in the window (a column-less " between ..." fragment).</summary>
+        /// <summary>The slabs of plant 1 made in the window (a column-less " between ..." fragment), or that an " AND A.X ..." fragment selects.</summary>
         public DataSet Rpt_LG1_FJH_Detail(string condition)
         {
+            if (OnAliasA(condition)) return SlabList("A", "A.SOURCE='4001LG0' " + condition);
             return SlabList("T", "T.SOURCE='4001LG0' AND " + string.Format(SlabDate, "T") + condition);
         }
 
-        /// <summary>The slabs of plant 2 that the condition on alias T selects.</summary>
+        /// <summary>The slabs of plant 2 that the condition on alias T, or a "WHERE A.X ..." condition, selects.</summary>
         public DataSet Rpt_LG2_FJH_Detail(string condition)
         {
+            if (OnAliasA(condition)) return SlabList("A", "A.SOURCE='4001LGX' AND " + condition.Trim().Substring(5));
             return SlabList("T", "T.SOURCE='4001LGX' AND " + condition);
         }
 
@@ -94,6 +96,13 @@ namespace Core.TelreNex.Server.Report
         public DataSet Rpt_LG2_CF_Detail(string condition, string flag)
         {
             return SlabList("a", "a.SOURCE='4001LGX' AND a." + ChemColumn(flag) + "='成分' AND " + condition);
+        }
+
+        /// <summary>Whether the steel plant report's condition, on alias A, starts with AND or WHERE.</summary>
+        private static bool OnAliasA(string condition)
+        {
+            string start = condition.TrimStart();
+            return start.StartsWith("AND A.") || start.StartsWith("WHERE A.");
         }
 
         private static string ChemColumn(string flag)

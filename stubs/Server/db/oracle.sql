@@ -11,3 +11,13 @@ CREATE OPERATOR public.= (LEFTARG = text, RIGHTARG = numeric, FUNCTION = public.
 CREATE OR REPLACE FUNCTION public.to_date(str text, fmt text) RETURNS oracle.date
     AS $$SELECT oracle.to_date(str, CASE WHEN str ~ '^[0-9]+$' THEN regexp_replace(fmt, '[^a-zA-Z0-9]', '', 'g') ELSE fmt END)$$
     LANGUAGE sql STABLE;
+-- Oracle's implicit conversion where a text time (yyyyMMddHHmmss) is compared with a date
+-- (A.PRODUCETIME between to_date(...) and to_date(...)).
+CREATE OR REPLACE FUNCTION public.oracle_text_ge_date(text, timestamp) RETURNS boolean
+    AS $$SELECT public.to_date($1, 'yyyymmddhh24miss') >= $2$$ LANGUAGE sql STABLE;
+CREATE OR REPLACE FUNCTION public.oracle_text_le_date(text, timestamp) RETURNS boolean
+    AS $$SELECT public.to_date($1, 'yyyymmddhh24miss') <= $2$$ LANGUAGE sql STABLE;
+DROP OPERATOR IF EXISTS public.>= (text, timestamp);
+CREATE OPERATOR public.>= (LEFTARG = text, RIGHTARG = timestamp, FUNCTION = public.oracle_text_ge_date);
+DROP OPERATOR IF EXISTS public.<= (text, timestamp);
+CREATE OPERATOR public.<= (LEFTARG = text, RIGHTARG = timestamp, FUNCTION = public.oracle_text_le_date);

@@ -37,7 +37,8 @@ CREATE TABLE fjh_slab (
     platetype varchar(20), orderno varchar(30), thick numeric, width numeric, length numeric, theoryweight numeric,
     steelname varchar(50), isxm varchar(4), chemresult_lk varchar(20), chemresult_fx varchar(20), faceresult varchar(20),
     comprehensiveresult varchar(20), storagestatus varchar(10), gowhere varchar(20),
-    yn_fjh varchar(4), fjh_qxlb varchar(20), fjhyy varchar(100), yn_ycmz varchar(4), ycmz_qxlb varchar(20), ycbmzyy varchar(100));
+    yn_fjh varchar(4), fjh_qxlb varchar(20), fjhyy varchar(100), yn_ycmz varchar(4), ycmz_qxlb varchar(20), ycbmzyy varchar(100),
+    tdsj timestamp);
 CREATE TABLE fjh_plate (
     prodline varchar(20), source varchar(20), ccmid varchar(4), billetid varchar(20), determinantcardnumber varchar(50),
     ply numeric, width numeric, length numeric, theoryweight numeric, planorderform varchar(30), allotorderform varchar(30),
