@@ -315,6 +315,22 @@ namespace Core.TelreNex.Client.Report
 		}
         #endregion
 
+        #region 保存原因
+        /// <summary>Records the reasons of the edit area for the ticked slabs.</summary>
+        private void addM()
+        {
+            string msg = "";
+            arrRoll.Clear();
+            RowSeleted();
+            ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "InsertCZXX",
+                new object[] { arrRoll, cmb_RSYY.Text, cmd_RZYY.Text, Environment.UserName }, out msg);
+            if (msg != "")
+            {
+                MessageBox.Show(msg);
+            }
+        }
+        #endregion
+
         #region 选择所有行
         private void Chk_SelectAll_CheckedChanged(object sender, System.EventArgs e)
 		{

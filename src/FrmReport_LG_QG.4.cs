@@ -20,7 +20,6 @@ namespace Core.TelreNex.Client.Report
     /// </summary>
     public partial class FrmReport_LG_QG : Core.Mes.ClientFrameWork.FrmBase 
     {
-        private System.ComponentModel.IContainer components = null;
 
 
         public FrmReport_LG_QG()

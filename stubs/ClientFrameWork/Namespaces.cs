@@ -40,3 +40,59 @@ namespace Core.Mes.Launch
     {
     }
 }
+
+namespace Core.Mes.IBaseInterface.Report
+{
+    public static class CoreMesIBaseInterfaceReportNamespace
+    {
+    }
+}
+
+namespace Core.Mes.Client
+{
+    public static class CoreMesClientNamespace
+    {
+    }
+}
+
+namespace Core.Mes.Client.DataManager
+{
+    public static class CoreMesClientDataManagerNamespace
+    {
+    }
+}
+
+namespace Core.Mes.Client.WinformUtilities
+{
+    public static class CoreMesClientWinformUtilitiesNamespace
+    {
+    }
+}
+
+namespace Core.Mes.Client.Utilities
+{
+    public static class CoreMesClientUtilitiesNamespace
+    {
+    }
+}
+
+namespace ClientControl.DataBindEvent
+{
+    public static class ClientControlDataBindEventNamespace
+    {
+    }
+}
+
+namespace TelreNex_Client
+{
+    public static class TelreNexClientNamespace
+    {
+    }
+}
+
+namespace Hi.ClientFrameWork.Interface
+{
+    public static class HiClientFrameWorkInterfaceNamespace
+    {
+    }
+}

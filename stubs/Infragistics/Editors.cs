@@ -30,6 +30,25 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
+        private Appearance appearance;
+
+        /// <summary>The box's look: its back colour.</summary>
+        public new Appearance Appearance
+        {
+            get { return appearance; }
+            set
+            {
+                appearance = value;
+                if (value != null && !value.BackColor.IsEmpty) BackColor = value.BackColor;
+            }
+        }
+
+        public bool FlatMode
+        {
+            get { return FlatStyle == FlatStyle.Flat; }
+            set { FlatStyle = value ? FlatStyle.Flat : FlatStyle.Standard; }
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -273,6 +273,7 @@ namespace Infragistics.Win.UltraWinGrid
                 ApplyColumn(column, cell);
             }
             view.RowHeadersVisible = DisplayLayout.Override.RowSelectors != DefaultableBoolean.False;
+            view.ColumnHeadersDefaultCellStyle.WrapMode = DisplayLayout.Override.WrapHeaderText == DefaultableBoolean.True ? DataGridViewTriState.True : DataGridViewTriState.NotSet;
             data = new DataView(table);
             view.DataSource = data;
             if (InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs(DisplayLayout));
@@ -511,6 +512,18 @@ namespace Infragistics.Win.UltraWinGrid
         public object ListObject
         {
             get { return row.DataBoundItem; }
+        }
+
+        public bool Selected
+        {
+            get { return row.Selected; }
+            set { row.Selected = value; }
+        }
+
+        /// <summary>A row the column filters hide is not shown.</summary>
+        public bool IsFilteredOut
+        {
+            get { return !row.Visible; }
         }
 
         /// <summary>The row's colours and font; a change shows at once.</summary>

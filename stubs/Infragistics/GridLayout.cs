@@ -412,6 +412,8 @@ namespace Infragistics.Win.UltraWinGrid
         public int CellPadding { get; set; }
         public HeaderClickAction HeaderClickAction { get; set; }
         public HeaderStyle HeaderStyle { get; set; }
+        public HeaderStyle RowSelectorStyle { get; set; }
+        public DefaultableBoolean WrapHeaderText { get; set; }
         public DefaultableBoolean RowSelectors { get; set; }
         public RowSelectorHeaderStyle RowSelectorHeaderStyle { get; set; }
         public RowSelectorNumberStyle RowSelectorNumberStyle { get; set; }

@@ -69,3 +69,22 @@ SELECT (ARRAY['4001JB1', '4001RZ1', '4001LT1', '4001SZ1', '4001SX1'])[n % 5 + 1]
        CASE WHEN n % 4 = 0 THEN 0 ELSE 20 + n % 6 END, CASE WHEN n % 7 = 0 THEN localtimestamp - interval '1 day' END,
        CASE WHEN n % 2 = 0 THEN localtimestamp - n * interval '5 minutes' END, CASE WHEN n % 3 = 0 THEN '在库' ELSE '出库' END
 FROM generate_series(1, 50) AS n;
+DELETE FROM cxuser.scm_base_info WHERE id_ LIKE '3202%' OR id_ LIKE '3211%';
+INSERT INTO cxuser.scm_base_info VALUES ('320201', '设备故障'), ('320202', '质量缺陷'), ('321101', '轧线检修'), ('321102', '温度不足');
+DELETE FROM rpt_lz_zl;
+INSERT INTO rpt_lz_zl (steelmaking_unit, ccmid, plan_lg_date, cut_ccmid_zl, thermal_loading, plan_no_hotzl, remark_lg, plan_lg_lx)
+SELECT CASE WHEN n % 2 = 0 THEN '4001LG0' ELSE '4001LGX' END, (n % 4 + 1)::text, to_char(localtimestamp - (n / 8) * interval '1 day', 'YYYYMMDDHH24MISS'),
+       1000 + n * 10, 800 + n * 5, 200 - n * 5, NULL, (n % 2 + 1)::text
+FROM generate_series(0, 15) AS n;
+INSERT INTO rpt_lz_zl (steelmaking_unit, plan_zg_date, day_zg_rz, plan_zg_no_zl, remark_zg)
+SELECT (ARRAY['4001ZB1', '4001HB1', '4001RZ1'])[n % 3 + 1], to_char(localtimestamp - (n / 3) * interval '1 day', 'YYYYMMDDHH24MISS'), 600 + n * 10, 100, NULL
+FROM generate_series(0, 5) AS n;
+DELETE FROM pl_rzrs;
+INSERT INTO pl_rzrs (source, creattime, producetime, heatno, charge_no, steelcode, billetno, thick, width, length, weight, isrs, isrz, outtemperater, ccmid, cx, cktime, rltime, zph)
+SELECT CASE WHEN n % 2 = 0 THEN '4001LG0' ELSE '4001LGX' END, localtimestamp - (n % 2) * interval '1 day' - n * interval '13 minutes',
+       to_char(localtimestamp - (n % 2) * interval '1 day' - n * interval '13 minutes', 'YYYYMMDDHH24MISS'), 'H' || (n / 4), 'H' || (n / 4), 'Q345B',
+       'S' || lpad(n::text, 5, '0'), 220, 1800, 9000, 25 + n % 5, CASE WHEN n % 3 = 0 THEN '否' ELSE '是' END, CASE WHEN n % 4 = 0 THEN '否' ELSE '是' END,
+       400 + n % 7 * 20, (n % 4 + 1)::text, (ARRAY['4001ZB1', '4001HB1', '4001RZ1'])[n % 3 + 1],
+       localtimestamp - (n % 2) * interval '1 day' + interval '1 hour', localtimestamp - (n % 2) * interval '1 day' + interval '2 hours', 'ZP' || (n / 5)
+FROM generate_series(1, 30) AS n;
+DELETE FROM pl_czxx;

@@ -2,7 +2,7 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -13,6 +13,23 @@ CREATE TABLE rpttmp_fjh2_turnoffquality (
 -- FrmBackBilletID: steel-quality returns (PL_RSXXQuery, InsertRSXX).
 CREATE TABLE pl_rsxx (
     creattime timestamp, source varchar(20), sc_source varchar(20), ccmid varchar(4), weight numeric, reocder varchar(50));
+
+-- FrmReport_LG_QG's plans: the hot-delivery plan of a steel plant's caster (PLAN_LG_*) and the
+-- hot-charging plan of a rolling mill (PLAN_ZG_*), told apart by STEELMAKING_UNIT; dates yyyyMMddHHmmss.
+CREATE TABLE rpt_lz_zl (
+    steelmaking_unit varchar(20), ccmid varchar(4), plan_lg_date varchar(14), cut_ccmid_zl numeric, thermal_loading numeric,
+    plan_no_hotzl numeric, remark_lg varchar(200), plan_lg_lx varchar(2), plan_zg_date varchar(14), day_zg_rz numeric,
+    plan_zg_no_zl numeric, remark_zg varchar(200));
+
+-- The cut slabs of the steel plants (SOURCE) with their hot delivery (ISRS) and hot charging (ISRZ,
+-- at line CX, charged at RLTIME) and the reasons where not ('是' / '否'); plant 1 finds them by
+-- CREATTIME and HEATNO, plant 2 by PRODUCETIME (text) and CHARGE_NO. PL_CZXX logs the reasons recorded.
+CREATE TABLE pl_rzrs (
+    source varchar(20), creattime timestamp, producetime varchar(14), heatno varchar(20), charge_no varchar(20),
+    steelcode varchar(50), billetno varchar(20), thick numeric, width numeric, length numeric, weight numeric,
+    isrs varchar(4), xxreason varchar(100), isrz varchar(4), rzyy varchar(100), outtemperater numeric, ccmid varchar(4),
+    cx varchar(20), cktime timestamp, rltime timestamp, zph varchar(20));
+CREATE TABLE pl_czxx (billetid varchar(20), rsyy varchar(100), rzyy varchar(100), recoder varchar(50), time_ timestamp, flag varchar(2));
 
 -- FrmOutStorage_LG: the slab store of steel plant 1 and what its SQL joins.
 CREATE TABLE cxuser.kcg_stufflist (

@@ -8,7 +8,7 @@ as_postgres() { su postgres -c "PGOPTIONS=--client-min-messages=warning psql -q 
 as_postgres "-tc \"SELECT 1 FROM pg_roles WHERE rolname='mes'\"" | grep -q 1 || as_postgres "-c \"CREATE ROLE mes LOGIN PASSWORD 'mes'\""
 as_postgres "-tc \"SELECT 1 FROM pg_database WHERE datname='mes'\"" | grep -q 1 || as_postgres "-c \"CREATE DATABASE mes OWNER mes\""
 as_postgres "-d mes" < "$here/oracle.sql"
-as_postgres "-c \"ALTER DATABASE mes SET search_path = public, oracle, pg_catalog\""
+as_postgres "-c \"ALTER DATABASE mes SET search_path = public, cxuser, oracle, pg_catalog\""
 export PGPASSWORD=mes PGOPTIONS=--client-min-messages=warning
 for f in schema indicators; do psql -q -v ON_ERROR_STOP=1 -h localhost -U mes -d mes -f "$here/$f.sql"; done
 if [ "${1:-}" = "--sample" ]; then
