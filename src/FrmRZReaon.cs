@@ -384,6 +384,22 @@ namespace Core.TelreNex.Client.Report
          
        }
 
+       /// <summary>Records the chosen reason not hot-charged for the ticked billets, from the lists RowSeleted fills.</summary>
+       private void addM()
+       {
+           string sRet = "";
+           Clear();
+           RowSeleted();
+           ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "InsertRZXX",
+               new object[] { arrInStoveTime, arrInBilletId, arrInNum, arrInZl1, arrInZl2, arrIs400, arrInLgSteel, arrInSteel, arrIsRZ, arrIsLC, arrIs6,
+                              this.cmd_RZYY.Text, this.cmb_LY.Value.ToString(), Environment.UserName }, out sRet);
+           if (sRet != "")
+           {
+               MessageBox.Show(sRet);
+           }
+           Clear();
+       }
+
        private void Chk_SelectAll_CheckedChanged(object sender, EventArgs e)
        {
            try

@@ -183,6 +183,10 @@ namespace Core.TelreNex.Client.Report.Tests
             if (!Form.IsDisposed) Form.Close();
             Form.Dispose();
             Application.DoEvents();
+            // Finalizers free the forms' fonts and graphics in libgdiplus; they run here, while the UI
+            // thread waits, not beside the next test's drawing (Mono aborts on such a race now and then).
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 }

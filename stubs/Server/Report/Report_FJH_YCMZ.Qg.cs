@@ -143,5 +143,43 @@ namespace Core.TelreNex.Server.Report
                     billet, notHotDelivered, notHotCharged, recorder);
             }
         }
+    
+
+        /// <summary>
+        /// FrmRZReaon: the billets charged into the furnaces of a line ("0" to "4") that the form's fragment on
+        /// alias T selects; INSTOVETIME is the charging text of line 2, else the charging time.
+        /// </summary>
+        public DataSet PL_RZDetailQuery(string where, string line)
+        {
+            string time = line == "2" ? "T.CHARING_DTIME" : "TO_CHAR(" + (line == "3" || line == "4" ? "T.CREATTIME" : "T.INTIME") + ",'yyyy-mm-dd hh24:mi:ss')";
+            return Db.Query("SELECT 'FALSE' SELECTINF, " + time + " INSTOVETIME, T.BILLETID, T.NUM, T.INSTOVEWT1, T.INSTOVEWT2, T.IS_400, T.STEELNAME, T.IS_RZ, T.IS_6, "
+                            + "NULL TIME_, T.NO_HOT_REASON, T.STEELCODE, T.NO_CRAFT_STEELNAME, T.NO_RS_REASON, T.HEATID, T.HANGNO, T.BATCHNO, T.SJWD, T.THICK, T.WIDTH, "
+                            + "T.OPERATOR FROM PL_RZDETAIL T WHERE T.CX=@p0 " + where + " ORDER BY 2, T.BILLETID", line);
+        }
+
+        /// <summary>FrmRZReaon: the reasons recorded, as the form's fragment (line CX, T.TIME_ window) selects.</summary>
+        public DataSet PL_RZXXQuery(string where)
+        {
+            return Db.Query("SELECT T.INSTOVETIME, T.BILLETID, T.NUM, T.INSTOVEWT1, T.INSTOVEWT2, T.IS_400, T.STEELNAME, T.IS_RZ, T.IS_6, T.TIME_, T.NO_HOT_REASON, "
+                            + "T.STEELCODE, T.NO_CRAFT_STEELNAME, T.NO_RS_REASON, T.REOCDER, T.ISVALID, T.CX FROM PL_RZXX T WHERE 1=1 " + where + " ORDER BY T.TIME_, T.BILLETID");
+        }
+
+        /// <summary>
+        /// FrmRZReaon's save: a record for each selected billet, from the form's lists taken in the same order
+        /// (charging time, billet, pieces, both weights, the ≥400 ℃ flag, grades, the hot-charging flags),
+        /// with the reason not hot-charged, the line and the recorder; the billet shows the reason.
+        /// </summary>
+        public void InsertRZXX(ArrayList stoveTimes, ArrayList billets, ArrayList nums, ArrayList weights1, ArrayList weights2, ArrayList is400,
+                               ArrayList lgSteels, ArrayList steels, ArrayList isRZ, ArrayList isLC, ArrayList is6, string reason, string line, string recorder)
+        {
+            for (int i = 0; i < billets.Count; i++)
+            {
+                Db.Execute("INSERT INTO PL_RZXX (INSTOVETIME, BILLETID, NUM, INSTOVEWT1, INSTOVEWT2, IS_400, STEELNAME, STEELCODE, IS_RZ, NO_CRAFT_STEELNAME, IS_6, "
+                           + "NO_HOT_REASON, CX, REOCDER, TIME_, ISVALID) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, LOCALTIMESTAMP(0), '1')",
+                    stoveTimes[i], billets[i], Convert.ToDecimal(nums[i]), Convert.ToDecimal(weights1[i]), Convert.ToDecimal(weights2[i]), is400[i], lgSteels[i], steels[i],
+                    isRZ[i], isLC[i], is6[i], reason, line, recorder);
+                Db.Execute("UPDATE PL_RZDETAIL SET NO_HOT_REASON=@p2 WHERE BILLETID=@p0 AND CX=@p1", billets[i], line, reason);
+            }
+        }
     }
 }

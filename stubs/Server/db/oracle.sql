@@ -9,7 +9,7 @@ CREATE OPERATOR public.= (LEFTARG = text, RIGHTARG = numeric, FUNCTION = public.
 -- Oracle's TO_DATE takes digits without the format's separators (TO_DATE('20261201083000',
 -- 'yyyy-mm-dd hh24:mi:ss')), as the forms use it on text times of yyyyMMddHHmmss.
 CREATE OR REPLACE FUNCTION public.to_date(str text, fmt text) RETURNS oracle.date
-    AS $$SELECT oracle.to_date(str, CASE WHEN str ~ '^[0-9]+$' THEN regexp_replace(fmt, '[^a-zA-Z0-9]', '', 'g') ELSE fmt END)$$
+    AS $$SELECT oracle.to_date(btrim(str), CASE WHEN btrim(str) ~ '^[0-9]+$' THEN regexp_replace(fmt, '[^a-zA-Z0-9]', '', 'g') ELSE fmt END)$$
     LANGUAGE sql STABLE;
 -- Oracle's implicit conversion where a text time (yyyyMMddHHmmss) is compared with a date
 -- (A.PRODUCETIME between to_date(...) and to_date(...)).

@@ -2,7 +2,7 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -31,6 +31,19 @@ CREATE TABLE pl_rzrs (
     cx varchar(20), cktime timestamp, rltime timestamp, zph varchar(20));
 CREATE TABLE pl_czxx (billetid varchar(20), rsyy varchar(100), rzyy varchar(100), recoder varchar(50), time_ timestamp, flag varchar(2));
 
+-- FrmRZReaon: the billets charged into the furnaces of a line (CX: 0 medium plate, 1 heavy plate,
+-- 2 hot strip, 3 wire, 4 bar), found by INTIME (lines 0, 1), CREATTIME (3, 4) or the text CHARING_DTIME
+-- (2); flags are '是'. PL_RZXX holds the reasons recorded for them, flags '1' / '0'.
+CREATE TABLE pl_rzdetail (
+    cx varchar(2), intime timestamp, creattime timestamp, charing_dtime varchar(14), billetid varchar(20), num numeric,
+    instovewt1 numeric, instovewt2 numeric, is_400 varchar(10), steelname varchar(50), is_rz varchar(4), is_6 varchar(4),
+    no_hot_reason varchar(100), steelcode varchar(50), no_craft_steelname varchar(4), no_rs_reason varchar(100), heatid varchar(20),
+    hangno varchar(20), batchno varchar(20), sjwd numeric, thick numeric, width numeric, operator varchar(50));
+CREATE TABLE pl_rzxx (
+    cx varchar(2), instovetime varchar(14), billetid varchar(20), num numeric, instovewt1 numeric, instovewt2 numeric, is_400 varchar(2),
+    steelname varchar(50), is_rz varchar(2), is_6 varchar(2), time_ timestamp, no_hot_reason varchar(100), steelcode varchar(50),
+    no_craft_steelname varchar(2), no_rs_reason varchar(100), reocder varchar(50), isvalid varchar(2));
+
 -- FrmOutStorage_LG: the slab store of steel plant 1 and what its SQL joins.
 CREATE TABLE cxuser.kcg_stufflist (
     billetno varchar(20), heatno varchar(20), slab_source varchar(20), state varchar(2), storagestatus varchar(2),
@@ -39,7 +52,7 @@ CREATE TABLE cxuser.kcg_stufflist (
     weight numeric, planno varchar(30), cutstarttime timestamp, cutendtime timestamp, faceresult varchar(30), chemresult_fx varchar(30),
     buttress varchar(20), layer varchar(10), trainwagon varchar(20), gowhere varchar(20), cutman varchar(30), classorder varchar(2),
     classteam varchar(2), cutman1 varchar(30), classorder1 varchar(2), classteam1 varchar(2));
-CREATE TABLE cxuser.scm_base_info (id_ varchar(30) PRIMARY KEY, name_ varchar(100));
+CREATE TABLE cxuser.scm_base_info (id_ varchar(30) PRIMARY KEY, name_ varchar(100), sort_code varchar(10));
 CREATE TABLE cxuser.kcg_fjhyy (billetno varchar(20), isvalid varchar(2), fjhyy varchar(100), xcfjhyy varchar(100));
 CREATE TABLE cxuser.hot_billet_reason (billteid varchar(20), no_direct_reason varchar(30), no_hot_reason varchar(30),
     no_hot_steelname varchar(2), no_craft_steelname varchar(2));
