@@ -70,16 +70,19 @@ namespace Core.TelreNex.Client.Report.Tests
         /// <summary>Double-clicks a row of a grid, as the user does.</summary>
         public void DoubleClickRow(string gridName, int row)
         {
-            DataGridView view = Get<UltraGrid>(gridName).Controls.OfType<DataGridView>().Single();
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row) });
-            Application.DoEvents();
+            DoubleClick(gridName, row, view => 0);
         }
 
         /// <summary>Double-clicks the cell of a column in a row of a grid.</summary>
         public void DoubleClickCell(string gridName, int row, string key)
         {
+            DoubleClick(gridName, row, view => view.Columns[key].Index);
+        }
+
+        private void DoubleClick(string gridName, int row, Func<DataGridView, int> column)
+        {
             DataGridView view = Get<UltraGrid>(gridName).Controls.OfType<DataGridView>().Single();
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(view.Columns[key].Index, row) });
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(column(view), row) });
             Application.DoEvents();
         }
 

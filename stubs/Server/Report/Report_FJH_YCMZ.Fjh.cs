@@ -34,21 +34,21 @@ namespace Core.TelreNex.Server.Report
             return Db.Query("SELECT YN_FJH, FJH_QXLB, FJHYY, YN_YCMZ, YCMZ_QXLB, YCBMZYY, PRODUCETIME, PLANORDERFORM, SPEC_ABBSYM, OLD_SAMPL_NO, CHARGE_NO, SPEC_STL_GRD, "
                             + "COIL_THK, COIL_WTH, ACT_WGT, INGR_DEC_GRD, MATLQLTY_DEC_GRD, WGT_DEC_RST, SIZE_DEC_RST, EXTSHAPE_DEC_GRD, DETERMINANTRESULT, SFZK, JTQX, "
                             + "ALLOTORDERFORM, COIL_QU_XIANG, PRODLINE, CUR_PROG_CD, HC_COIL_NO, YJHQ FROM FJH_COIL T WHERE T.PRODLINE=@p0 AND "
-                            + System.Text.RegularExpressions.Regex.Replace(where, @"^\s*WHERE\s", "")
+                            + Bare(where)
                             + " ORDER BY T.PRODUCETIME, T.OLD_SAMPL_NO", line);
         }
 
         /// <summary>The slabs of plant 1 made in the window (a column-less " between ..." fragment), or that an " AND A.X ..." fragment selects.</summary>
         public DataSet Rpt_LG1_FJH_Detail(string condition)
         {
-            if (OnAliasA(condition)) return SlabList("A", "A.SOURCE='4001LG0' " + condition);
+            if (OnAliasA(condition)) return SlabList("A", "A.SOURCE='4001LG0' AND " + Bare(condition));
             return SlabList("T", "T.SOURCE='4001LG0' AND " + string.Format(SlabDate, "T") + condition);
         }
 
         /// <summary>The slabs of plant 2 that the condition on alias T, or a "WHERE A.X ..." condition, selects.</summary>
         public DataSet Rpt_LG2_FJH_Detail(string condition)
         {
-            if (OnAliasA(condition)) return SlabList("A", "A.SOURCE='4001LGX' AND " + condition.Trim().Substring(5));
+            if (OnAliasA(condition)) return SlabList("A", "A.SOURCE='4001LGX' AND " + Bare(condition));
             return SlabList("T", "T.SOURCE='4001LGX' AND " + condition);
         }
 
@@ -103,6 +103,12 @@ namespace Core.TelreNex.Server.Report
         {
             string start = condition.TrimStart();
             return start.StartsWith("AND A.") || start.StartsWith("WHERE A.");
+        }
+
+        /// <summary>A form's condition without its leading WHERE or AND, to follow the server's own "... AND ".</summary>
+        private static string Bare(string condition)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(condition, @"^\s*(WHERE|AND)\s", "");
         }
 
         private static string ChemColumn(string flag)
