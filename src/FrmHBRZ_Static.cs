@@ -1928,6 +1928,25 @@ namespace Core.TelreNex.Client.Report
         }
 
         /// <summary>
+        /// Writes the edit area back to the stored item it was filled from, over the days the query
+        /// reads, on the service of the line chosen; the re-query shows it.
+        /// </summary>
+        private void XG()
+        {
+            string S1 = "";
+            System.Collections.ArrayList values = new System.Collections.ArrayList(new string[] { txt_XM.Text, txt_JRL.Text, txt_NORzl.Text, txt_KRZWeight.Text, txt_SJRSL.Text,
+                txt_WRZL.Text, txt_BPP.Text, txt_GZ.Text, txt_GG.Text, txt_MC.Text, txt_QGC.Text, txt_JH.Text, txt_LGYYWRS.Text, txt_DCZ.Text, txt_CT.Text, txt_JRLNP.Text,
+                txt_JHJX.Text, txt_HGGG.Text, txt_YLGZ.Text, txt_ZGGZ.Text, txt_JZJGZ.Text, txt_ZQGZ.Text, txt_ZJJZ.Text, txt_QT.Text });
+            string stime = dte_B.Value.ToString("yyyyMMdd") + "000000";
+            string etime = dte_E.Value.ToString("yyyyMMdd") + "235959";
+            if (cmb_LY.Value.ToString() == "0")
+                ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "HB_RZ_XG", new object[] { values, stime, etime }, ref S1);
+            else
+                ClientCommon._RemotingHelp.ExecuteMethod("S3_Hot_Server", "Core.TelreNex.Server.CxToSq.HotReport", "JB_RZ_XG", new object[] { values, stime, etime }, ref S1);
+            System.Windows.Forms.MessageBox.Show(S1 == "" ? "修改成功！！" : S1, "提示");
+        }
+
+        /// <summary>
         /// Copies the active row one way into the edit area, so the boxes show the converted values
         /// only after the loop in _RemotingHelp_OnComplete has run. The two rates are not copied.
         /// </summary>

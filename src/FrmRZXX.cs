@@ -918,7 +918,7 @@ namespace Core.TelreNex.Client.Report
             {
                 if (cmb_LY.Value == (object)"0")
                 {
-                    FrmRzDetail frmRzDetail = new FrmRzDetail();
+                    FrmXBRZDetail frmRzDetail = new FrmXBRZDetail();
                     // The plate line detail uses ProdLine "1" and filters INTIME through to_date
                     // on the 14-digit bounds.
                     frmRzDetail.ProdLine = "1";
@@ -930,7 +930,7 @@ namespace Core.TelreNex.Client.Report
                 }
                 if (cmb_LY.Value == (object)"1")
                 {
-                    FrmRzDetail frmRzDetail2 = new FrmRzDetail();
+                    FrmXBRZDetail frmRzDetail2 = new FrmXBRZDetail();
                     // The hot strip detail uses ProdLine "2" and compares CHARING_DTIME as text
                     // against the same 14-digit bounds.
                     frmRzDetail2.ProdLine = "2";

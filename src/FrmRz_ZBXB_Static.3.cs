@@ -60,6 +60,23 @@ namespace Core.TelreNex.Client.Report
             this.txt_AVG_WGT.Text = this.ultraGrid1.ActiveRow.Cells["AVG_WGT"].Value.ToString(); 
         }
 
+        /// <summary>
+        /// Writes the edit area back to the stored item it was filled from, over the days the query
+        /// reads; the re-query shows it.
+        /// </summary>
+        private void XG()
+        {
+            string S1 = "";
+            System.Collections.ArrayList values = new System.Collections.ArrayList(new string[] { txt_XM.Text, txt_JRL.Text, txt_NORzl.Text, txt_KRZWeight.Text, txt_SJRSL.Text,
+                txt_WRZL.Text, txt_BPP.Text, txt_GZ.Text, txt_GG.Text, txt_MC.Text, txt_QGC.Text, txt_JH.Text, txt_LGYYWRS.Text, txt_DCZ.Text, txt_CT.Text, txt_JRLNP.Text,
+                txt_JHJX.Text, txt_HGGG.Text, txt_YLGZ.Text, txt_ZGGZ.Text, txt_JZJGZ.Text, txt_ZQGZ.Text, txt_ZJJZ.Text, txt_QT.Text, txt_LGYY.Text, txt_JRNUM.Text,
+                txt_TOTAL_WD.Text, txt_IS_400.Text, txt_AVG_WGT.Text });
+            string B_Datetime = dte_B.Value.ToString("yyyyMMdd") + "000000";
+            string E_Datetime = dte_E.Value.ToString("yyyyMMdd") + "235959";
+            ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "ZBXB_XG", new object[] { values, B_Datetime, E_Datetime }, ref S1);
+            MessageBox.Show(S1 == "" ? "修改成功！！" : S1, "提示");
+        }
+
         private void ultraToolbarsManager1_ToolClick(object sender, ToolClickEventArgs e)
         {
             // The cases must match the tool keys set on the toolbar. Any other key does nothing.

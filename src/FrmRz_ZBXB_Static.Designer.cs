@@ -14,7 +14,6 @@ namespace Core.TelreNex.Client.Report
 {
 	public partial class FrmRz_ZBXB_Static : FrmBase
 	{
-		private IContainer components;
 
 		private void InitializeComponent()
 		{

@@ -1,3 +1,5 @@
+using System;
+using System.Data;
 using System.Collections.Generic;
 
 using System.ComponentModel;
@@ -60,12 +62,42 @@ namespace Core.TelreNex.Client.Report
 
 
 
+        /// <summary>The line code of PL_RZDetailQuery ("1" plate, "2" hot strip) and its condition on alias T.</summary>
+        public string ProdLine;
+        public string strwhere;
+
         public FrmXBRZDetail()
 
         {
 
             this.InitializeComponent();
 
+        }
+
+        /// <summary>Lists the charged billets of the line that the condition selects.</summary>
+        private void FrmXBRZDetail_Load(object sender, EventArgs e)
+        {
+            string strExMessage = "";
+            DataSet ds = ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "PL_RZDetailQuery", new object[] { strwhere, ProdLine }, ref strExMessage) as DataSet;
+            if (strExMessage != "")
+            {
+                MessageBox.Show(strExMessage);
+                return;
+            }
+            ultraGrid1.DataSource = ds;
+        }
+
+        private void bExc_Click(object sender, EventArgs e)
+        {
+            string defaultpath = "c:\\" + this.Text + System.DateTime.Today.ToString("yyMMdd") + ".xls";
+            SaveFileDialog dlg = new SaveFileDialog();
+            dlg.Filter = "Microsoft Office Excel 工作簿 (*.xls)|*.xls";
+            dlg.Title = "导出到Excel文件";
+            dlg.FileName = defaultpath;
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                ultraGridExcelExporter2.Export(ultraGrid1, dlg.FileName);
+            }
         }
 
 
@@ -705,6 +737,7 @@ namespace Core.TelreNex.Client.Report
             this.bExc.TabIndex = 124;
 
             this.bExc.Text = "导出Excel";
+            this.bExc.Click += new System.EventHandler(this.bExc_Click);
 
             // 
 
@@ -765,6 +798,7 @@ namespace Core.TelreNex.Client.Report
             this.Name = "FrmXBRZDetail";
 
             this.Text = "热装明细";
+            this.Load += new System.EventHandler(this.FrmXBRZDetail_Load);
 
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
 

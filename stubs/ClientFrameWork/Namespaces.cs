@@ -96,3 +96,24 @@ namespace Hi.ClientFrameWork.Interface
     {
     }
 }
+
+namespace Core.Mes.ClientFrameWork.Ucl.Ucl_UltraGrid
+{
+    public static class UclUltraGridNamespace
+    {
+    }
+}
+
+namespace Core.Mes.ClientFrameWork.FrameSNo
+{
+    public static class FrameSNoNamespace
+    {
+    }
+}
+
+namespace Core.Mes.ClientFrameWork.FrameRFID
+{
+    public static class FrameRFIDNamespace
+    {
+    }
+}

@@ -6,3 +6,10 @@ namespace Core.TelreNex.Client.Print
     {
     }
 }
+
+namespace Core.TelreNex.Client.Print.Ucl
+{
+    public static class PrintUclNamespace
+    {
+    }
+}

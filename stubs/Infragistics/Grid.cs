@@ -67,6 +67,7 @@ namespace Infragistics.Win.UltraWinGrid
         private DataView data;
         private bool syncingFilters;
         private bool initializing;
+        private int activeRow = -1;
 
         public UltraGrid()
         {
@@ -99,6 +100,11 @@ namespace Infragistics.Win.UltraWinGrid
                 footer.Invalidate();
                 InitializeRows();
             };
+            view.CurrentCellChanged += delegate
+            {
+                int index = view.CurrentRow == null ? -1 : view.CurrentRow.Index;
+                if (index != activeRow && (activeRow = index) >= 0 && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
+            };
             view.CellDoubleClick += (sender, e) =>
             {
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && DoubleClickCell != null) DoubleClickCell(this, new DoubleClickCellEventArgs(Rows[e.RowIndex].Cells[e.ColumnIndex]));
@@ -121,6 +127,13 @@ namespace Infragistics.Win.UltraWinGrid
         public event DoubleClickRowEventHandler DoubleClickRow;
         public event DoubleClickCellEventHandler DoubleClickCell;
         public event DoubleClickHeaderEventHandler DoubleClickHeader;
+        public event EventHandler AfterRowActivate;
+
+        /// <summary>The row with the current cell.</summary>
+        public UltraGridRow ActiveRow
+        {
+            get { return view.CurrentRow == null ? null : new UltraGridRow(view.CurrentRow); }
+        }
 
         public RowsCollection Rows
         {
@@ -235,6 +248,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.DataSource = null;
             view.Columns.Clear();
             data = null;
+            activeRow = -1;
             if (table == null)
             {
                 LayoutChanged();
@@ -254,7 +268,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 DataColumn field = column.IsUnbound ? null : table.Columns[column.Key];
                 DataGridViewColumn cell;
-                if (column.Style == ColumnStyle.CheckBox)
+                if (column.Style == ColumnStyle.CheckBox || (field != null && field.DataType == typeof(bool)))
                 {
                     DataGridViewCheckBoxColumn check = new DataGridViewCheckBoxColumn();
                     if (field == null || field.DataType == typeof(string))

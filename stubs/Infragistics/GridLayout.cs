@@ -113,6 +113,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand Band { get; internal set; }
         public bool IsUnbound { get; private set; }
         public SortIndicator SortIndicator { get; set; }
+        public DefaultableBoolean AllowGroupBy { get; set; }
         public Activation CellActivation { get; set; }
         public Appearance CellAppearance { get; set; }
         public ColumnStyle Style { get; set; }

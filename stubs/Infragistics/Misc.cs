@@ -5,7 +5,8 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public enum GroupBoxViewStyle { Default, Office2000, Office2003, XP, VisualStudio2005, Office2007, Office }
+    public enum GroupBoxViewStyle { Default, Office2000, Office2003, XP, VisualStudio2005, Office2007, Office, HeaderOnTreeView, Standard }
+    public enum GroupBoxBorderStyle { Default, None, Rectangular, RectangularInset, RectangularSolid, Rounded, RoundedSolid }
     public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, TopOutsideBorder, BottomInsideBorder, BottomOnBorder, BottomOutsideBorder, LeftInsideBorder, LeftOnBorder, LeftOutsideBorder, RightInsideBorder, RightOnBorder, RightOutsideBorder }
 
     public class UltraLabel : Label
@@ -35,6 +36,7 @@ namespace Infragistics.Win.Misc
         public bool SupportThemes { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
+        public GroupBoxBorderStyle BorderStyle { get; set; }
 
         /// <summary>The box's look: its image is the background, its back colour where one is set.</summary>
         public Appearance Appearance

@@ -70,7 +70,7 @@ SELECT (ARRAY['4001JB1', '4001RZ1', '4001LT1', '4001SZ1', '4001SX1'])[n % 5 + 1]
        CASE WHEN n % 2 = 0 THEN localtimestamp - n * interval '5 minutes' END, CASE WHEN n % 3 = 0 THEN '在库' ELSE '出库' END
 FROM generate_series(1, 50) AS n;
 DELETE FROM cxuser.scm_base_info WHERE id_ LIKE '3202%' OR id_ LIKE '3211%';
-INSERT INTO cxuser.scm_base_info VALUES ('320201', '设备故障', '3202'), ('320202', '质量缺陷', '3202'), ('321101', '轧线检修', '3211'), ('321102', '温度不足', '3211');
+INSERT INTO cxuser.scm_base_info VALUES ('320201', '设备故障', '3202'), ('320202', '质量缺陷', '3202'), ('321101', '加热炉故障', '3211'), ('321102', '轧机故障', '3211');
 DELETE FROM rpt_lz_zl;
 INSERT INTO rpt_lz_zl (steelmaking_unit, ccmid, plan_lg_date, cut_ccmid_zl, thermal_loading, plan_no_hotzl, remark_lg, plan_lg_lx)
 SELECT CASE WHEN n % 2 = 0 THEN '4001LG0' ELSE '4001LGX' END, (n % 4 + 1)::text, to_char(localtimestamp - (n / 8) * interval '1 day', 'YYYYMMDDHH24MISS'),
@@ -90,10 +90,18 @@ FROM generate_series(1, 30) AS n;
 DELETE FROM pl_czxx;
 DELETE FROM pl_rzdetail;
 INSERT INTO pl_rzdetail (cx, intime, creattime, charing_dtime, billetid, num, instovewt1, instovewt2, is_400, steelname, is_rz, is_6, steelcode,
-                         no_craft_steelname, heatid, sjwd, thick, width)
+                         no_craft_steelname, heatid, sjwd, thick, width, source, no_hot_reason)
 SELECT (n % 5)::text, localtimestamp - n * interval '17 minutes', localtimestamp - n * interval '17 minutes',
        to_char(localtimestamp - n * interval '17 minutes', 'YYYYMMDDHH24MISS'), 'B' || lpad(n::text, 5, '0'), 1 + n % 3, 20 + n % 7,
        20 + n % 7, CASE WHEN n % 5 IN (3, 4) THEN (n % 4)::text WHEN n % 2 = 0 THEN '是' ELSE '否' END, 'Q235B',
-       CASE WHEN n % 3 = 0 THEN '否' ELSE '是' END, CASE WHEN n % 4 = 0 THEN '是' ELSE '否' END, 'Q235B', '否', 'H' || (n / 3), 600 + n, 220, 1800
+       CASE WHEN n % 3 = 0 THEN '否' ELSE '是' END, CASE WHEN n % 4 = 0 THEN '是' ELSE '否' END, 'Q235B', '否', 'H' || (n / 3),
+       CASE WHEN n % 4 = 1 THEN 300 + n ELSE 600 + n END, 220, 1800, CASE WHEN n % 2 = 0 THEN '4001LG0' ELSE '4001LGX' END,
+       CASE WHEN n % 4 = 1 AND n % 3 = 0 THEN '加热炉故障' END
 FROM generate_series(1, 40) AS n;
+DELETE FROM rpt_rz_jt;
+INSERT INTO rpt_rz_jt (report, creatime, rowidx, xm, jll, bkrz, sjrz, bpp, gz, gg, mc, qgc, jh, lgyy, lgyywrs, dcz, ct, jrlnp, jhjx, hggg,
+                       ylgz, zggz, jzjgz, zqgz, zjjz, jrnum, total_wd, is_400)
+SELECT x.report, to_char(current_date - d, 'YYYYMMDD') || '000000', x.rowidx, x.xm, 1000 + x.rowidx * 100 + d * 10, 100, 700 + d * 5, 10, 20, 0, 5, 0,
+       15, 8, 12, 0, 0, 6, 0, 0, 0, 9, 0, 0, 4, 40 + x.rowidx, 36, 28
+FROM rpt_rz_xm x, generate_series(0, 2) AS d;
 DELETE FROM pl_rzxx;

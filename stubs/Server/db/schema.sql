@@ -2,7 +2,7 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx, rpt_rz_xm, rpt_rz_jt;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -33,16 +33,33 @@ CREATE TABLE pl_czxx (billetid varchar(20), rsyy varchar(100), rzyy varchar(100)
 
 -- FrmRZReaon: the billets charged into the furnaces of a line (CX: 0 medium plate, 1 heavy plate,
 -- 2 hot strip, 3 wire, 4 bar), found by INTIME (lines 0, 1), CREATTIME (3, 4) or the text CHARING_DTIME
--- (2); flags are '是'. PL_RZXX holds the reasons recorded for them, flags '1' / '0'.
+-- (2), with the plant of the slab (SOURCE) and the charging temperature SJWD; flags are '是'. PL_RZXX
+-- holds the reasons recorded for them, flags '1' / '0'.
 CREATE TABLE pl_rzdetail (
     cx varchar(2), intime timestamp, creattime timestamp, charing_dtime varchar(14), billetid varchar(20), num numeric,
     instovewt1 numeric, instovewt2 numeric, is_400 varchar(10), steelname varchar(50), is_rz varchar(4), is_6 varchar(4),
     no_hot_reason varchar(100), steelcode varchar(50), no_craft_steelname varchar(4), no_rs_reason varchar(100), heatid varchar(20),
-    hangno varchar(20), batchno varchar(20), sjwd numeric, thick numeric, width numeric, operator varchar(50));
+    hangno varchar(20), batchno varchar(20), sjwd numeric, thick numeric, width numeric, operator varchar(50), source varchar(20));
 CREATE TABLE pl_rzxx (
     cx varchar(2), instovetime varchar(14), billetid varchar(20), num numeric, instovewt1 numeric, instovewt2 numeric, is_400 varchar(2),
     steelname varchar(50), is_rz varchar(2), is_6 varchar(2), time_ timestamp, no_hot_reason varchar(100), steelcode varchar(50),
     no_craft_steelname varchar(2), no_rs_reason varchar(100), reocder varchar(50), isvalid varchar(2));
+
+-- The hot-charging rate reports (HB plate line, RZ hot strip mill, ZBXB medium plate, wire and bar):
+-- their items in order, each summing the billets of the lines CX (comma-separated) from the plant
+-- SOURCE (any where NULL); ZBXB's rows 2 and 5 total the two rows above them. RPT_RZ_JT holds the
+-- stored figures of an item a day (CREATIME yyyyMMddHHmmss).
+CREATE TABLE rpt_rz_xm (report varchar(4), rowidx int, xm varchar(50), cx varchar(20), source varchar(20));
+INSERT INTO rpt_rz_xm VALUES
+    ('HB', 0, '厚板线（一钢坯）', '1', '4001LG0'), ('HB', 1, '厚板线（二钢坯）', '1', '4001LGX'), ('HB', 2, '厚板线合计', '1', NULL),
+    ('RZ', 0, '热连轧（一钢坯）', '2', '4001LG0'), ('RZ', 1, '热连轧（二钢坯）', '2', '4001LGX'), ('RZ', 2, '热连轧合计', '2', NULL),
+    ('ZBXB', 0, '中板线（一钢坯）', '0', '4001LG0'), ('ZBXB', 1, '中板线（二钢坯）', '0', '4001LGX'), ('ZBXB', 2, '中板线小计', '0', NULL),
+    ('ZBXB', 3, '高线', '3', NULL), ('ZBXB', 4, '高棒', '4', NULL), ('ZBXB', 5, '高线、高棒小计', '3,4', NULL), ('ZBXB', 6, '合计', '0,3,4', NULL);
+CREATE TABLE rpt_rz_jt (
+    report varchar(4), creatime varchar(14), rowidx int, xm varchar(50), jll numeric, bkrz numeric, krz numeric, sjrz numeric,
+    sjrzl numeric, zgyyrz numeric, zgyyrzl numeric, bpp numeric, gz numeric, gg numeric, mc numeric, qgc numeric, jh numeric,
+    qt numeric, lgyy numeric, lgyyl numeric, lgyywrs numeric, dcz numeric, ct numeric, jrlnp numeric, jhjx numeric, hggg numeric,
+    ylgz numeric, zggz numeric, jzjgz numeric, zqgz numeric, zjjz numeric, jrnum numeric, total_wd numeric, is_400 numeric, avg_wgt numeric);
 
 -- FrmOutStorage_LG: the slab store of steel plant 1 and what its SQL joins.
 CREATE TABLE cxuser.kcg_stufflist (
