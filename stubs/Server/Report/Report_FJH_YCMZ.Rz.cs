@@ -60,6 +60,7 @@ namespace Core.TelreNex.Server.Report
         /// at its line's charging time. A billet of a grade that cannot go hot counts as BKRZ; one charged
         /// at 400 ℃ or more as hot (SJRZ); the others are not hot, each under the column of its reason
         /// (none of them: QT), and under LGYY too where the steel plant gave a reason not hot-delivered.
+        /// IS_400 counts the pieces of the hot-chargeable billets charged at 400 ℃ or more.
         /// </summary>
         internal static DataSet RzLive(string report, string begin, string end)
         {
@@ -78,7 +79,7 @@ namespace Core.TelreNex.Server.Report
                             + "CASE WHEN " + Cold + " THEN NVL(T.INSTOVEWT1,0) ELSE 0 END ZGYYRZ, " + string.Join(", ", reasons) + ", "
                             + "CASE WHEN " + Cold + " AND (T.NO_HOT_REASON IS NULL OR T.NO_HOT_REASON NOT IN (" + named + ")) THEN NVL(T.INSTOVEWT1,0) ELSE 0 END QT, "
                             + "CASE WHEN " + Cold + " AND T.NO_RS_REASON IS NOT NULL THEN NVL(T.INSTOVEWT1,0) ELSE 0 END LGYY, "
-                            + "NVL(T.NUM,0) JRNUM, CASE WHEN T.SJWD IS NOT NULL THEN T.NUM ELSE 0 END TOTAL_WD, CASE WHEN T.SJWD>=400 THEN T.NUM ELSE 0 END IS_400 "
+                            + "NVL(T.NUM,0) JRNUM, CASE WHEN T.SJWD IS NOT NULL THEN T.NUM ELSE 0 END TOTAL_WD, CASE WHEN NVL(T.IS_RZ,'否')<>'是' AND T.SJWD>=400 THEN T.NUM ELSE 0 END IS_400 "
                             + "FROM RPT_RZ_XM X LEFT JOIN PL_RZDETAIL T ON T.CX = ANY(STRING_TO_ARRAY(X.CX, ',')) AND (X.SOURCE IS NULL OR T.SOURCE=X.SOURCE) "
                             + "AND CASE WHEN T.CX='2' THEN T.CHARING_DTIME WHEN T.CX IN ('3','4') THEN TO_CHAR(T.CREATTIME,'yyyymmddhh24miss') "
                             + "ELSE TO_CHAR(T.INTIME,'yyyymmddhh24miss') END BETWEEN @p1 AND @p2 WHERE X.REPORT=@p0";

@@ -94,7 +94,7 @@ INSERT INTO pl_rzdetail (cx, intime, creattime, charing_dtime, billetid, num, in
 SELECT (n % 5)::text, localtimestamp - n * interval '17 minutes', localtimestamp - n * interval '17 minutes',
        to_char(localtimestamp - n * interval '17 minutes', 'YYYYMMDDHH24MISS'), 'B' || lpad(n::text, 5, '0'), 1 + n % 3, 20 + n % 7,
        20 + n % 7, CASE WHEN n % 5 IN (3, 4) THEN (n % 4)::text WHEN n % 2 = 0 THEN '是' ELSE '否' END, 'Q235B',
-       CASE WHEN n % 3 = 0 THEN '否' ELSE '是' END, CASE WHEN n % 4 = 0 THEN '是' ELSE '否' END, 'Q235B', '否', 'H' || (n / 3),
+       CASE WHEN n % 7 = 0 THEN '是' ELSE '否' END, CASE WHEN n % 4 = 0 THEN '是' ELSE '否' END, 'Q235B', '否', 'H' || (n / 3),
        CASE WHEN n % 4 = 1 THEN 300 + n ELSE 600 + n END, 220, 1800, CASE WHEN n % 2 = 0 THEN '4001LG0' ELSE '4001LGX' END,
        CASE WHEN n % 4 = 1 AND n % 3 = 0 THEN '加热炉故障' END
 FROM generate_series(1, 40) AS n;
