@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -689,6 +690,25 @@ namespace Core.TelreNex.Client.Report
             txt_ZL.Text = "";
             txt_Remark.Text = "";
            
+        }
+        /// <summary>
+        /// 新增：记录编辑区域的产线、重量、备注，成功后清空编辑区域
+        /// </summary>
+        private void add()
+        {
+            ArrayList arrlst = new ArrayList();
+            arrlst.Add(Convert.ToString(this.Cmb_CX.Value));
+            arrlst.Add(this.txt_ZL.Text.Trim());
+            arrlst.Add(this.txt_Remark.Text.Trim());
+            arrlst.Add(Environment.UserName);
+            string strMessage = "";
+            ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "InsertFCC", new object[] { arrlst }, ref strMessage);
+            if (strMessage != "")
+            {
+                MessageBox.Show(strMessage);
+                return;
+            }
+            Clear();
         }
         private void btn_Save_Click(object sender, EventArgs e)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -211,6 +212,35 @@ namespace Core.TelreNex.Client.Report
             }
         }
 
+        /// <summary>
+        /// 发运删除：删除发运信息中当前行的钢卷发运记录
+        /// </summary>
+        private void SendCan_Del()
+        {
+            if (this.gb_Send.ActiveRow == null)
+            {
+                return;
+            }
+            string msg = "";
+            ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "DeleteSend",
+                new object[] { ObjToStr(this.gb_Send.ActiveRow.Cells["PLANVEHICLEID"].Value), ObjToStr(this.gb_Send.ActiveRow.Cells["OLD_SAMPL_NO"].Value) }, ref msg);
+            if (msg != "")
+            {
+                MessageBox.Show(msg);
+                return;
+            }
+            SendQuery(getWhere());
+        }
+
+        /// <summary>
+        /// 打印：预览发运信息
+        /// </summary>
+        private void Print()
+        {
+            this.ultraGridPrintDocument1.Grid = this.gb_Send;
+            this.ultraPrintPreviewDialog1.ShowDialog();
+        }
+
         private void Txt_AskPlan_Enter(object sender, EventArgs e)
         {
             try
@@ -349,6 +379,37 @@ namespace Core.TelreNex.Client.Report
                 return false;
             }
             return true;
+        }
+
+        /// <summary>
+        /// 发运登记：校验编辑区域后登记钢卷发运，明细号为明细编码前缀加编码
+        /// </summary>
+        private void Btn_SendBillet_Click(object sender, EventArgs e)
+        {
+            if (!CheckAdd())
+            {
+                return;
+            }
+            ArrayList arrlst = new ArrayList();
+            arrlst.Add(this.Txt_AskPlan.Text.Trim());
+            arrlst.Add(this.Txt_VecihleNO.Text.Trim());
+            arrlst.Add(this.Cmb_ListTop.Text + this.Txt_ListCoding.Text.Trim());
+            arrlst.Add(this.Txt_SendPactNO.Text.Trim());
+            arrlst.Add(ObjToStr(this.Cmb_ProductFL.Value));
+            arrlst.Add(this.txtBilletID.Text.Trim());
+            arrlst.Add(ObjToStr(this.Cmb_CX.Value));
+            arrlst.Add(this.txt_ZL.Text.Trim());
+            arrlst.Add(this.Cmb_SteelName.Text.Trim());
+            arrlst.Add(this.txt_Remark.Text.Trim());
+            arrlst.Add(Environment.UserName);
+            string msg = "";
+            ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "InsertSend", new object[] { arrlst }, ref msg);
+            if (msg != "")
+            {
+                MessageBox.Show(msg);
+                return;
+            }
+            SendQuery(getWhere());
         }
 
 

@@ -24,9 +24,75 @@ namespace Infragistics.Win.UltraWinEditors
             set { Text = value == null ? "" : value.ToString(); }
         }
 
+        public event EventHandler ValueChanged;
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (ValueChanged != null) ValueChanged(this, e);
+        }
+
+        public bool FlatMode
+        {
+            get { return BorderStyle == BorderStyle.FixedSingle; }
+            set { BorderStyle = value ? BorderStyle.FixedSingle : BorderStyle.Fixed3D; }
+        }
+
+        /// <summary>The buttons at the right end of the box; a click raises EditorButtonClick with the button.</summary>
+        public EditorButtonsCollection ButtonsRight
+        {
+            get { return buttonsRight ?? (buttonsRight = new EditorButtonsCollection(this)); }
+        }
+
+        private EditorButtonsCollection buttonsRight;
+
+        public event EditorButtonEventHandler EditorButtonClick;
+
+        internal void OnEditorButtonClick(EditorButton button)
+        {
+            if (EditorButtonClick != null) EditorButtonClick(this, new EditorButtonEventArgs(button));
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
+
+    /// <summary>A button of an editor, shown as a small button docked at the editor's end.</summary>
+    public class EditorButton
+    {
+        public string Text { get; set; }
+        public Appearance Appearance { get; set; }
+    }
+
+    public class EditorButtonsCollection : System.Collections.Generic.List<EditorButton>
+    {
+        private readonly UltraTextEditor editor;
+
+        internal EditorButtonsCollection(UltraTextEditor editor)
+        {
+            this.editor = editor;
+        }
+
+        public new void Add(EditorButton button)
+        {
+            base.Add(button);
+            Button shown = new Button { Text = button.Text, Dock = DockStyle.Right, Width = 24, Cursor = Cursors.Default };
+            shown.Click += delegate { editor.OnEditorButtonClick(button); };
+            editor.Controls.Add(shown);
+        }
+    }
+
+    public class EditorButtonEventArgs : EventArgs
+    {
+        public EditorButtonEventArgs(EditorButton button)
+        {
+            Button = button;
+        }
+
+        public EditorButton Button { get; private set; }
+    }
+
+    public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
 
     public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
@@ -162,6 +228,11 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public NumericType NumericType { get; set; }
+
+        public void SelectAll()
+        {
+            Select(0, Text.Length);
+        }
 
         public new object Value
         {

@@ -2,7 +2,8 @@
 // The bound table shows through a DataView; the first band of the designer layout is applied by key
 // (caption, hidden, width, format, order, check boxes); the label-only columns of a row layout show
 // as header lines above the columns they stand over; summaries show as a footer computed from the
-// rows; row filtering shows a filter box above each column.
+// rows; row filtering shows a filter box above each column; a column with a combo editor shows the
+// display texts of its items.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,6 +55,7 @@ namespace Infragistics.Win.UltraWinGrid
     public abstract class UltraGridBase : Panel
     {
         public UltraGridLayout DisplayLayout { get; protected set; }
+        public abstract RowsCollection Rows { get; }
     }
 
     public class UltraGrid : UltraGridBase, ISupportInitialize
@@ -99,6 +101,16 @@ namespace Infragistics.Win.UltraWinGrid
                 footer.Invalidate();
                 InitializeRows();
             };
+            // A column edited by a combo editor shows the display text of the item its value names.
+            view.CellFormatting += (sender, e) =>
+            {
+                UltraGridColumn column = e.ColumnIndex < 0 ? null : view.Columns[e.ColumnIndex].Tag as UltraGridColumn;
+                Infragistics.Win.UltraWinEditors.UltraComboEditor editor = column == null ? null : column.EditorControl as Infragistics.Win.UltraWinEditors.UltraComboEditor;
+                ValueListItem item = editor == null ? null : editor.Items.FirstOrDefault(i => Convert.ToString(i.DataValue) == Convert.ToString(e.Value));
+                if (item == null) return;
+                e.Value = item.DisplayText;
+                e.FormattingApplied = true;
+            };
             view.CellDoubleClick += (sender, e) =>
             {
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && DoubleClickCell != null) DoubleClickCell(this, new DoubleClickCellEventArgs(Rows[e.RowIndex].Cells[e.ColumnIndex]));
@@ -122,9 +134,15 @@ namespace Infragistics.Win.UltraWinGrid
         public event DoubleClickCellEventHandler DoubleClickCell;
         public event DoubleClickHeaderEventHandler DoubleClickHeader;
 
-        public RowsCollection Rows
+        public override RowsCollection Rows
         {
             get { return new RowsCollection(view); }
+        }
+
+        /// <summary>The row of the current cell, or null.</summary>
+        public UltraGridRow ActiveRow
+        {
+            get { return view.CurrentRow == null ? null : new UltraGridRow(view.CurrentRow); }
         }
 
         /// <summary>A DataSet (its DataMember table, else its first), a DataTable or a DataView.</summary>
@@ -397,7 +415,7 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (SummarySettings summary in Band.Summaries)
             {
                 UltraGridColumn at = Band.Columns.Exists(summary.SummaryPositionColumnKey) ? Band.Columns[summary.SummaryPositionColumnKey] : null;
-                Rectangle cell = at == null ? Rectangle.Empty : ColumnBounds(at);
+                Rectangle cell = at == null || summary.SummaryDisplayArea == SummaryDisplayAreas.None ? Rectangle.Empty : ColumnBounds(at);
                 if (cell.Width == 0) continue;
                 Rectangle box = new Rectangle(cell.Left, top, cell.Width - 1, LineHeight - 1);
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, box);

@@ -21,6 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum CellClickAction { Default, Edit, EditAndSelectText, RowSelect, CellSelect }
     public enum SummaryType { Average, Count, Maximum, Minimum, Sum, Formula, Custom, Extreme }
     public enum SummaryPosition { Left, Right, Center, UseSummaryPositionColumn }
+    [Flags] public enum SummaryDisplayAreas { None = 0, Top = 1, TopFixed = 2, Bottom = 4, BottomFixed = 8, InGroupByRows = 16, GroupByRowsFooter = 32, Default = 256 }
     public enum ViewStyle { MultiBand, SingleBand }
     public enum SelectType { Default, None, Single, Extended, SingleAutoDrag, ExtendedAutoDrag }
     public enum MergedCellContentArea { Default, VirtualRect, VisibleRect }
@@ -223,6 +224,8 @@ namespace Infragistics.Win.UltraWinGrid
         public string SummaryPositionColumnKey { get; private set; }
         public SummaryPosition SummaryPosition { get; private set; }
         public string DisplayFormat { get; set; }
+        /// <summary>Where the summary shows: None leaves it out of the footer.</summary>
+        public SummaryDisplayAreas SummaryDisplayArea { get; set; } = SummaryDisplayAreas.Default;
         public Appearance Appearance { get; set; }
         public Appearance GroupBySummaryValueAppearance { get; set; }
     }

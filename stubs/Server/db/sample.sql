@@ -97,3 +97,16 @@ SELECT (n % 5)::text, localtimestamp - n * interval '17 minutes', localtimestamp
        CASE WHEN n % 3 = 0 THEN '否' ELSE '是' END, CASE WHEN n % 4 = 0 THEN '是' ELSE '否' END, 'Q235B', '否', 'H' || (n / 3), 600 + n, 220, 1800
 FROM generate_series(1, 40) AS n;
 DELETE FROM pl_rzxx;
+
+-- The waste and defective coils: intake records, product categories, today's dispatch plans and a shipment.
+DELETE FROM pl_fccxx;
+INSERT INTO pl_fccxx VALUES ('4001RZ1', 12.5, '边裂废卷', '张工', date_trunc('day', localtimestamp) + interval '8 hours'),
+                            ('4001LZ1', 8.2, NULL, '李工', date_trunc('day', localtimestamp) + interval '10 hours');
+DELETE FROM tbz00_commcd;
+INSERT INTO tbz00_commcd VALUES ('A0100701', '01', '废钢卷'), ('A0100701', '02', '次品卷'), ('A0100702', '03', '协议品卷'), ('A0100801', '01', '其他');
+DELETE FROM fcc_askplan;
+INSERT INTO fcc_askplan VALUES ('FY0001', 'HT2601', '北站', '废钢回收公司', '汽运', '一号码头', '二号码头', 'SPHC', localtimestamp, to_char(localtimestamp, 'YYYYMMDD'), 60, '夜班装车', 'H', '01'),
+                               ('FY0002', 'HT2602', '东站', '再生资源公司', '铁运', '三号码头', '四号码头', 'DC01', localtimestamp, to_char(localtimestamp, 'YYYYMMDD'), 45, NULL, 'L', '02');
+DELETE FROM fcc_send;
+INSERT INTO fcc_send VALUES ('1', 'FY0001', '辽A12345', 'RF0001', 'C00001', 'SPHC', localtimestamp, 'HT2601', NULL, '王工', 21.3, 'H', '01');
+

@@ -2,7 +2,8 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx,
+    pl_fccxx, tbz00_commcd, fcc_askplan, fcc_send;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -109,3 +110,19 @@ CREATE TABLE rpt_fjh_zb (
 -- The units of FrmFJH_2016's completion report, with the off-plan rate target (KHMB, %) of each:
 -- the slabs of a plant (LINE is their SOURCE), or the plates or coils of a line (LINE is PRODLINE).
 CREATE TABLE rpt_fjh_2016 (rowindex int PRIMARY KEY, unit varchar(20), zb varchar(50), src varchar(10), line varchar(20), khmb numeric);
+
+-- The waste and defective coils. FrmWasteDefective's intake records (PL_FCCXX: line 4001RZ1 / 4001LT1 /
+-- 4001LZ1, weight, remark, recorder, time). FrmWasteDefectiveSend: the common codes (TBZ00_COMMCD; the
+-- product categories are LG_CD A01007..), the dispatch plans (FCC_ASKPLAN: dispatch date DLIV_DIR_DATE
+-- yyyyMMdd, line H / C / L, category an SM_CD) and the coil shipments registered against a plan
+-- (FCC_SEND: PLANVEHICLEID is the plan's ASKPLAN_ID, ISVALID '1').
+CREATE TABLE pl_fccxx (pline varchar(20), weight numeric, remark varchar(200), recoder varchar(50), time_ timestamp);
+CREATE TABLE tbz00_commcd (lg_cd varchar(20), sm_cd varchar(20), sm_cfnm varchar(100));
+CREATE TABLE fcc_askplan (
+    askplan_id varchar(20), pactno varchar(30), stationname varchar(50), inceptcorpname varchar(100), transtype varchar(20),
+    loaddock varchar(50), unloaddock varchar(50), steelcode varchar(50), inputtime timestamp, dliv_dir_date varchar(8),
+    weight numeric, remark varchar(200), prod_line varchar(2), category varchar(20));
+CREATE TABLE fcc_send (
+    isvalid varchar(2), planvehicleid varchar(20), trans_car_no varchar(20), listnumber varchar(20), old_sampl_no varchar(20),
+    stl_grd varchar(50), pickstoragetime timestamp, ord_no varchar(30), remark varchar(200), pickstorageman varchar(50),
+    xjjl_weight numeric, prod_line varchar(2), category varchar(20));
