@@ -46,7 +46,7 @@ namespace Core.TelreNex.Client.Report.Tests
         /// <summary>The texts of the message boxes shown, in order; each is answered with its first button.</summary>
         public List<string> Messages { get; } = new List<string>();
 
-        /// <summary>The forms opened modally from this one (a detail list), each inspected by Inspect and closed.</summary>
+        /// <summary>The forms opened modally from this one (a detail list, a print preview), each inspected by Inspect and closed.</summary>
         public List<Form> Opened { get; } = new List<Form>();
 
         public Action<Form> Inspect { get; set; }
@@ -153,7 +153,7 @@ namespace Core.TelreNex.Client.Report.Tests
                     Messages.Add((string)Field(open, "msgbox_text"));
                     ((Button[])Field(open, "buttons"))[0].PerformClick();
                 }
-                else if (open is Core.Mes.ClientFrameWork.FrmBase && open != Form && open.Visible && open.Modal && !Opened.Contains(open))
+                else if ((open is Core.Mes.ClientFrameWork.FrmBase || open is PrintPreviewDialog) && open != Form && open.Visible && open.Modal && !Opened.Contains(open))
                 {
                     // Run after this tick: Mono does not tick a timer again inside its own Tick, and
                     // the inspection may open dialogs of its own.

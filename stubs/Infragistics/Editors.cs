@@ -76,7 +76,7 @@ namespace Infragistics.Win.UltraWinEditors
         public new void Add(EditorButton button)
         {
             base.Add(button);
-            Button shown = new Button { Text = button.Text, Dock = DockStyle.Right, Width = 24, Cursor = Cursors.Default };
+            Button shown = new Button { Text = button.Text, Dock = DockStyle.Right, Width = 24, Cursor = Cursors.Default, FlatStyle = FlatStyle.Flat, Padding = Padding.Empty, Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 6.5f) };
             shown.Click += delegate { editor.OnEditorButtonClick(button); };
             editor.Controls.Add(shown);
         }
