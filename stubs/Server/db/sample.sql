@@ -105,3 +105,16 @@ SELECT x.report, to_char(current_date - d, 'YYYYMMDD') || '000000', x.rowidx, x.
        15, 8, 12, 0, 0, 6, 0, 0, 0, 9, 0, 0, 4, 40 + x.rowidx, 36, 28
 FROM rpt_rz_xm x, generate_series(0, 2) AS d;
 DELETE FROM pl_rzxx;
+
+-- The waste and defective coils: intake records, product categories, today's dispatch plans and a shipment.
+DELETE FROM pl_fccxx;
+INSERT INTO pl_fccxx VALUES ('4001RZ1', 12.5, '边裂废卷', '张工', date_trunc('day', localtimestamp) + interval '8 hours'),
+                            ('4001LZ1', 8.2, NULL, '李工', date_trunc('day', localtimestamp) + interval '10 hours');
+DELETE FROM tbz00_commcd;
+INSERT INTO tbz00_commcd VALUES ('A0100701', '01', '废钢卷'), ('A0100701', '02', '次品卷'), ('A0100702', '03', '协议品卷'), ('A0100801', '01', '其他');
+DELETE FROM fcc_askplan;
+INSERT INTO fcc_askplan VALUES ('FY0001', 'HT2601', '北站', '废钢回收公司', '汽运', '一号码头', '二号码头', 'SPHC', localtimestamp, to_char(localtimestamp, 'YYYYMMDD'), 60, '夜班装车', 'H', '01'),
+                               ('FY0002', 'HT2602', '东站', '再生资源公司', '铁运', '三号码头', '四号码头', 'DC01', localtimestamp, to_char(localtimestamp, 'YYYYMMDD'), 45, NULL, 'L', '02');
+DELETE FROM fcc_send;
+INSERT INTO fcc_send VALUES ('1', 'FY0001', '辽A12345', 'RF0001', 'C00001', 'SPHC', localtimestamp, 'HT2601', NULL, '王工', 21.3, 'H', '01');
+
