@@ -295,6 +295,24 @@ namespace Core.TelreNex.Client.Report
             addM();
         }
 
+        /// <summary>
+        /// 保存编辑区域的初样标识、复样标识、识别标准等级、试验室判定和备注到勾选的子板
+        /// </summary>
+        private void addM()
+        {
+            string strErr = "";
+            Clear();
+            RowSeleted();
+            ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "JZW_Save",
+                new object[] { arrInBilletId, Convert.ToString(cmd_CYBS.Value), Convert.ToString(Cmb_FYBS.Value), txt_DJ.Text.Trim(),
+                               Convert.ToString(Cmb_Result.Value), txt_Remark.Text.Trim(), Environment.UserName }, ref strErr);
+            if (strErr != "")
+            {
+                MessageBox.Show(strErr);
+            }
+            Clear();
+        }
+
         private void bExc_Click(object sender, EventArgs e)
         {
             //获取excel表格名称

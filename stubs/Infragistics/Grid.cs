@@ -45,6 +45,13 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridCell Cell { get; private set; }
     }
 
+    public class CellEventArgs : EventArgs
+    {
+        public CellEventArgs(UltraGridCell cell) { Cell = cell; }
+        public UltraGridCell Cell { get; private set; }
+    }
+
+    public delegate void CellEventHandler(object sender, CellEventArgs e);
     public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
@@ -67,6 +74,7 @@ namespace Infragistics.Win.UltraWinGrid
         private DataView data;
         private bool syncingFilters;
         private bool initializing;
+        private DataGridViewRow activeRow;
 
         public UltraGrid()
         {
@@ -99,6 +107,41 @@ namespace Infragistics.Win.UltraWinGrid
                 footer.Invalidate();
                 InitializeRows();
             };
+            view.CurrentCellChanged += delegate
+            {
+                DataGridViewRow current = view.CurrentRow;
+                if (current == activeRow) return;
+                activeRow = current;
+                if (current != null && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
+            };
+            // A click on an editable check box ticks or unticks it in the bound row at once and raises
+            // CellChange (Mono's own toggle never unticks a box bound to text); a box bound to text shows
+            // "TRUE" as ticked (Mono draws only a bool as ticked).
+            view.CellClick += (sender, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) || !Editable((UltraGridColumn)view.Columns[e.ColumnIndex].Tag)) return;
+                DataGridViewCell cell = view.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                bool text = Equals(((DataGridViewCheckBoxColumn)view.Columns[e.ColumnIndex]).TrueValue, "TRUE");
+                cell.Value = text ? (Ticked(cell.Value) ? "FALSE" : "TRUE") : (object)!Ticked(cell.Value);
+                if (CellChange != null) CellChange(this, new CellEventArgs(new UltraGridCell(cell)));
+            };
+            view.CellPainting += (sender, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) || !(e.Value is string)) return;
+                e.PaintBackground(e.ClipBounds, true);
+                Rectangle box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+                ControlPaint.DrawCheckBox(e.Graphics, box, ButtonState.Flat | (Ticked(e.Value) ? ButtonState.Checked : 0));
+                e.Handled = true;
+            };
+            // A column edited through a value-list combo shows the item's text for the value.
+            view.CellFormatting += (sender, e) =>
+            {
+                UltraWinEditors.UltraComboEditor combo = e.ColumnIndex < 0 ? null : ((UltraGridColumn)view.Columns[e.ColumnIndex].Tag).EditorControl as UltraWinEditors.UltraComboEditor;
+                ValueListItem item = combo == null ? null : combo.Items.FirstOrDefault(i => Convert.ToString(i.DataValue) == Convert.ToString(e.Value));
+                if (item == null) return;
+                e.Value = item.DisplayText;
+                e.FormattingApplied = true;
+            };
             view.CellDoubleClick += (sender, e) =>
             {
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && DoubleClickCell != null) DoubleClickCell(this, new DoubleClickCellEventArgs(Rows[e.RowIndex].Cells[e.ColumnIndex]));
@@ -121,6 +164,24 @@ namespace Infragistics.Win.UltraWinGrid
         public event DoubleClickRowEventHandler DoubleClickRow;
         public event DoubleClickCellEventHandler DoubleClickCell;
         public event DoubleClickHeaderEventHandler DoubleClickHeader;
+        public event EventHandler AfterRowActivate;
+        public event CellEventHandler CellChange;
+
+        private static bool Ticked(object value)
+        {
+            return value is bool ? (bool)value : string.Equals(Convert.ToString(value), "TRUE", StringComparison.OrdinalIgnoreCase);
+        }
+
+        private bool Editable(UltraGridColumn column)
+        {
+            return column.CellActivation == Activation.AllowEdit && DisplayLayout.Override.AllowUpdate != DefaultableBoolean.False;
+        }
+
+        /// <summary>The current row (the one the user clicked last), or null.</summary>
+        public UltraGridRow ActiveRow
+        {
+            get { return view.CurrentRow == null ? null : new UltraGridRow(view.CurrentRow); }
+        }
 
         public RowsCollection Rows
         {
@@ -254,10 +315,10 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 DataColumn field = column.IsUnbound ? null : table.Columns[column.Key];
                 DataGridViewColumn cell;
-                if (column.Style == ColumnStyle.CheckBox)
+                if (column.Style == ColumnStyle.CheckBox || column.DataType == typeof(bool))
                 {
                     DataGridViewCheckBoxColumn check = new DataGridViewCheckBoxColumn();
-                    if (field == null || field.DataType == typeof(string))
+                    if (field == null ? column.DataType != typeof(bool) : field.DataType == typeof(string))
                     {
                         check.TrueValue = "TRUE";
                         check.FalseValue = "FALSE";
@@ -299,7 +360,7 @@ namespace Infragistics.Win.UltraWinGrid
             cell.Visible = !column.Hidden;
             int width = column.Width > 0 ? column.Width : column.RowLayoutColumnInfo.PreferredCellSize.Width;
             if (width > 0) cell.Width = width;
-            cell.ReadOnly = column.CellActivation != Activation.AllowEdit || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
+            cell.ReadOnly = !Editable(column) || cell is DataGridViewCheckBoxColumn;
             string format = column.Format;
             if (format == null && !string.IsNullOrEmpty(column.MaskInput) && column.DataType == typeof(DateTime))
                 format = column.MaskInput.Replace("mm-", "MM-").Replace("hh", "HH");

@@ -15,8 +15,8 @@ namespace Infragistics.Win.UltraWinGrid
     public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
     public enum ScrollBounds { ScrollToLastItem, ScrollToFill }
     public enum ScrollStyle { Deferred, Immediate }
-    public enum RowSelectorNumberStyle { Default, None, VisibleIndex, ListIndex, RowIndex }
-    public enum RowSelectorHeaderStyle { Default, None, ExtendFirstColumn, SeparateElement, ColumnChooserButton }
+    public enum RowSelectorNumberStyle { Default, None, VisibleIndex, ListIndex, RowIndex, RowNumbers }
+    public enum RowSelectorHeaderStyle { Default, None, ExtendFirstColumn, SeparateElement, ColumnChooserButton, SynchronizedWithRowSelectors }
     public enum MergedCellStyle { Default, Never, Always, OnlyWhenSorted }
     public enum CellClickAction { Default, Edit, EditAndSelectText, RowSelect, CellSelect }
     public enum SummaryType { Average, Count, Maximum, Minimum, Sum, Formula, Custom, Extreme }

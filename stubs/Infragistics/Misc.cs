@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win.Misc
 {
     public enum GroupBoxViewStyle { Default, Office2000, Office2003, XP, VisualStudio2005, Office2007, Office }
-    public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, TopOutsideBorder, BottomInsideBorder, BottomOnBorder, BottomOutsideBorder, LeftInsideBorder, LeftOnBorder, LeftOutsideBorder, RightInsideBorder, RightOnBorder, RightOutsideBorder }
+    public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, TopOutsideBorder, BottomInsideBorder, BottomOnBorder, BottomOutsideBorder, LeftInsideBorder, LeftOnBorder, LeftOutsideBorder, RightInsideBorder, RightOnBorder, RightOutsideBorder, LeftBottom }
 
     public class UltraLabel : Label
     {

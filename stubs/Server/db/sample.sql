@@ -97,3 +97,12 @@ SELECT (n % 5)::text, localtimestamp - n * interval '17 minutes', localtimestamp
        CASE WHEN n % 3 = 0 THEN '否' ELSE '是' END, CASE WHEN n % 4 = 0 THEN '是' ELSE '否' END, 'Q235B', '否', 'H' || (n / 3), 600 + n, 220, 1800
 FROM generate_series(1, 40) AS n;
 DELETE FROM pl_rzxx;
+
+-- The data-entry forms of issue 10: the plates' making time and order requirements, inclusion results of some.
+UPDATE fjh_plate SET maketime = instoragetime - interval '3 hours', tsyq = CASE WHEN ply > 25 THEN 'A类≤1.5 B类≤1.0' END, ybz = '探伤';
+DELETE FROM jzw_result;
+INSERT INTO jzw_result (billetid, wt, cybs, fybs, recoder_wt, recoder_time, dj, pdresult, pdbz, pdsj, pdr)
+SELECT billetid, '委托', '1', '0', '王工', maketime + interval '1 hour', 'A1.5', '402001', NULL, maketime + interval '5 hours', '赵工'
+FROM fjh_plate WHERE billetid <= 'P00010';
+DELETE FROM cxuser.scm_base_info WHERE sort_code = '4020';
+INSERT INTO cxuser.scm_base_info VALUES ('402001', '合格', '4020'), ('402002', '不合格', '4020'), ('402003', '待复检', '4020');

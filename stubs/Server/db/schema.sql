@@ -2,7 +2,7 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx, jzw_result;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -109,3 +109,13 @@ CREATE TABLE rpt_fjh_zb (
 -- The units of FrmFJH_2016's completion report, with the off-plan rate target (KHMB, %) of each:
 -- the slabs of a plant (LINE is their SOURCE), or the plates or coils of a line (LINE is PRODLINE).
 CREATE TABLE rpt_fjh_2016 (rowindex int PRIMARY KEY, unit varchar(20), zb varchar(50), src varchar(10), line varchar(20), khmb numeric);
+
+-- The data-entry forms of issue 10 (FrmInclusion_Report, FrmSet, FrmBilletCard_EG).
+-- FrmInclusion_Report: the plates' making time and the inclusion requirement and remark of their
+-- order (FJH_PLATE), and the inclusion results per plate: sample flags CYBS / FYBS '0' or '1', the
+-- standard level DJ, the judgement PDRESULT (an ID_ of SCM_BASE_INFO sort 4020), the lab's entry
+-- (PDR, PDSJ) and the first registration (RECODER_WT, RECODER_TIME). FrmSet marks FJH_PLATE.YN_FJH.
+ALTER TABLE fjh_plate ADD maketime timestamp, ADD tsyq varchar(200), ADD ybz varchar(200);
+CREATE TABLE jzw_result (
+    billetid varchar(20), wt varchar(20), cybs varchar(2), fybs varchar(2), recoder_wt varchar(50), recoder_time timestamp,
+    dj varchar(50), pdresult varchar(30), pdbz varchar(200), pdsj timestamp, pdr varchar(50));
