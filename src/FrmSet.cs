@@ -146,6 +146,29 @@ namespace Core.TelreNex.Client.Report
 		{
 			Calue();
 		}
+		/// <summary> 保存：勾选的子板置为非计划 </summary>
+		private void addM()
+		{
+			SetFJH("Y");
+		}
+		/// <summary> 取消：勾选的子板取消非计划 </summary>
+		private void Calue()
+		{
+			SetFJH("N");
+		}
+		private void SetFJH(string flag)
+		{
+			string sErr="";
+			this.Clear();
+			this.RowSeleted();
+			ClientCommon._RemotingHelp.ExecuteMethod("FJHReport","Core.TelreNex.Server.Report.Report_FJH_YCMZ",
+				"ZHB_FJH_Set", new object[]{this.arrInBilletId, flag}, ref sErr);
+			if(sErr!="")
+			{
+				MessageBox.Show(sErr);
+			}
+			this.Clear();
+		}
 
 		private void bExc_Click(object sender, System.EventArgs e)
 		{
