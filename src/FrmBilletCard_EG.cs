@@ -19,6 +19,7 @@ using NPOI.HSSF.Util;
 using System.Data;
 using NPOI.SS.Util;
 using NPOI.Util;
+using HorizontalAlignment = NPOI.SS.UserModel.HorizontalAlignment;
 namespace Core.TelreNex.Client.Report
 {
 	/// <summary>
@@ -858,6 +859,7 @@ namespace Core.TelreNex.Client.Report
 			this.ultraGrid1.Size = new System.Drawing.Size(1280, 259);
 			this.ultraGrid1.TabIndex = 4;
 			this.ultraGrid1.CellChange += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.ultraGrid1_CellChange);
+			this.ultraGrid1.AfterRowActivate += new System.EventHandler(this.ultraGrid1_AfterRowActivate);
 			// 
 			// ultraTabControl2
 			// 
@@ -1346,6 +1348,100 @@ namespace Core.TelreNex.Client.Report
 			}
 			
 		}
+		//打印流程卡：勾选的坯料连同编辑区域的车号、流转类别、流水号、质检员、备注写成Excel
+		private void DoExcel()
+		{
+			string fileName = @"c:\"+this.Text + DateTime.Now.ToString("yyMMddHHmmss") + ".xls";
+			System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+			saveFileDialog.Filter = "Microsoft Office Excel 工作簿 (*.xls)|*.xls";
+			saveFileDialog.Title = "导出到Excel文件";
+			saveFileDialog.FileName = fileName;
+			if(saveFileDialog.ShowDialog() !=DialogResult.OK )
+			{
+				return;
+			}
+			string[] keys = {"BILLETID","HEATNO","XSTEEL","PLANNO","LEN","QUANTITY","WEIGHT","SJZL","RESULT","CCMID","ORDERNO1","MEMO"};
+			string[] captions = {"连铸坯标识","炉号","现牌号","现计划号","规格","数量","理重,t","称重,t","判定结果","铸机号","现订单号","备注"};
+			IWorkbook workbook = new HSSFWorkbook();
+			ISheet sheet = workbook.CreateSheet(this.Text);
+			ICellStyle cellStyle = GetCellStyle(workbook, 1);
+			ICellStyle leftStyle = GetCellStyle3(workbook, 1);
+			//标题
+			ICell cell = sheet.CreateRow(0).CreateCell(0);
+			cell.SetCellValue(this.Text);
+			cell.CellStyle = GetTitleCellStyle(workbook);
+			sheet.AddMergedRegion(new CellRangeAddress(0, 0, 0, keys.Length - 1));
+			//车号、流转类别、去向、流水号
+			string[] head = {"车号:" + this.txtCarNo.Text, "流转类别:" + this.ultraLZLB.Text, "去向:" + (this.arygowhere.Count > 0 ? this.arygowhere[0] : ""), "流水号:" + this.txt_NO.Text};
+			IRow row = sheet.CreateRow(1);
+			for(int i=0;i<head.Length;i++)
+			{
+				cell = row.CreateCell(i * 3);
+				cell.SetCellValue(head[i]);
+				cell.CellStyle = leftStyle;
+			}
+			//坯料明细
+			row = sheet.CreateRow(2);
+			for(int i=0;i<captions.Length;i++)
+			{
+				cell = row.CreateCell(i);
+				cell.SetCellValue(captions[i]);
+				cell.CellStyle = cellStyle;
+				sheet.SetColumnWidth(i, 12 * 256);
+			}
+			int rowIndex = 3;
+			for(int j=0;j<this.ultraGrid1.Rows.Count;j++)
+			{
+				if(!this.arylstSlab.Contains(this.ultraGrid1.Rows[j].Cells["BILLETID"].Text))
+				{
+					continue;
+				}
+				row = sheet.CreateRow(rowIndex++);
+				for(int i=0;i<keys.Length;i++)
+				{
+					cell = row.CreateCell(i);
+					cell.SetCellValue(this.ultraGrid1.Rows[j].Cells[keys[i]].Text);
+					cell.CellStyle = cellStyle;
+				}
+			}
+			//质检员、轧钢备注/原检员/日期、备注
+			string[] foot = {"质检员:" + this.txt_Recoder.Text, "轧钢备注/原检员/日期:" + this.textBox1.Text, "备注:" + this.txt_Remark.Text};
+			for(int i=0;i<foot.Length;i++)
+			{
+				cell = sheet.CreateRow(rowIndex).CreateCell(0);
+				cell.SetCellValue(foot[i]);
+				cell.CellStyle = GetCellStyle2(workbook, 1);
+				sheet.AddMergedRegion(new CellRangeAddress(rowIndex, rowIndex, 0, keys.Length - 1));
+				rowIndex++;
+			}
+			using(System.IO.FileStream file = new System.IO.FileStream(saveFileDialog.FileName, System.IO.FileMode.Create))
+			{
+				workbook.Write(file);
+			}
+		}
+		//保存：勾选的坯料记为已打印，并记下流程卡的车号、流转类别、流水号、质检员和备注
+		private void DoSave()
+		{
+			string sErrMsg = "";
+			Core.Mes.ClientFrameWork.ClientCommon._RemotingHelp.ExecuteMethod("S3_Hot_Server","Core.TelreNex.Server.CxToSq.HotReport","Billete_CardSave",
+				new object[]{this.arylstSlab,this.txtCarNo.Text.Trim(),this.ultraLZLB.Value.ToString(),this.txt_NO.Text.Trim(),this.txt_Recoder.Text.Trim(),
+				this.textBox1.Text.Trim(),this.txt_Remark.Text.Trim()},ref sErrMsg);
+			if(sErrMsg!="")
+			{
+				MessageBox.Show(sErrMsg,"提示");
+			}
+		}
+		//流水号修改：勾选坯料的流水号改为编辑区域的流水号
+		private void DoXG()
+		{
+			string sErrMsg = "";
+			Core.Mes.ClientFrameWork.ClientCommon._RemotingHelp.ExecuteMethod("S3_Hot_Server","Core.TelreNex.Server.CxToSq.HotReport","Billete_CardXG",
+				new object[]{this.arylstSlab,this.txt_NO.Text.Trim()},ref sErrMsg);
+			if(sErrMsg!="")
+			{
+				MessageBox.Show(sErrMsg,"提示");
+			}
+		}
 		#region NPIO样式设置
 		/// <summary>  
 		/// 标题样式  
@@ -1458,7 +1554,7 @@ namespace Core.TelreNex.Client.Report
 			string stype = "";
 			DataTable dt = new DataTable();
 			this.uldtsrcChem.Rows.Clear();
-			if (this.txt_Heatno.Text.ToString().Trim().Length > 10)
+			if (this.mGenUnit.HeatNo.Trim().Length > 10)
 			{
 				stype = "2";//板坯
 			}
@@ -1468,7 +1564,7 @@ namespace Core.TelreNex.Client.Report
 				ExecuteMethod("LGZL",
 				"Core.TelreNex.Server.Zlgl.Lg.ChemJudge",
 				"getChemRealInfo_Card",new
-				object[]{this.txt_Heatno.Text.Trim(),strJuSteel,stype,strOrderno},ref sErrMsg);
+				object[]{this.mGenUnit.HeatNo.Trim(),strJuSteel,stype,strOrderno},ref sErrMsg);
 			if(sErrMsg=="")
 			{
 				if(ds!=null)
@@ -1739,6 +1835,7 @@ namespace Core.TelreNex.Client.Report
 								this.arylstHeatno.Add(e.Cell.Row.Cells["HEATNO"].Text);
 							}
 							this.arylstSlab.Add(e.Cell.Row.Cells["BILLETID"].Text);
+							this.arygowhere.Add(gowhere);
 						}
 					}
 					else
@@ -1749,6 +1846,7 @@ namespace Core.TelreNex.Client.Report
 						this.strOrderno = e.Cell.Row.Cells["ORDERNO1"].Text;
 						this.strJuSteel = e.Cell.Row.Cells["XSTEEL"].Text;
 						this.arygowhere.Add(e.Cell.Row.Cells["GOWHERE"].Text);
+						this.freshChem();
 					}
 				}
 				else

@@ -1,6 +1,14 @@
 // Stand-in for the client's print module Core.TelreNex.Client.Print: forms import the namespace
-// and call nothing from it, so it holds only this marker.
+// (FrmBilletCard_EG spells it Core.Telrenex.Client.Print) and call nothing from it, so each holds
+// only a marker.
 namespace Core.TelreNex.Client.Print
+{
+    public static class PrintModule
+    {
+    }
+}
+
+namespace Core.Telrenex.Client.Print
 {
     public static class PrintModule
     {

@@ -195,6 +195,8 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 dataSource = value;
+                Infragistics.Win.UltraWinDataSource.UltraDataSource designed = value as Infragistics.Win.UltraWinDataSource.UltraDataSource;
+                if (designed != null) designed.ColumnsChanged += delegate { if (dataSource == designed && !initializing) Bind(designed.ToTable()); };
                 if (!initializing) Bind(ResolveTable(value, DataMember));
             }
         }

@@ -461,6 +461,7 @@ namespace Infragistics.Win.UltraWinGrid
         public ScrollBounds ScrollBounds { get; set; }
         public ScrollStyle ScrollStyle { get; set; }
         public ViewStyle ViewStyle { get; set; }
+        public List<ValueList> ValueLists { get; private set; } = new List<ValueList>();
 
         /// <summary>The designer's bands; the first is applied to the bound data.</summary>
         public BandsSerializerCollection BandsSerializer

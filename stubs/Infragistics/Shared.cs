@@ -21,3 +21,11 @@ namespace Infragistics.Excel
     {
     }
 }
+
+// Stand-in for Infragistics.Documents.Excel: forms import the namespace and call nothing from it.
+namespace Infragistics.Documents.Excel
+{
+    public static class DocumentsExcelNamespace
+    {
+    }
+}

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public enum ViewStyle { Default, Standard, Office2003, VisualStudio2005, Office2007, Office }
+    public enum ViewStyle { Default, Standard, Office2003, VisualStudio2005, Office2007, Office, Flat }
 
     public class UltraTabPageControl : TabPage
     {

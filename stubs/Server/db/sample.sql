@@ -106,3 +106,22 @@ SELECT billetid, '委托', '1', '0', '王工', maketime + interval '1 hour', 'A1
 FROM fjh_plate WHERE billetid <= 'P00010';
 DELETE FROM cxuser.scm_base_info WHERE sort_code = '4020';
 INSERT INTO cxuser.scm_base_info VALUES ('402001', '合格', '4020'), ('402002', '不合格', '4020'), ('402003', '待复检', '4020');
+-- The cast billets in stock cut today, a flow card for some, the assays of their heats; elements and flow categories.
+DELETE FROM cxuser.scm_base_info WHERE sort_code IN ('4006', '3213');
+INSERT INTO cxuser.scm_base_info VALUES ('400601', 'C', '4006'), ('400602', 'Si', '4006'), ('400603', 'Mn', '4006'), ('400604', 'P', '4006'),
+                                        ('400605', 'S', '4006'), ('400606', 'CEQ', '4006'), ('321301', '正常流转', '3213'), ('321302', '改判流转', '3213');
+DELETE FROM billet_stock;
+INSERT INTO billet_stock (billetid, charge_no, slab_cut_dtime, xsteel, planno, len, quantity, weight, sjzl, result, ccmid, ysteel, taskno, orderno1, memo, gowhere)
+SELECT 'E' || lpad(n::text, 5, '0'), 'EH' || (n / 4), to_char(localtimestamp - n * interval '19 minutes', 'YYYYMMDDHH24MISS'),
+       CASE WHEN n % 3 = 0 THEN 'Q345B' ELSE 'Q235B' END, 'JH' || (n / 4), '150*150*12000', 1, 2.1, 2.08 + (n % 3) * 0.01, '合格', (n % 3 + 1)::text,
+       'Q235B', 'RW' || (n / 4), 'DD' || (n % 5), NULL, CASE WHEN n % 4 = 0 THEN '棒材厂' ELSE '线材厂' END
+FROM generate_series(1, 20) AS n;
+DELETE FROM billet_card;
+INSERT INTO billet_card (billetid, print_zh_no, carno, lzlb, no, recoder, printtime)
+SELECT billetid, '20260101080000', '车' || (n % 2 + 1), '321301', 'LS' || n, '孙工', localtimestamp FROM (SELECT billetid, row_number() OVER (ORDER BY billetid) n FROM billet_stock) b WHERE n <= 3;
+UPDATE billet_stock SET print_zh_no = '20260101080000' WHERE billetid IN (SELECT billetid FROM billet_card);
+DELETE FROM chem_assay;
+INSERT INTO chem_assay (checkno, heatno, assaytypecode, hic, element, val)
+SELECT 'HY' || h || s, 'EH' || h, CASE WHEN s = 1 THEN 'LF' ELSE 'CP' END, NULL, e.element, e.val + h * 0.001 + s * 0.002
+FROM generate_series(0, 5) AS h, generate_series(1, 2) AS s,
+     (VALUES ('C', 0.17), ('Si', 0.21), ('Mn', 0.52), ('P', 0.018), ('S', 0.012), ('CEQ', 0.2567)) AS e(element, val);

@@ -2,7 +2,7 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx, jzw_result;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx, jzw_result, billet_stock, billet_card, chem_assay;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -119,3 +119,15 @@ ALTER TABLE fjh_plate ADD maketime timestamp, ADD tsyq varchar(200), ADD ybz var
 CREATE TABLE jzw_result (
     billetid varchar(20), wt varchar(20), cybs varchar(2), fybs varchar(2), recoder_wt varchar(50), recoder_time timestamp,
     dj varchar(50), pdresult varchar(30), pdbz varchar(200), pdsj timestamp, pdr varchar(50));
+-- FrmBilletCard_EG: the cast billets in stock (cut time SLAB_CUT_DTIME text yyyyMMddHHmmss, heat
+-- CHARGE_NO; printed where PRINT_ZH_NO is set), the flow card printed for each billet (car no., flow
+-- category LZLB = an ID_ of SCM_BASE_INFO sort 3213, serial no. NO, inspector, rolling remark ZGBZ,
+-- remark), and the assays of the heats, a row per element (a NAME_ of SCM_BASE_INFO sort 4006).
+CREATE TABLE billet_stock (
+    billetid varchar(20), charge_no varchar(20), slab_cut_dtime varchar(14), print_zh_no varchar(20), xsteel varchar(50), planno varchar(30),
+    len varchar(50), quantity numeric, weight numeric, sjzl numeric, result varchar(20), ccmid varchar(4), ysteel varchar(50), taskno varchar(30),
+    orderno1 varchar(30), memo varchar(200), gowhere varchar(20));
+CREATE TABLE billet_card (
+    billetid varchar(20), print_zh_no varchar(20), carno varchar(20), lzlb varchar(30), no varchar(30), recoder varchar(50), zgbz varchar(200),
+    remark varchar(200), printtime timestamp);
+CREATE TABLE chem_assay (checkno varchar(30), heatno varchar(20), assaytypecode varchar(10), hic varchar(10), element varchar(20), val numeric);
