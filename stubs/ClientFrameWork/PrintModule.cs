@@ -1,5 +1,6 @@
 // Stand-in for the client's print module Core.TelreNex.Client.Print: forms import the namespace
-// and call nothing from it, so it holds only this marker.
+// (FrmBilletCard_EG spells it Core.Telrenex.Client.Print) and call nothing from it, so each holds
+// only a marker.
 namespace Core.TelreNex.Client.Print
 {
     public static class PrintModule
@@ -10,6 +11,13 @@ namespace Core.TelreNex.Client.Print
 namespace Core.TelreNex.Client.Print.Ucl
 {
     public static class PrintUclNamespace
+    {
+    }
+}
+
+namespace Core.Telrenex.Client.Print
+{
+    public static class PrintModule
     {
     }
 }

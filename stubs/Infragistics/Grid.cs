@@ -46,6 +46,13 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridCell Cell { get; private set; }
     }
 
+    public class CellEventArgs : EventArgs
+    {
+        public CellEventArgs(UltraGridCell cell) { Cell = cell; }
+        public UltraGridCell Cell { get; private set; }
+    }
+
+    public delegate void CellEventHandler(object sender, CellEventArgs e);
     public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
@@ -69,7 +76,7 @@ namespace Infragistics.Win.UltraWinGrid
         private DataView data;
         private bool syncingFilters;
         private bool initializing;
-        private int activeRow = -1;
+        private DataGridViewRow activeRow;
 
         public UltraGrid()
         {
@@ -104,15 +111,35 @@ namespace Infragistics.Win.UltraWinGrid
             };
             view.CurrentCellChanged += delegate
             {
-                int index = view.CurrentRow == null ? -1 : view.CurrentRow.Index;
-                if (index != activeRow && (activeRow = index) >= 0 && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
+                DataGridViewRow current = view.CurrentRow;
+                if (current == activeRow) return;
+                activeRow = current;
+                if (current != null && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
             };
-            // A column edited by a combo editor shows the display text of the item its value names.
+            // A click on an editable check box ticks or unticks it in the bound row at once and raises
+            // CellChange (Mono's own toggle never unticks a box bound to text); a box bound to text shows
+            // "TRUE" as ticked (Mono draws only a bool as ticked).
+            view.CellClick += (sender, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) || !Editable((UltraGridColumn)view.Columns[e.ColumnIndex].Tag)) return;
+                DataGridViewCell cell = view.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                bool text = Equals(((DataGridViewCheckBoxColumn)view.Columns[e.ColumnIndex]).TrueValue, "TRUE");
+                cell.Value = text ? (Ticked(cell.Value) ? "FALSE" : "TRUE") : (object)!Ticked(cell.Value);
+                if (CellChange != null) CellChange(this, new CellEventArgs(new UltraGridCell(cell)));
+            };
+            view.CellPainting += (sender, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) || !(e.Value is string)) return;
+                e.PaintBackground(e.ClipBounds, true);
+                Rectangle box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+                ControlPaint.DrawCheckBox(e.Graphics, box, ButtonState.Flat | (Ticked(e.Value) ? ButtonState.Checked : 0));
+                e.Handled = true;
+            };
+            // A column edited through a value-list combo shows the item's text for the value.
             view.CellFormatting += (sender, e) =>
             {
-                UltraGridColumn column = e.ColumnIndex < 0 ? null : view.Columns[e.ColumnIndex].Tag as UltraGridColumn;
-                Infragistics.Win.UltraWinEditors.UltraComboEditor editor = column == null ? null : column.EditorControl as Infragistics.Win.UltraWinEditors.UltraComboEditor;
-                ValueListItem item = editor == null ? null : editor.Items.FirstOrDefault(i => Convert.ToString(i.DataValue) == Convert.ToString(e.Value));
+                UltraWinEditors.UltraComboEditor combo = e.ColumnIndex < 0 ? null : ((UltraGridColumn)view.Columns[e.ColumnIndex].Tag).EditorControl as UltraWinEditors.UltraComboEditor;
+                ValueListItem item = combo == null ? null : combo.Items.FirstOrDefault(i => Convert.ToString(i.DataValue) == Convert.ToString(e.Value));
                 if (item == null) return;
                 e.Value = item.DisplayText;
                 e.FormattingApplied = true;
@@ -140,6 +167,17 @@ namespace Infragistics.Win.UltraWinGrid
         public event DoubleClickCellEventHandler DoubleClickCell;
         public event DoubleClickHeaderEventHandler DoubleClickHeader;
         public event EventHandler AfterRowActivate;
+        public event CellEventHandler CellChange;
+
+        private static bool Ticked(object value)
+        {
+            return value is bool ? (bool)value : string.Equals(Convert.ToString(value), "TRUE", StringComparison.OrdinalIgnoreCase);
+        }
+
+        private bool Editable(UltraGridColumn column)
+        {
+            return column.CellActivation == Activation.AllowEdit && DisplayLayout.Override.AllowUpdate != DefaultableBoolean.False;
+        }
 
         /// <summary>The row with the current cell.</summary>
         public UltraGridRow ActiveRow
@@ -159,6 +197,8 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 dataSource = value;
+                Infragistics.Win.UltraWinDataSource.UltraDataSource designed = value as Infragistics.Win.UltraWinDataSource.UltraDataSource;
+                if (designed != null) designed.ColumnsChanged += delegate { if (dataSource == designed && !initializing) Bind(designed.ToTable()); };
                 if (!initializing) Bind(ResolveTable(value, DataMember));
             }
         }
@@ -260,7 +300,6 @@ namespace Infragistics.Win.UltraWinGrid
             view.DataSource = null;
             view.Columns.Clear();
             data = null;
-            activeRow = -1;
             if (table == null)
             {
                 LayoutChanged();
@@ -280,10 +319,10 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 DataColumn field = column.IsUnbound ? null : table.Columns[column.Key];
                 DataGridViewColumn cell;
-                if (column.Style == ColumnStyle.CheckBox || (field != null && field.DataType == typeof(bool)))
+                if (column.Style == ColumnStyle.CheckBox || column.DataType == typeof(bool) || (field != null && field.DataType == typeof(bool)))
                 {
                     DataGridViewCheckBoxColumn check = new DataGridViewCheckBoxColumn();
-                    if (field == null || field.DataType == typeof(string))
+                    if (field == null ? column.DataType != typeof(bool) : field.DataType == typeof(string))
                     {
                         check.TrueValue = "TRUE";
                         check.FalseValue = "FALSE";
@@ -325,7 +364,7 @@ namespace Infragistics.Win.UltraWinGrid
             cell.Visible = !column.Hidden;
             int width = column.Width > 0 ? column.Width : column.RowLayoutColumnInfo.PreferredCellSize.Width;
             if (width > 0) cell.Width = width;
-            cell.ReadOnly = column.CellActivation != Activation.AllowEdit || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
+            cell.ReadOnly = !Editable(column) || cell is DataGridViewCheckBoxColumn;
             string format = column.Format;
             if (format == null && !string.IsNullOrEmpty(column.MaskInput) && column.DataType == typeof(DateTime))
                 format = column.MaskInput.Replace("mm-", "MM-").Replace("hh", "HH");

@@ -15,8 +15,8 @@ namespace Infragistics.Win.UltraWinGrid
     public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
     public enum ScrollBounds { ScrollToLastItem, ScrollToFill }
     public enum ScrollStyle { Deferred, Immediate }
-    public enum RowSelectorNumberStyle { Default, None, VisibleIndex, ListIndex, RowIndex }
-    public enum RowSelectorHeaderStyle { Default, None, ExtendFirstColumn, SeparateElement, ColumnChooserButton }
+    public enum RowSelectorNumberStyle { Default, None, VisibleIndex, ListIndex, RowIndex, RowNumbers }
+    public enum RowSelectorHeaderStyle { Default, None, ExtendFirstColumn, SeparateElement, ColumnChooserButton, SynchronizedWithRowSelectors }
     public enum MergedCellStyle { Default, Never, Always, OnlyWhenSorted }
     public enum CellClickAction { Default, Edit, EditAndSelectText, RowSelect, CellSelect }
     public enum SummaryType { Average, Count, Maximum, Minimum, Sum, Formula, Custom, Extreme }
@@ -465,6 +465,7 @@ namespace Infragistics.Win.UltraWinGrid
         public ScrollBounds ScrollBounds { get; set; }
         public ScrollStyle ScrollStyle { get; set; }
         public ViewStyle ViewStyle { get; set; }
+        public List<ValueList> ValueLists { get; private set; } = new List<ValueList>();
 
         /// <summary>The designer's bands; the first is applied to the bound data.</summary>
         public BandsSerializerCollection BandsSerializer

@@ -3,7 +3,8 @@
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
 DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx,
-    rpt_rz_xm, rpt_rz_jt, pl_fccxx, tbz00_commcd, fcc_askplan, fcc_send;
+    rpt_rz_xm, rpt_rz_jt, pl_fccxx, tbz00_commcd, fcc_askplan, fcc_send,
+    jzw_result, billet_stock, billet_card, chem_assay;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -143,3 +144,25 @@ CREATE TABLE fcc_send (
     isvalid varchar(2), planvehicleid varchar(20), trans_car_no varchar(20), listnumber varchar(20), old_sampl_no varchar(20),
     stl_grd varchar(50), pickstoragetime timestamp, ord_no varchar(30), remark varchar(200), pickstorageman varchar(50),
     xjjl_weight numeric, prod_line varchar(2), category varchar(20));
+
+-- The data-entry forms of issue 10 (FrmInclusion_Report, FrmSet, FrmBilletCard_EG).
+-- FrmInclusion_Report: the plates' making time and the inclusion requirement and remark of their
+-- order (FJH_PLATE), and the inclusion results per plate: sample flags CYBS / FYBS '0' or '1', the
+-- standard level DJ, the judgement PDRESULT (an ID_ of SCM_BASE_INFO sort 4020), the lab's entry
+-- (PDR, PDSJ) and the first registration (RECODER_WT, RECODER_TIME). FrmSet marks FJH_PLATE.YN_FJH.
+ALTER TABLE fjh_plate ADD maketime timestamp, ADD tsyq varchar(200), ADD ybz varchar(200);
+CREATE TABLE jzw_result (
+    billetid varchar(20), wt varchar(20), cybs varchar(2), fybs varchar(2), recoder_wt varchar(50), recoder_time timestamp,
+    dj varchar(50), pdresult varchar(30), pdbz varchar(200), pdsj timestamp, pdr varchar(50));
+-- FrmBilletCard_EG: the cast billets in stock (cut time SLAB_CUT_DTIME text yyyyMMddHHmmss, heat
+-- CHARGE_NO; printed where PRINT_ZH_NO is set), the flow card printed for each billet (car no., flow
+-- category LZLB = an ID_ of SCM_BASE_INFO sort 3213, serial no. NO, inspector, rolling remark ZGBZ,
+-- remark), and the assays of the heats, a row per element (a NAME_ of SCM_BASE_INFO sort 4006).
+CREATE TABLE billet_stock (
+    billetid varchar(20), charge_no varchar(20), slab_cut_dtime varchar(14), print_zh_no varchar(20), xsteel varchar(50), planno varchar(30),
+    len varchar(50), quantity numeric, weight numeric, sjzl numeric, result varchar(20), ccmid varchar(4), ysteel varchar(50), taskno varchar(30),
+    orderno1 varchar(30), memo varchar(200), gowhere varchar(20));
+CREATE TABLE billet_card (
+    billetid varchar(20), print_zh_no varchar(20), carno varchar(20), lzlb varchar(30), no varchar(30), recoder varchar(50), zgbz varchar(200),
+    remark varchar(200), printtime timestamp);
+CREATE TABLE chem_assay (checkno varchar(30), heatno varchar(20), assaytypecode varchar(10), hic varchar(10), element varchar(20), val numeric);
