@@ -217,7 +217,7 @@ namespace Core.TelreNex.Client.Report
         /// This copies the active row into the detail editors. The cell keys must match the grid
         /// column keys. Several editors take columns with different names: txt_NORsl gets ISRSZL,
         /// txt_KRSWeight gets RSZL, txt_SJRSL gets SJ_RSZL, txt_GZTH gets QZTH, txt_CJHL gets BYL,
-        /// txt_YY gets QTYY, txt_ZGYYZL gets ZGZSL, and txt_GZFJHL gets ISGZZL.
+        /// txt_YY gets QTYY, txt_ZGYYZL gets ZGZS, and txt_GZFJHL gets ISGZZL.
         /// </summary>
         private void ultraGrid1_AfterRowActivate(System.Object sender, System.EventArgs e)
         {
@@ -241,7 +241,7 @@ namespace Core.TelreNex.Client.Report
             txt_CXP.Text = ultraGrid1.ActiveRow.Cells["CXP"].Value.ToString();
             txt_DY2.Text = ultraGrid1.ActiveRow.Cells["DY2"].Value.ToString();
             txt_YY.Text = ultraGrid1.ActiveRow.Cells["QTYY"].Value.ToString();
-            txt_ZGYYZL.Text = ultraGrid1.ActiveRow.Cells["ZGZSL"].Value.ToString();
+            txt_ZGYYZL.Text = ultraGrid1.ActiveRow.Cells["ZGZS"].Value.ToString();
             txt_GZFJHL.Text = ultraGrid1.ActiveRow.Cells["ISGZZL"].Value.ToString();
         }
 		/// <summary>
@@ -379,6 +379,44 @@ namespace Core.TelreNex.Client.Report
             catch (Exception ex)
             {
                 Console.Write(ex.Message);
+            }
+        }
+        /// <summary>
+        /// 修改：把编辑区域的数据写回所显示日期的该项目的静态数据，重新查询后显示
+        /// </summary>
+        private void XG()
+        {
+            try
+            {
+                string B_CDT = dte_B.Value.ToString("yyyyMMdd");
+                string E_CDT = dte_E.Value.ToString("yyyyMMdd");
+                if (B_CDT != E_CDT)
+                {
+                    MessageBox.Show("不能跨天数据修改！！");
+                    return;
+                }
+                if (MessageBox.Show("您是否修改该条数据", "示例钢铁产销MES", MessageBoxButtons.YesNo) == DialogResult.No)
+                {
+                    return;
+                }
+                //项目、生产量、不可热送钢种量、实际热送量、钢质退回、各钢质非热送原因、轧钢原因非热送量
+                System.Collections.ArrayList _buffer = new System.Collections.ArrayList(new string[] { txt_XM.Text, txt_SCL.Text, txt_NORsl.Text, txt_SJRSL.Text, txt_GZTH.Text,
+                    txt_CF.Text, txt_LW.Text, txt_CS.Text, txt_QG.Text, txt_ZP.Text, txt_CC.Text, txt_WX.Text, txt_GYBF.Text, txt_CJHL.Text, txt_GDW.Text, txt_TWP.Text,
+                    txt_CXP.Text, txt_DY2.Text, txt_YY.Text, txt_ZGYYZL.Text });
+                string S1 = "";
+                if (cmb_LY.Value.ToString() == "0")
+                {
+                    ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "RS_XG", new object[] { _buffer, B_CDT + "000000", E_CDT + "235959" }, ref S1);
+                }
+                else
+                {
+                    ClientCommon._RemotingHelp.ExecuteMethod("S3_Hot_Server", "Core.TelreNex.Server.CxToSq.HotReport", "RS_XG", new object[] { _buffer, B_CDT + "000000", E_CDT + "235959" }, ref S1);
+                }
+                MessageBox.Show(S1 == "" ? "修改成功！！" : S1, "提示");
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex.ToString());
             }
         }
 		private void ultraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)

@@ -6,3 +6,17 @@ namespace Core.TelreNex.Client.Print
     {
     }
 }
+
+namespace Core.TelreNex.Client.Print.Report
+{
+    public static class PrintReportNamespace
+    {
+    }
+}
+
+namespace Core.TelreNex.Client.Print.PrintCommon
+{
+    public static class PrintCommonNamespace
+    {
+    }
+}

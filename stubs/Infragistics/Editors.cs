@@ -18,6 +18,8 @@ namespace Infragistics.Win.UltraWinEditors
             set { appearance = value; }
         }
 
+        public bool FlatMode { get; set; }
+
         public object Value
         {
             get { return Text; }

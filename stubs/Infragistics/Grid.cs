@@ -67,6 +67,7 @@ namespace Infragistics.Win.UltraWinGrid
         private DataView data;
         private bool syncingFilters;
         private bool initializing;
+        private int activeIndex = -1;
 
         public UltraGrid()
         {
@@ -99,6 +100,13 @@ namespace Infragistics.Win.UltraWinGrid
                 footer.Invalidate();
                 InitializeRows();
             };
+            view.CurrentCellChanged += delegate
+            {
+                int index = view.CurrentRow == null ? -1 : view.CurrentRow.Index;
+                if (index == activeIndex) return;
+                activeIndex = index;
+                if (index >= 0 && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
+            };
             view.CellDoubleClick += (sender, e) =>
             {
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && DoubleClickCell != null) DoubleClickCell(this, new DoubleClickCellEventArgs(Rows[e.RowIndex].Cells[e.ColumnIndex]));
@@ -121,6 +129,13 @@ namespace Infragistics.Win.UltraWinGrid
         public event DoubleClickRowEventHandler DoubleClickRow;
         public event DoubleClickCellEventHandler DoubleClickCell;
         public event DoubleClickHeaderEventHandler DoubleClickHeader;
+        public event EventHandler AfterRowActivate;
+
+        /// <summary>The row of the current cell, which a click makes current (AfterRowActivate follows).</summary>
+        public UltraGridRow ActiveRow
+        {
+            get { return view.CurrentRow == null ? null : new UltraGridRow(view.CurrentRow); }
+        }
 
         public RowsCollection Rows
         {

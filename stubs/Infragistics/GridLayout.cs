@@ -342,6 +342,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string SummaryFooterCaption { get; set; }
         public bool ColHeadersVisible { get; set; }
         public bool Hidden { get; set; }
+        public bool AutoPreviewEnabled { get; set; }
 
         /// <summary>The columns that show as cells, in the order the grid shows them.</summary>
         internal List<UltraGridColumn> CellColumns
@@ -387,6 +388,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance PromptAppearance { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool Hidden { get; set; }
+        public string Prompt { get; set; }
     }
 
     public class UltraGridOverride
@@ -424,6 +426,7 @@ namespace Infragistics.Win.UltraWinGrid
         public SelectType SelectTypeCell { get; set; }
         public MergedCellContentArea MergedCellContentArea { get; set; }
         public ColumnAutoSizeMode ColumnAutoSizeMode { get; set; }
+        public DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
 
         /// <summary>True shows a filter box above each column; the text typed keeps the rows that contain it.</summary>
         public DefaultableBoolean AllowRowFiltering
@@ -457,6 +460,7 @@ namespace Infragistics.Win.UltraWinGrid
         public DefaultableBoolean CaptionVisible { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public int MaxColScrollRegions { get; set; }
+        public List<ColScrollRegion> ColScrollRegions { get; } = new List<ColScrollRegion>();
         public int MaxRowScrollRegions { get; set; }
         public ScrollBounds ScrollBounds { get; set; }
         public ScrollStyle ScrollStyle { get; set; }
@@ -467,6 +471,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get { return new BandsSerializerCollection(this); }
         }
+    }
+
+    /// <summary>A column scroll region of the designer layout, by its extent; the grid shows one.</summary>
+    public class ColScrollRegion
+    {
+        public ColScrollRegion(int extent) { Extent = extent; }
+        public int Extent { get; private set; }
     }
 
     public class BandsSerializerCollection

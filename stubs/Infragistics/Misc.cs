@@ -5,11 +5,14 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public enum GroupBoxViewStyle { Default, Office2000, Office2003, XP, VisualStudio2005, Office2007, Office }
+    public enum GroupBoxViewStyle { Default, Office2000, Office2003, XP, VisualStudio2005, Office2007, Office, Lotus, Windows2000, Visio2003 }
     public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, TopOutsideBorder, BottomInsideBorder, BottomOnBorder, BottomOutsideBorder, LeftInsideBorder, LeftOnBorder, LeftOutsideBorder, RightInsideBorder, RightOnBorder, RightOutsideBorder }
+
+    public enum GroupBoxBorderStyle { Default, Lotus }
 
     public class UltraLabel : Label
     {
+        public UIElementBorderStyle BorderStyleOuter { get; set; }
         private Appearance appearance;
 
         public Appearance Appearance
@@ -35,6 +38,7 @@ namespace Infragistics.Win.Misc
         public bool SupportThemes { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
+        public GroupBoxBorderStyle BorderStyle { get; set; }
 
         /// <summary>The box's look: its image is the background, its back colour where one is set.</summary>
         public Appearance Appearance

@@ -34,6 +34,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public string Key { get; set; }
         public object Tag { get; set; }
+        public Appearance Appearance { get; set; }
         public UltraTabControl TabControl { get; internal set; }
 
         public string Text

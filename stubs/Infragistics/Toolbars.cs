@@ -121,6 +121,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public int DesignerFlags { get; set; }
         public ToolbarStyle Style { get; set; }
         public bool ShowFullMenusDelay { get; set; }
+        public Appearance Appearance { get; set; }
+        public bool FlatMode { get; set; }
+        public object ImageListSmall { get; set; }
 
         public void BeginInit() { }
 

@@ -97,3 +97,24 @@ SELECT (n % 5)::text, localtimestamp - n * interval '17 minutes', localtimestamp
        CASE WHEN n % 3 = 0 THEN '否' ELSE '是' END, CASE WHEN n % 4 = 0 THEN '是' ELSE '否' END, 'Q235B', '否', 'H' || (n / 3), 600 + n, 220, 1800
 FROM generate_series(1, 40) AS n;
 DELETE FROM pl_rzxx;
+
+-- The hot-delivery reports: reasons of the cut slabs not hot-delivered, a grade not to be hot-delivered,
+-- the stored figures of today, and steel plant 2's slabs with their reasons not directly delivered.
+UPDATE pl_rzrs SET xxreason = (ARRAY['裂纹', '成份', '轧钢原因', '设备故障'])[substr(billetno, 2)::int % 4 + 1] WHERE isrs = '否';
+INSERT INTO cxuser.hot_billet_reason (billteid, no_hot_steelname) VALUES ('S00004', '1'), ('S00005', '1');
+DELETE FROM rpt_rs_jt;
+INSERT INTO rpt_rs_jt (source, creatime, xm, scl, isrszl, sj_rszl, qzth, cf, lw, cs, qg, zp, cc, wx, gybf, byl, gdw, twp, cxp, dy2, qtyy, zgzs)
+SELECT source, to_char(localtimestamp, 'YYYYMMDD') || '235000', ccmid || '#铸机', sum(weight), 0, sum(CASE WHEN isrs = '是' THEN weight ELSE 0 END), 0,
+       sum(CASE WHEN xxreason = '成份' THEN weight ELSE 0 END), sum(CASE WHEN xxreason = '裂纹' THEN weight ELSE 0 END), 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
+       sum(CASE WHEN xxreason = '设备故障' THEN weight ELSE 0 END), sum(CASE WHEN xxreason = '轧钢原因' THEN weight ELSE 0 END)
+FROM pl_rzrs GROUP BY source, ccmid;
+DELETE FROM cxuser.scm_base_info WHERE id_ LIKE '3209%';
+INSERT INTO cxuser.scm_base_info VALUES ('320901', '成份不符', '3209'), ('320902', '超计划、备用料', '3209'), ('320903', '过渡段', '3209'), ('320904', '裂纹', '3209'),
+    ('320905', '异常坯', '3209'), ('320906', '头尾坯', '3209'), ('320907', '工艺要求下线', '3209'), ('320908', '尺寸不符', '3209'), ('320909', '抽查坯', '3209'),
+    ('320910', '其它原因', '3209'), ('320911', '返修', '3209'), ('320912', '拒收', '3209');
+DELETE FROM tbb02_stat_sms;
+INSERT INTO tbb02_stat_sms SELECT 'Z' || lpad(n::text, 5, '0'), 'J' || (n % 3 + 1), to_char(date_trunc('day', localtimestamp) + n * interval '20 minutes', 'YYYYMMDDHH24MISS'), 24000 + n % 5 * 1000
+FROM generate_series(1, 36) AS n;
+INSERT INTO cxuser.hot_billet_reason (billteid, no_direct_reason, time_, theoryweight)
+SELECT 'Z' || lpad(n::text, 5, '0'), '3209' || lpad((n / 3 % 12 + 1)::text, 2, '0'), date_trunc('day', localtimestamp) + n * interval '20 minutes' + interval '1 hour', 24 + n % 5
+FROM generate_series(1, 36, 3) AS n;

@@ -2,7 +2,7 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx, rpt_rs_jt, rpt_rs_yy, tbb02_stat_sms;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -55,7 +55,7 @@ CREATE TABLE cxuser.kcg_stufflist (
 CREATE TABLE cxuser.scm_base_info (id_ varchar(30) PRIMARY KEY, name_ varchar(100), sort_code varchar(10));
 CREATE TABLE cxuser.kcg_fjhyy (billetno varchar(20), isvalid varchar(2), fjhyy varchar(100), xcfjhyy varchar(100));
 CREATE TABLE cxuser.hot_billet_reason (billteid varchar(20), no_direct_reason varchar(30), no_hot_reason varchar(30),
-    no_hot_steelname varchar(2), no_craft_steelname varchar(2));
+    no_hot_steelname varchar(2), no_craft_steelname varchar(2), time_ timestamp, theoryweight numeric);
 CREATE TABLE cxuser.kcg_xm (billetno varchar(20), xmetime timestamp, xmresult varchar(50), xmyy varchar(30), remark varchar(200));
 
 -- The off-plan (FJH) and first-time-miss (YCMZ) records the off-plan reports and detail lists read:
@@ -109,3 +109,20 @@ CREATE TABLE rpt_fjh_zb (
 -- The units of FrmFJH_2016's completion report, with the off-plan rate target (KHMB, %) of each:
 -- the slabs of a plant (LINE is their SOURCE), or the plates or coils of a line (LINE is PRODLINE).
 CREATE TABLE rpt_fjh_2016 (rowindex int PRIMARY KEY, unit varchar(20), zb varchar(50), src varchar(10), line varchar(20), khmb numeric);
+
+-- The hot-delivery reports (FrmRsReport, FrmStaticReport_LG, FrmZSL2). Live figures come from the cut
+-- slabs (PL_RZRS): a grade not to be hot-delivered is flagged in HOT_BILLET_REASON (NO_HOT_STEELNAME
+-- '1'), a slab not hot-delivered counts under the report column its reason (XXREASON) has in RPT_RS_YY,
+-- else under 其它原因 (QTYY). RPT_RS_JT: the stored figures, a row an item (XM) of a plant (SOURCE) a
+-- day (CREATIME yyyyMMddHHmmss) as the plant's server saved them. TBB02_STAT_SMS: the slabs of steel
+-- plant 2's casters (CC_DEVNO J1-J3, PRODUCETIME text, SLAB_WGT kg), whose reasons not directly
+-- delivered are in HOT_BILLET_REASON (NO_DIRECT_REASON 3209xx, TIME_, THEORYWEIGHT t).
+CREATE TABLE rpt_rs_yy (name_ varchar(100) PRIMARY KEY, col varchar(10));
+INSERT INTO rpt_rs_yy VALUES ('成份', 'CF'), ('裂纹', 'LW'), ('擦伤', 'CS'), ('切割', 'QG'), ('重皮', 'ZP'), ('尺寸', 'CC'), ('外形', 'WX'),
+    ('工艺不符', 'GYBF'), ('超计划备用料', 'BYL'), ('过渡段', 'GDW'), ('头尾坯', 'TWP'), ('抽查坯', 'CXP'), ('板坯大于3.5小时', 'DY2'),
+    ('其它原因', 'QTYY'), ('轧钢原因', 'ZGZS');
+CREATE TABLE rpt_rs_jt (
+    source varchar(20), creatime varchar(14), xm varchar(50), scl numeric, isrszl numeric, sj_rszl numeric, qzth numeric,
+    cf numeric, lw numeric, cs numeric, qg numeric, zp numeric, cc numeric, wx numeric, gybf numeric, byl numeric, gdw numeric,
+    twp numeric, cxp numeric, dy2 numeric, qtyy numeric, zgzs numeric);
+CREATE TABLE tbb02_stat_sms (slab_no varchar(20), cc_devno varchar(4), producetime varchar(14), slab_wgt numeric);
