@@ -7,6 +7,13 @@ namespace Core.TelreNex.Client.Print
     }
 }
 
+namespace Core.TelreNex.Client.Print.Ucl
+{
+    public static class PrintUclNamespace
+    {
+    }
+}
+
 namespace Core.TelreNex.Client.Print.Report
 {
     public static class PrintReportNamespace

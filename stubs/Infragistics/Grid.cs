@@ -2,7 +2,8 @@
 // The bound table shows through a DataView; the first band of the designer layout is applied by key
 // (caption, hidden, width, format, order, check boxes); the label-only columns of a row layout show
 // as header lines above the columns they stand over; summaries show as a footer computed from the
-// rows; row filtering shows a filter box above each column.
+// rows; row filtering shows a filter box above each column; a column with a combo editor shows the
+// display texts of its items.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,6 +55,7 @@ namespace Infragistics.Win.UltraWinGrid
     public abstract class UltraGridBase : Panel
     {
         public UltraGridLayout DisplayLayout { get; protected set; }
+        public abstract RowsCollection Rows { get; }
     }
 
     public class UltraGrid : UltraGridBase, ISupportInitialize
@@ -67,7 +69,7 @@ namespace Infragistics.Win.UltraWinGrid
         private DataView data;
         private bool syncingFilters;
         private bool initializing;
-        private int activeIndex = -1;
+        private int activeRow = -1;
 
         public UltraGrid()
         {
@@ -103,9 +105,17 @@ namespace Infragistics.Win.UltraWinGrid
             view.CurrentCellChanged += delegate
             {
                 int index = view.CurrentRow == null ? -1 : view.CurrentRow.Index;
-                if (index == activeIndex) return;
-                activeIndex = index;
-                if (index >= 0 && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
+                if (index != activeRow && (activeRow = index) >= 0 && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
+            };
+            // A column edited by a combo editor shows the display text of the item its value names.
+            view.CellFormatting += (sender, e) =>
+            {
+                UltraGridColumn column = e.ColumnIndex < 0 ? null : view.Columns[e.ColumnIndex].Tag as UltraGridColumn;
+                Infragistics.Win.UltraWinEditors.UltraComboEditor editor = column == null ? null : column.EditorControl as Infragistics.Win.UltraWinEditors.UltraComboEditor;
+                ValueListItem item = editor == null ? null : editor.Items.FirstOrDefault(i => Convert.ToString(i.DataValue) == Convert.ToString(e.Value));
+                if (item == null) return;
+                e.Value = item.DisplayText;
+                e.FormattingApplied = true;
             };
             view.CellDoubleClick += (sender, e) =>
             {
@@ -131,13 +141,13 @@ namespace Infragistics.Win.UltraWinGrid
         public event DoubleClickHeaderEventHandler DoubleClickHeader;
         public event EventHandler AfterRowActivate;
 
-        /// <summary>The row of the current cell, which a click makes current (AfterRowActivate follows).</summary>
+        /// <summary>The row with the current cell.</summary>
         public UltraGridRow ActiveRow
         {
             get { return view.CurrentRow == null ? null : new UltraGridRow(view.CurrentRow); }
         }
 
-        public RowsCollection Rows
+        public override RowsCollection Rows
         {
             get { return new RowsCollection(view); }
         }
@@ -250,6 +260,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.DataSource = null;
             view.Columns.Clear();
             data = null;
+            activeRow = -1;
             if (table == null)
             {
                 LayoutChanged();
@@ -269,7 +280,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 DataColumn field = column.IsUnbound ? null : table.Columns[column.Key];
                 DataGridViewColumn cell;
-                if (column.Style == ColumnStyle.CheckBox)
+                if (column.Style == ColumnStyle.CheckBox || (field != null && field.DataType == typeof(bool)))
                 {
                     DataGridViewCheckBoxColumn check = new DataGridViewCheckBoxColumn();
                     if (field == null || field.DataType == typeof(string))
@@ -412,7 +423,7 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (SummarySettings summary in Band.Summaries)
             {
                 UltraGridColumn at = Band.Columns.Exists(summary.SummaryPositionColumnKey) ? Band.Columns[summary.SummaryPositionColumnKey] : null;
-                Rectangle cell = at == null ? Rectangle.Empty : ColumnBounds(at);
+                Rectangle cell = at == null || summary.SummaryDisplayArea == SummaryDisplayAreas.None ? Rectangle.Empty : ColumnBounds(at);
                 if (cell.Width == 0) continue;
                 Rectangle box = new Rectangle(cell.Left, top, cell.Width - 1, LineHeight - 1);
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, box);

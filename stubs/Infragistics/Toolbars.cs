@@ -123,7 +123,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool ShowFullMenusDelay { get; set; }
         public Appearance Appearance { get; set; }
         public bool FlatMode { get; set; }
-        public object ImageListSmall { get; set; }
+        public ImageList ImageListSmall { get; set; }
 
         public void BeginInit() { }
 

@@ -28,10 +28,10 @@ namespace Core.TelreNex.Server.CxToSq
             return Report_FJH_YCMZ.RsStored("4001LGX", where);
         }
 
-        /// <summary>FrmStaticReport_LG's 修改: rewrites steel plant 2's stored row of the item in the day.</summary>
-        public void RS_XG(ArrayList values, string begin, string end)
+        /// <summary>FrmStaticReport_LG's update: the edit area into steel plant 2's stored item.</summary>
+        public void LG2_RS_XG(ArrayList values, string begin, string end)
         {
-            Report_FJH_YCMZ.RsRewrite("4001LGX", values, begin, end);
+            Report_FJH_YCMZ.RsSave("4001LGX", values, begin, end);
         }
     }
 }

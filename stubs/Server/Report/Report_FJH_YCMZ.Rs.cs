@@ -1,6 +1,7 @@
 // Stand-in for the application server's Report_FJH_YCMZ, the part for the hot-delivery reports of
 // steel plant 1 (FrmRsReport, FrmStaticReport_LG): the live figures of the cut slabs (PL_RZRS), the
-// stored figures (RPT_RS_JT) and their rewrite; HotReport.Rs.cs gives the same for plant 2.
+// stored figures (RPT_RS_JT, summed by item over the form's CREATIME fragment) and the update that
+// replaces an item's stored rows of the window with one row; HotReport.Rs.cs gives the same for plant 2.
 using System;
 using System.Collections;
 using System.Data;
@@ -12,6 +13,9 @@ namespace Core.TelreNex.Server.Report
     {
         /// <summary>The columns of the reasons not hot-delivered, as the forms' band has them.</summary>
         private static readonly string[] RsReasons = { "CF", "LW", "CS", "QG", "ZP", "CC", "WX", "GYBF", "BYL", "GDW", "TWP", "CXP", "DY2", "QTYY", "ZGZS" };
+
+        /// <summary>The stored amounts: production, non-hot grades, hot-delivered, returns, the reasons.</summary>
+        private static readonly string[] RsStoredColumns = new[] { "SCL", "ISRSZL", "SJ_RSZL", "QZTH" }.Concat(RsReasons).ToArray();
 
         /// <summary>
         /// The hot-delivery figures a caster of a plant's slabs cut from begin to end (yyyyMMddHHmmss; plant 1
@@ -31,22 +35,24 @@ namespace Core.TelreNex.Server.Report
                             plant, begin, end);
         }
 
-        /// <summary>The stored figures of a plant that the form's fragment on CREATIME selects, a row an item a day.</summary>
+        /// <summary>The stored figures of a plant that the form's fragment on CREATIME selects, summed by item.</summary>
         internal static DataSet RsStored(string plant, string where)
         {
-            return Db.Query("SELECT XM, SCL, ISRSZL, CAST(NULL AS NUMERIC) RSZL, SJ_RSZL, CAST(NULL AS NUMERIC) SJ_RSL, CAST(NULL AS NUMERIC) ISGZZL, CAST(NULL AS NUMERIC) ISGZL, QZTH, "
-                            + string.Join(", ", RsReasons) + ", CAST(NULL AS NUMERIC) ZGZSL FROM RPT_RS_JT WHERE SOURCE=@p0 " + where + " ORDER BY CREATIME, XM", plant);
+            string sums = string.Join(", ", RsStoredColumns.Select(c => "SUM(" + c + ") " + c));
+            return Db.Query("SELECT XM, " + sums + ", CAST(NULL AS NUMERIC) RSZL, CAST(NULL AS NUMERIC) SJ_RSL, CAST(NULL AS NUMERIC) ISGZZL, CAST(NULL AS NUMERIC) ISGZL, "
+                            + "CAST(NULL AS NUMERIC) ZGZSL FROM RPT_RS_JT WHERE SOURCE=@p0 " + where + " GROUP BY XM ORDER BY XM", plant);
         }
 
         /// <summary>
-        /// Rewrites the stored row of an item of a plant in the day begin..end (yyyyMMddHHmmss) with the values
-        /// the form sends in this order: item, production, non-hot grades, hot-delivered, returns, the reasons.
+        /// Replaces the stored rows of the item values[0] of a plant from begin to end (yyyyMMddHHmmss) with one
+        /// row at begin, of the values the form sends in RsStoredColumns' order (an empty one 0).
         /// </summary>
-        internal static void RsRewrite(string plant, ArrayList values, string begin, string end)
+        internal static void RsSave(string plant, IList values, string begin, string end)
         {
-            object[] args = new object[] { values[0] }.Concat(values.Cast<string>().Skip(1).Select(v => (object)Convert.ToDecimal(v))).Concat(new object[] { plant, begin, end }).ToArray();
-            string[] columns = new[] { "SCL", "ISRSZL", "SJ_RSZL", "QZTH" }.Concat(RsReasons).ToArray();
-            Db.Execute("UPDATE RPT_RS_JT SET " + string.Join(", ", columns.Select((c, i) => c + "=@p" + (i + 1))) + " WHERE XM=@p0 AND SOURCE=@p20 AND CREATIME BETWEEN @p21 AND @p22", args);
+            Db.Execute("DELETE FROM RPT_RS_JT WHERE SOURCE=@p0 AND XM=@p1 AND CREATIME BETWEEN @p2 AND @p3", plant, values[0], begin, end);
+            object[] row = new object[] { plant, begin, values[0] }.Concat(values.Cast<string>().Skip(1).Select(v => (object)(v == "" ? 0m : Convert.ToDecimal(v)))).ToArray();
+            Db.Execute("INSERT INTO RPT_RS_JT (SOURCE, CREATIME, XM, " + string.Join(", ", RsStoredColumns) + ") VALUES ("
+                       + string.Join(", ", Enumerable.Range(0, row.Length).Select(i => "@p" + i)) + ")", row);
         }
 
         /// <summary>FrmRsReport, live: steel plant 1's figures of the slabs cut from begin to end (yyyyMMddHHmmss).</summary>
@@ -61,10 +67,10 @@ namespace Core.TelreNex.Server.Report
             return RsStored("4001LG0", where);
         }
 
-        /// <summary>FrmStaticReport_LG's 修改: rewrites steel plant 1's stored row of the item in the day.</summary>
-        public void RS_XG(ArrayList values, string begin, string end)
+        /// <summary>FrmStaticReport_LG's update: the edit area into steel plant 1's stored item.</summary>
+        public void LG1_RS_XG(ArrayList values, string begin, string end)
         {
-            RsRewrite("4001LG0", values, begin, end);
+            RsSave("4001LG0", values, begin, end);
         }
     }
 }

@@ -2,7 +2,9 @@
 -- stand-in's methods name. Run as the database's owner; it drops and recreates them.
 DROP SCHEMA IF EXISTS cxuser CASCADE;
 CREATE SCHEMA cxuser;
-DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx, rpt_rs_jt, rpt_rs_yy, tbb02_stat_sms;
+DROP TABLE IF EXISTS rpttmp_fjh2_turnoffquality, pl_rsxx, fjh_slab, fjh_plate, fjh_coil, rpt_fjh_zb, rpt_fjh_2016, rpt_fjh_cp, rpt_lz_zl, pl_rzrs, pl_czxx, pl_rzdetail, pl_rzxx,
+    rpt_rz_xm, rpt_rz_jt, pl_fccxx, tbz00_commcd, fcc_askplan, fcc_send,
+    rpt_rs_jt, rpt_rs_yy, tbb02_stat_sms;
 
 -- frmFJH_GG: the weekly off-plan indicators, one row a line a creation time (yyyyMMddHHmmss).
 CREATE TABLE rpttmp_fjh2_turnoffquality (
@@ -33,16 +35,33 @@ CREATE TABLE pl_czxx (billetid varchar(20), rsyy varchar(100), rzyy varchar(100)
 
 -- FrmRZReaon: the billets charged into the furnaces of a line (CX: 0 medium plate, 1 heavy plate,
 -- 2 hot strip, 3 wire, 4 bar), found by INTIME (lines 0, 1), CREATTIME (3, 4) or the text CHARING_DTIME
--- (2); flags are '是'. PL_RZXX holds the reasons recorded for them, flags '1' / '0'.
+-- (2), with the plant of the slab (SOURCE) and the charging temperature SJWD; flags are '是'. PL_RZXX
+-- holds the reasons recorded for them, flags '1' / '0'.
 CREATE TABLE pl_rzdetail (
     cx varchar(2), intime timestamp, creattime timestamp, charing_dtime varchar(14), billetid varchar(20), num numeric,
     instovewt1 numeric, instovewt2 numeric, is_400 varchar(10), steelname varchar(50), is_rz varchar(4), is_6 varchar(4),
     no_hot_reason varchar(100), steelcode varchar(50), no_craft_steelname varchar(4), no_rs_reason varchar(100), heatid varchar(20),
-    hangno varchar(20), batchno varchar(20), sjwd numeric, thick numeric, width numeric, operator varchar(50));
+    hangno varchar(20), batchno varchar(20), sjwd numeric, thick numeric, width numeric, operator varchar(50), source varchar(20));
 CREATE TABLE pl_rzxx (
     cx varchar(2), instovetime varchar(14), billetid varchar(20), num numeric, instovewt1 numeric, instovewt2 numeric, is_400 varchar(2),
     steelname varchar(50), is_rz varchar(2), is_6 varchar(2), time_ timestamp, no_hot_reason varchar(100), steelcode varchar(50),
     no_craft_steelname varchar(2), no_rs_reason varchar(100), reocder varchar(50), isvalid varchar(2));
+
+-- The hot-charging rate reports (HB plate line, RZ hot strip mill, ZBXB medium plate, wire and bar):
+-- their items in order, each summing the billets of the lines CX (comma-separated) from the plant
+-- SOURCE (any where NULL); ZBXB's rows 2 and 5 total the two rows above them. RPT_RZ_JT holds the
+-- stored figures of an item a day (CREATIME yyyyMMddHHmmss).
+CREATE TABLE rpt_rz_xm (report varchar(4), rowidx int, xm varchar(50), cx varchar(20), source varchar(20));
+INSERT INTO rpt_rz_xm VALUES
+    ('HB', 0, '厚板线（一钢坯）', '1', '4001LG0'), ('HB', 1, '厚板线（二钢坯）', '1', '4001LGX'), ('HB', 2, '厚板线合计', '1', NULL),
+    ('RZ', 0, '热连轧（一钢坯）', '2', '4001LG0'), ('RZ', 1, '热连轧（二钢坯）', '2', '4001LGX'), ('RZ', 2, '热连轧合计', '2', NULL),
+    ('ZBXB', 0, '中板线（一钢坯）', '0', '4001LG0'), ('ZBXB', 1, '中板线（二钢坯）', '0', '4001LGX'), ('ZBXB', 2, '中板线小计', '0', NULL),
+    ('ZBXB', 3, '高线', '3', NULL), ('ZBXB', 4, '高棒', '4', NULL), ('ZBXB', 5, '高线、高棒小计', '3,4', NULL), ('ZBXB', 6, '合计', '0,3,4', NULL);
+CREATE TABLE rpt_rz_jt (
+    report varchar(4), creatime varchar(14), rowidx int, xm varchar(50), jll numeric, bkrz numeric, krz numeric, sjrz numeric,
+    sjrzl numeric, zgyyrz numeric, zgyyrzl numeric, bpp numeric, gz numeric, gg numeric, mc numeric, qgc numeric, jh numeric,
+    qt numeric, lgyy numeric, lgyyl numeric, lgyywrs numeric, dcz numeric, ct numeric, jrlnp numeric, jhjx numeric, hggg numeric,
+    ylgz numeric, zggz numeric, jzjgz numeric, zqgz numeric, zjjz numeric, jrnum numeric, total_wd numeric, is_400 numeric, avg_wgt numeric);
 
 -- FrmOutStorage_LG: the slab store of steel plant 1 and what its SQL joins.
 CREATE TABLE cxuser.kcg_stufflist (
@@ -109,6 +128,22 @@ CREATE TABLE rpt_fjh_zb (
 -- The units of FrmFJH_2016's completion report, with the off-plan rate target (KHMB, %) of each:
 -- the slabs of a plant (LINE is their SOURCE), or the plates or coils of a line (LINE is PRODLINE).
 CREATE TABLE rpt_fjh_2016 (rowindex int PRIMARY KEY, unit varchar(20), zb varchar(50), src varchar(10), line varchar(20), khmb numeric);
+
+-- The waste and defective coils. FrmWasteDefective's intake records (PL_FCCXX: line 4001RZ1 / 4001LT1 /
+-- 4001LZ1, weight, remark, recorder, time). FrmWasteDefectiveSend: the common codes (TBZ00_COMMCD; the
+-- product categories are LG_CD A01007..), the dispatch plans (FCC_ASKPLAN: dispatch date DLIV_DIR_DATE
+-- yyyyMMdd, line H / C / L, category an SM_CD) and the coil shipments registered against a plan
+-- (FCC_SEND: PLANVEHICLEID is the plan's ASKPLAN_ID, ISVALID '1').
+CREATE TABLE pl_fccxx (pline varchar(20), weight numeric, remark varchar(200), recoder varchar(50), time_ timestamp);
+CREATE TABLE tbz00_commcd (lg_cd varchar(20), sm_cd varchar(20), sm_cfnm varchar(100));
+CREATE TABLE fcc_askplan (
+    askplan_id varchar(20), pactno varchar(30), stationname varchar(50), inceptcorpname varchar(100), transtype varchar(20),
+    loaddock varchar(50), unloaddock varchar(50), steelcode varchar(50), inputtime timestamp, dliv_dir_date varchar(8),
+    weight numeric, remark varchar(200), prod_line varchar(2), category varchar(20));
+CREATE TABLE fcc_send (
+    isvalid varchar(2), planvehicleid varchar(20), trans_car_no varchar(20), listnumber varchar(20), old_sampl_no varchar(20),
+    stl_grd varchar(50), pickstoragetime timestamp, ord_no varchar(30), remark varchar(200), pickstorageman varchar(50),
+    xjjl_weight numeric, prod_line varchar(2), category varchar(20));
 
 -- The hot-delivery reports (FrmRsReport, FrmStaticReport_LG, FrmZSL2). Live figures come from the cut
 -- slabs (PL_RZRS): a grade not to be hot-delivered is flagged in HOT_BILLET_REASON (NO_HOT_STEELNAME
