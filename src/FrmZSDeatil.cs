@@ -9,7 +9,7 @@ namespace Core.TelreNex.Client.Report
 {
     /// <summary>
     /// 非直送明细：FrmZSL2 双击“非直送坯量合计”打开，列出二钢厂因非直送原因（1.4.1～1.4.11）记录的板坯；
-    /// QueryCondition 为 HOT_BILLET_REASON（别名 A）上的条件。合计块数、重量，可导出Excel。
+    /// QueryCondition 为 HOT_BILLET_REASON（别名 A）上的条件，为空时列出全部。合计块数、重量，可导出Excel。
     /// </summary>
     public class FrmZSDeatil : FrmBase
     {
@@ -62,7 +62,7 @@ namespace Core.TelreNex.Client.Report
         private void FrmZSDeatil_Load(object sender, EventArgs e)
         {
             string strSql = " SELECT A.TIME_, B.SLAB_NO, B.CC_DEVNO, B.PRODUCETIME, (SELECT NAME_ FROM SCM_BASE_INFO WHERE ID_ = A.NO_DIRECT_REASON) NO_DIRECT_REASON, A.THEORYWEIGHT "
-                          + " FROM HOT_BILLET_REASON A, TBB02_STAT_SMS B WHERE A.BILLTEID = B.SLAB_NO AND A.NO_DIRECT_REASON BETWEEN '320901' AND '320911' AND " + QueryCondition
+                          + " FROM HOT_BILLET_REASON A, TBB02_STAT_SMS B WHERE A.BILLTEID = B.SLAB_NO AND A.NO_DIRECT_REASON BETWEEN '320901' AND '320911' " + (QueryCondition.Trim() == "" ? "" : " AND " + QueryCondition)
                           + " ORDER BY A.TIME_, B.SLAB_NO ";
             string szErr = "";
             DataSet ds = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("S3_Hot_Server", "Core.TelreNex.Server.CxToSq.HotReport", "ExecSqlOutDs", new object[] { strSql }, out szErr);

@@ -137,4 +137,4 @@ INSERT INTO tbb02_stat_sms SELECT 'Z' || lpad(n::text, 5, '0'), 'J' || (n % 3 + 
 FROM generate_series(1, 36) AS n;
 INSERT INTO cxuser.hot_billet_reason (billteid, no_direct_reason, time_, theoryweight)
 SELECT 'Z' || lpad(n::text, 5, '0'), '3209' || lpad((n / 3 % 12 + 1)::text, 2, '0'), date_trunc('day', localtimestamp) + n * interval '20 minutes' + interval '1 hour', 24 + n % 5
-FROM generate_series(1, 36, 3) AS n;
+FROM generate_series(1, 36, 2) AS n;
