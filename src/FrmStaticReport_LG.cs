@@ -217,7 +217,7 @@ namespace Core.TelreNex.Client.Report
         /// This copies the active row into the detail editors. The cell keys must match the grid
         /// column keys. Several editors take columns with different names: txt_NORsl gets ISRSZL,
         /// txt_KRSWeight gets RSZL, txt_SJRSL gets SJ_RSZL, txt_GZTH gets QZTH, txt_CJHL gets BYL,
-        /// txt_YY gets QTYY, txt_ZGYYZL gets ZGZSL, and txt_GZFJHL gets ISGZZL.
+        /// txt_YY gets QTYY, txt_ZGYYZL gets ZGZS, and txt_GZFJHL gets ISGZZL.
         /// </summary>
         private void ultraGrid1_AfterRowActivate(System.Object sender, System.EventArgs e)
         {
@@ -241,7 +241,7 @@ namespace Core.TelreNex.Client.Report
             txt_CXP.Text = ultraGrid1.ActiveRow.Cells["CXP"].Value.ToString();
             txt_DY2.Text = ultraGrid1.ActiveRow.Cells["DY2"].Value.ToString();
             txt_YY.Text = ultraGrid1.ActiveRow.Cells["QTYY"].Value.ToString();
-            txt_ZGYYZL.Text = ultraGrid1.ActiveRow.Cells["ZGZSL"].Value.ToString();
+            txt_ZGYYZL.Text = ultraGrid1.ActiveRow.Cells["ZGZS"].Value.ToString();
             txt_GZFJHL.Text = ultraGrid1.ActiveRow.Cells["ISGZZL"].Value.ToString();
         }
 		/// <summary>
@@ -380,6 +380,24 @@ namespace Core.TelreNex.Client.Report
             {
                 Console.Write(ex.Message);
             }
+        }
+        /// <summary>
+        /// Writes the edit area back to the stored item it was filled from, over the days the query
+        /// reads, on the service of the plant chosen; the re-query shows it.
+        /// </summary>
+        private void XG()
+        {
+            string S1 = "";
+            System.Collections.ArrayList values = new System.Collections.ArrayList(new string[] { txt_XM.Text, txt_SCL.Text, txt_NORsl.Text, txt_SJRSL.Text, txt_GZTH.Text,
+                txt_CF.Text, txt_LW.Text, txt_CS.Text, txt_QG.Text, txt_ZP.Text, txt_CC.Text, txt_WX.Text, txt_GYBF.Text, txt_CJHL.Text, txt_GDW.Text, txt_TWP.Text,
+                txt_CXP.Text, txt_DY2.Text, txt_YY.Text, txt_ZGYYZL.Text });
+            string B_CDT = dte_B.Value.ToString("yyyyMMdd") + "000000";
+            string E_CDT = dte_E.Value.ToString("yyyyMMdd") + "235959";
+            if (cmb_LY.Value.ToString() == "0")
+                ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "LG1_RS_XG", new object[] { values, B_CDT, E_CDT }, ref S1);
+            else
+                ClientCommon._RemotingHelp.ExecuteMethod("S3_Hot_Server", "Core.TelreNex.Server.CxToSq.HotReport", "LG2_RS_XG", new object[] { values, B_CDT, E_CDT }, ref S1);
+            MessageBox.Show(S1 == "" ? "修改成功！！" : S1, "提示");
         }
 		private void ultraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
 		{

@@ -21,3 +21,17 @@ namespace Core.Telrenex.Client.Print
     {
     }
 }
+
+namespace Core.TelreNex.Client.Print.Report
+{
+    public static class PrintReportNamespace
+    {
+    }
+}
+
+namespace Core.TelreNex.Client.Print.PrintCommon
+{
+    public static class PrintCommonNamespace
+    {
+    }
+}

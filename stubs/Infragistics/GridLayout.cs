@@ -346,6 +346,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string SummaryFooterCaption { get; set; }
         public bool ColHeadersVisible { get; set; }
         public bool Hidden { get; set; }
+        public bool AutoPreviewEnabled { get; set; }
 
         /// <summary>The columns that show as cells, in the order the grid shows them.</summary>
         internal List<UltraGridColumn> CellColumns
@@ -391,6 +392,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance PromptAppearance { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool Hidden { get; set; }
+        public string Prompt { get; set; }
     }
 
     public class UltraGridOverride
@@ -428,6 +430,7 @@ namespace Infragistics.Win.UltraWinGrid
         public SelectType SelectTypeCell { get; set; }
         public MergedCellContentArea MergedCellContentArea { get; set; }
         public ColumnAutoSizeMode ColumnAutoSizeMode { get; set; }
+        public DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
 
         /// <summary>True shows a filter box above each column; the text typed keeps the rows that contain it.</summary>
         public DefaultableBoolean AllowRowFiltering
@@ -461,6 +464,7 @@ namespace Infragistics.Win.UltraWinGrid
         public DefaultableBoolean CaptionVisible { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public int MaxColScrollRegions { get; set; }
+        public List<ColScrollRegion> ColScrollRegions { get; } = new List<ColScrollRegion>();
         public int MaxRowScrollRegions { get; set; }
         public ScrollBounds ScrollBounds { get; set; }
         public ScrollStyle ScrollStyle { get; set; }
@@ -472,6 +476,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get { return new BandsSerializerCollection(this); }
         }
+    }
+
+    /// <summary>A column scroll region of the designer layout, by its extent; the grid shows one.</summary>
+    public class ColScrollRegion
+    {
+        public ColScrollRegion(int extent) { Extent = extent; }
+        public int Extent { get; private set; }
     }
 
     public class BandsSerializerCollection
