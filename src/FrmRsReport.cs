@@ -124,45 +124,44 @@ namespace Core.TelreNex.Client.Report
                 string rq_b = dte_B.Value.ToString("yyyyMMdd") + "000000";
                 string rq_e = dte_E.Value.ToString("yyyyMMdd") + "235959";
                 aRs_RqBJ = " AND CREATIME >= '" + rq_b + "' and CREATIME <='" + rq_e + "'   ";
-                AsyncExecute _RemotingHelp = ClientCommon._RemotingHelp.AsyncExecute;
                 try
                 {
                     if (((Cmb_Source.Value).ToString()) == "0")
                     {
                         if (((cmb_LY.Value).ToString()) == "0")
                         {
-                            _RemotingHelp.ParentBusy = this;
-                            _RemotingHelp.BusyLocation = new Point(this.Width - 64);
+                            _RemotingHelp.AsyncExecute.ParentBusy = this;
+                            _RemotingHelp.AsyncExecute.BusyLocation = new Point(this.Width - 64);
                             //动态 一钢厂
-                            _RemotingHelp.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete);
-                            _RemotingHelp.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "PL_ZPRSQuery", new object[] { rq_b, rq_e });
+                            _RemotingHelp.AsyncExecute.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete);
+                            _RemotingHelp.AsyncExecute.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "PL_ZPRSQuery", new object[] { rq_b, rq_e });
                         }
                         else
                         {
-                            _RemotingHelp.ParentBusy = this;
-                            _RemotingHelp.BusyLocation = new Point(this.Width - 64);
+                            _RemotingHelp.AsyncExecute.ParentBusy = this;
+                            _RemotingHelp.AsyncExecute.BusyLocation = new Point(this.Width - 64);
                             //动态 二钢厂
-                            _RemotingHelp.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete);
-                            _RemotingHelp.AsyncExecuteMethod("S3_Hot_Server", "Core.TelreNex.Server.CxToSq.HotReport", "PL_ZPRSQuery", new object[] { rq_b, rq_e });
+                            _RemotingHelp.AsyncExecute.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete);
+                            _RemotingHelp.AsyncExecute.AsyncExecuteMethod("S3_Hot_Server", "Core.TelreNex.Server.CxToSq.HotReport", "PL_ZPRSQuery", new object[] { rq_b, rq_e });
                         }
                     }
                     else
                     {
                         if (((cmb_LY.Value).ToString()) == "0")
                         {
-                            _RemotingHelp.ParentBusy = this;
-                            _RemotingHelp.BusyLocation = new Point(this.Width - 64);
+                            _RemotingHelp.AsyncExecute.ParentBusy = this;
+                            _RemotingHelp.AsyncExecute.BusyLocation = new Point(this.Width - 64);
                             //静态 一钢厂
-                            _RemotingHelp.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete);
-                            _RemotingHelp.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "LG1_RS_JTQuery", new object[] { aRs_RqBJ });
+                            _RemotingHelp.AsyncExecute.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete);
+                            _RemotingHelp.AsyncExecute.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "LG1_RS_JTQuery", new object[] { aRs_RqBJ });
                         }
                         else
                         {
-                            _RemotingHelp.ParentBusy = this;
-                            _RemotingHelp.BusyLocation = new Point(this.Width - 64);
+                            _RemotingHelp.AsyncExecute.ParentBusy = this;
+                            _RemotingHelp.AsyncExecute.BusyLocation = new Point(this.Width - 64);
                             //静态 二钢厂
-                            _RemotingHelp.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete);
-                            _RemotingHelp.AsyncExecuteMethod("S3_Hot_Server", "Core.TelreNex.Server.CxToSq.HotReport", "LG2_RS_JTQuery", new object[] { aRs_RqBJ });
+                            _RemotingHelp.AsyncExecute.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete);
+                            _RemotingHelp.AsyncExecute.AsyncExecuteMethod("S3_Hot_Server", "Core.TelreNex.Server.CxToSq.HotReport", "LG2_RS_JTQuery", new object[] { aRs_RqBJ });
                         }
                     }
 

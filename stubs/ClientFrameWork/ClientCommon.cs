@@ -31,10 +31,20 @@ namespace Core.Mes.ClientFrameWork
         /// <summary>The assembly that holds the server classes.</summary>
         public const string ServerAssembly = "Core.TelreNex.Server";
 
-        /// <summary>Each read gives a new executor.</summary>
+        private AsyncExecute next;
+
+        /// <summary>
+        /// The executor a form is setting up: the same one for every read until it starts its call, then a
+        /// new one, so that a form's handler added on every query runs once for its own query.
+        /// </summary>
         public AsyncExecute AsyncExecute
         {
-            get { return new AsyncExecute(this); }
+            get { return next ?? (next = new AsyncExecute(this)); }
+        }
+
+        internal void Started(AsyncExecute executor)
+        {
+            if (next == executor) next = null;
         }
 
         /// <summary>Calls the server; a failure never throws: its message comes back in err and the result is null.</summary>
@@ -91,6 +101,7 @@ namespace Core.Mes.ClientFrameWork
 
         public void AsyncExecuteMethod(string serverName, string className, string methodName, params object[] args)
         {
+            help.Started(this);
             Control parent = ParentBusy;
             SynchronizationContext context = SynchronizationContext.Current;
             if (parent != null) parent.Cursor = Cursors.WaitCursor;
