@@ -83,9 +83,18 @@ namespace Core.TelreNex.Client.Report.Tests
                 Assert.Equal(new[] { 80m, 0m, 80m, 100m, 60m, 20m }, new[] { "JLL", "SJRZ", "ZGYYRZ", "ZGYYRZL", "GZ", "QT" }.Select(k => Value(grid, 1, k)));
                 Assert.Equal(new[] { 180m, 55.56m, 80m, 44.44m, 20m }, new[] { "KRZ", "SJRZL", "ZGYYRZ", "ZGYYRZL", "QT" }.Select(k => Value(grid, 2, k)));
 
-                ui.Inspect = f => Assert.Equal(new object[] { "D", "C", "B", "A" }, Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "BILLETID").OrderByDescending(b => b).ToArray());
+                object[] listed = null;
+                ui.SaveAs = Path.Combine(Path.GetTempPath(), "rz_detail_" + Guid.NewGuid().ToString("N") + ".xls");
+                ui.Inspect = f =>
+                {
+                    listed = Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "BILLETID").OrderByDescending(b => b).ToArray();
+                    Ui.Get<Button>(f, "bExc").PerformClick();
+                };
                 ui.DoubleClickCell("ultraGrid1", 0, "XM");
                 Assert.Equal("热装详细信息", ui.Opened.Single().Text);
+                Assert.Equal(new object[] { "D", "C", "B", "A" }, listed);
+                Assert.True(new FileInfo(ui.SaveAs).Length > 0);
+                File.Delete(ui.SaveAs);
             }
         }
 
@@ -147,6 +156,11 @@ namespace Core.TelreNex.Client.Report.Tests
                 Assert.Equal(new[] { 160m, 6m, 4m, 100m, 60m, 62.5m, 60m }, new[] { "JLL", "TOTAL_WD", "IS_400", "SJRZ", "ZGYYRZ", "SJRZL", "GZ" }.Select(k => Value(grid, 2, k)));
                 Assert.Equal(new[] { 10m, 30m, 10m, 75m, 10m }, new[] { "AVG_WGT", "SJRZ", "ZGYYRZ", "SJRZL", "QT" }.Select(k => Value(grid, 3, k)));
                 Assert.Equal(new[] { 80m, 70m, 87.5m, 10m }, new[] { "JLL", "SJRZ", "SJRZL", "QT" }.Select(k => Value(grid, 5, k)));
+                string file = Path.Combine(Path.GetTempPath(), "rz_zb_xb_" + Guid.NewGuid().ToString("N") + ".xls");
+                ui.SaveAs = file;
+                ui.Click("bExc");
+                Assert.True(new FileInfo(file).Length > 0);
+                File.Delete(file);
                 ui.Click("button1");
                 Assert.True(ui.Form.IsDisposed || !ui.Form.Visible);
             }
