@@ -67,12 +67,14 @@ namespace Core.TelreNex.Server.Report
             const string Cold = "T.BILLETID IS NOT NULL AND NVL(T.IS_RZ,'否')<>'是' AND NVL(T.SJWD,0)<400";
             var values = new List<object> { report, begin, end };
             var reasons = new List<string>();
+            var names = new List<string>();
             for (int i = 0; i < RzReasons.GetLength(0); i++)
             {
                 values.Add(RzReasons[i, 1]);
-                reasons.Add("CASE WHEN " + Cold + " AND T.NO_HOT_REASON=@p" + (values.Count - 1) + " THEN NVL(T.INSTOVEWT1,0) ELSE 0 END " + RzReasons[i, 0]);
+                names.Add("@p" + (values.Count - 1));
+                reasons.Add("CASE WHEN " + Cold + " AND T.NO_HOT_REASON=" + names[i] + " THEN NVL(T.INSTOVEWT1,0) ELSE 0 END " + RzReasons[i, 0]);
             }
-            string named = string.Join(",", Enumerable.Range(3, RzReasons.GetLength(0)).Select(i => "@p" + i));
+            string named = string.Join(",", names);
             string source = "SELECT X.ROWIDX, X.XM, NVL(T.INSTOVEWT1,0) JLL, CASE WHEN T.IS_RZ='是' THEN T.INSTOVEWT1 ELSE 0 END BKRZ, "
                             + "CASE WHEN NVL(T.IS_RZ,'否')<>'是' THEN NVL(T.INSTOVEWT1,0) ELSE 0 END KRZ, "
                             + "CASE WHEN NVL(T.IS_RZ,'否')<>'是' AND T.SJWD>=400 THEN T.INSTOVEWT1 ELSE 0 END SJRZ, "
