@@ -1319,9 +1319,11 @@ namespace Core.TelreNex.Client.Report
 						MessageBox.Show("请输入车号!!!!");
 						return;
 					}
-					DoExcel();
-					DoSave();
-					this.clearData();
+					if(DoExcel())
+					{
+						DoSave();
+						this.clearData();
+					}
 					break;
 				case "XG":
 					this.DoXG();
@@ -1348,8 +1350,8 @@ namespace Core.TelreNex.Client.Report
 			}
 			
 		}
-		//打印流程卡：勾选的坯料连同编辑区域的车号、流转类别、流水号、质检员、备注写成Excel
-		private void DoExcel()
+		//打印流程卡：勾选的坯料连同编辑区域的车号、流转类别、流水号、质检员、备注写成Excel；取消保存时返回false
+		private bool DoExcel()
 		{
 			string fileName = @"c:\"+this.Text + DateTime.Now.ToString("yyMMddHHmmss") + ".xls";
 			System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog();
@@ -1358,7 +1360,7 @@ namespace Core.TelreNex.Client.Report
 			saveFileDialog.FileName = fileName;
 			if(saveFileDialog.ShowDialog() !=DialogResult.OK )
 			{
-				return;
+				return false;
 			}
 			string[] keys = {"BILLETID","HEATNO","XSTEEL","PLANNO","LEN","QUANTITY","WEIGHT","SJZL","RESULT","CCMID","ORDERNO1","MEMO"};
 			string[] captions = {"连铸坯标识","炉号","现牌号","现计划号","规格","数量","理重,t","称重,t","判定结果","铸机号","现订单号","备注"};
@@ -1418,6 +1420,7 @@ namespace Core.TelreNex.Client.Report
 			{
 				workbook.Write(file);
 			}
+			return true;
 		}
 		//保存：勾选的坯料记为已打印，并记下流程卡的车号、流转类别、流水号、质检员和备注
 		private void DoSave()

@@ -574,13 +574,10 @@ namespace Core.TelreNex.Client.Report
 
 		private void bQuery_Click(object sender, System.EventArgs e)
 		{
-			DateTime dtNow = DateTime.Now;
-			DateTime dtMonth=new DateTime(dtNow.Year,dtNow.Month,1);
-			// This caption runs from the first day of the current month to yesterday, whatever the
-			// pickers say. Run on 2016-03-05, it shows 2016-03-01~2016-03-04. Only the report day
-			// comes from dateTimePicker1.
-			this.ultraGrid1.DisplayLayout.Bands[0].Columns["REPORTDATE"].Header.Caption="统计期 : "+dtMonth.ToString("yyyy-MM-dd")+"~"+dtNow.AddDays(-1).ToString("yyyy-MM-dd")+
-				"  入库日期:"+dtMonth.ToString("yyyy-MM-dd")+"~"+dtNow.AddDays(-1).ToString("yyyy-MM-dd")+
+			// The caption shows the dates the query uses: from dateTimePicker1 to dateTimePicker2.
+			string strFrom=this.dateTimePicker1.Value.ToString("yyyy-MM-dd"), strTo=this.dateTimePicker2.Value.ToString("yyyy-MM-dd");
+			this.ultraGrid1.DisplayLayout.Bands[0].Columns["REPORTDATE"].Header.Caption="统计期 : "+strFrom+"~"+strTo+
+				"  入库日期:"+strFrom+"~"+strTo+
 				"  统计日:"+this.dateTimePicker1.Value.ToString("yyyy-MM-dd hh:mm:ss")
 				+" 报告单位：技术中心 ";
 			Query_FJH();

@@ -143,6 +143,11 @@ namespace Core.TelreNex.Client.Report
                 {
                     sqlstr = sqlstr + " AND T2.STEELCODE='" + this.ucemSteelcode.Text.ToString().Replace("'", "''") + "'";
                 }
+                //判断是否输入了炉号
+                if (this.ultrachkQheatono2.Checked == true && this.txtQheatno2.Text.ToString() != "")
+                {
+                    sqlstr = sqlstr + " AND T2.HEATNO='" + this.txtQheatno2.Text.ToString().Replace("'", "''") + "'";
+                }
                 ///判断是否输入了DHCR
                 if (this.chk_DHCR.Checked == true)
                 {

@@ -217,6 +217,8 @@ namespace Core.TelreNex.Client.Report
         /// </summary>
         private void Query_PL_RZRS()
 		{
+			string strWhere=getWhere();
+			if(strWhere=="") return;//一个条件都不选，不查询
 			try
 			{
 				string msg="";
@@ -226,7 +228,7 @@ namespace Core.TelreNex.Client.Report
 					ae.ParentBusy=this as Form;
 					ae.BusyLocation=new System.Drawing.Point(this.Width-64);
 					ae.OnComplete+=new AsyncExecute.CompleteEventHandler(this._RemotingHelp_OnComplete);
-					ae.AsyncExecuteMethod("FJHReport","Core.TelreNex.Server.Report.Report_FJH_YCMZ","PL_RZRSQuery",new object[]{getWhere(),strCX});
+					ae.AsyncExecuteMethod("FJHReport","Core.TelreNex.Server.Report.Report_FJH_YCMZ","PL_RZRSQuery",new object[]{strWhere,strCX});
 					bQuery.Enabled=false;
 				}
 				catch
@@ -258,6 +260,8 @@ namespace Core.TelreNex.Client.Report
         /// </summary>
         private void Query_PL_CZXX()
         {
+            string strWhere = getWhere1();
+            if (strWhere == "") return;//一个条件都不选，不查询
             try
             {
                 string msg = "";
@@ -267,7 +271,7 @@ namespace Core.TelreNex.Client.Report
                     ae.ParentBusy = this as Form;
                     ae.BusyLocation = new System.Drawing.Point(this.Width - 64);
                     ae.OnComplete += new AsyncExecute.CompleteEventHandler(this._RemotingHelp_OnComplete1);
-                    ae.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "PL_CZXXQuery", new object[] { getWhere1() });
+                    ae.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "PL_CZXXQuery", new object[] { strWhere });
                     bQuery.Enabled = false;
                 }
                 catch

@@ -55,8 +55,8 @@ namespace Core.TelreNex.Client.Report
            string endtime1 = "";
            endtime1 = this.dte_B.Value.ToString("yyyyMMdd") + "" + Convert.ToDateTime(this.dte2.Value).ToString("HHmmss") + " ";
 
-           // With the box unchecked the method returns an empty string, and the caller still sends
-           // that to the server.
+           // With the box unchecked the method returns an empty string, and the caller sends no
+           // query.
            if (this.checkBox1.Checked == false)
            {
                MessageBox.Show("请选择条件进行查询！！！！！");
@@ -228,6 +228,8 @@ namespace Core.TelreNex.Client.Report
        //查询方法
        private void Query_PL_RZRS()
        {
+           string strWhere = getWhere();
+           if (strWhere == "") return;//一个条件都不选，不查询
            try
            {
                string sRet = "";
@@ -237,7 +239,7 @@ namespace Core.TelreNex.Client.Report
                    asyncexcute.ParentBusy = this;
                    asyncexcute.BusyLocation = new Point(this.Width - 64);
                    asyncexcute.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete);
-                   asyncexcute.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "PL_RZDetailQuery", new object[] { getWhere(), this.cmb_LY.Value.ToString() });
+                   asyncexcute.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "PL_RZDetailQuery", new object[] { strWhere, this.cmb_LY.Value.ToString() });
                    // The button is re-enabled only in the success branch of the completion
                    // handler.
                    this.bQuery.Enabled = false;
@@ -353,6 +355,8 @@ namespace Core.TelreNex.Client.Report
        }
        private void Query_PL_CZXX()
        {
+           string strWhere = getWhere1();
+           if (strWhere == "") return;//一个条件都不选，不查询
            try
            {
                string sRet = "";
@@ -362,7 +366,7 @@ namespace Core.TelreNex.Client.Report
                    asyncexcute.ParentBusy = this;
                    asyncexcute.BusyLocation = new Point(this.Width - 64);
                    asyncexcute.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete1);
-                   asyncexcute.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "PL_RZXXQuery", new object[] { getWhere1() });
+                   asyncexcute.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "PL_RZXXQuery", new object[] { strWhere });
                    this.bQuery.Enabled = false;
                }
                catch (Exception)

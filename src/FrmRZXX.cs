@@ -596,6 +596,7 @@ namespace Core.TelreNex.Client.Report
             this.button1.Size = new System.Drawing.Size(67, 25);
             this.button1.TabIndex = 123;
             this.button1.Text = "关闭";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // dte_B
             // 
@@ -959,6 +960,11 @@ namespace Core.TelreNex.Client.Report
                 // The export writes the grid as displayed, including the client-computed columns.
                 this.ultraGridExcelExporter1.Export(this.ultraGrid1, S1);
             }
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
 
         private void butUpdate_Click(object sender, EventArgs e)

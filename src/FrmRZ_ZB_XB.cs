@@ -108,40 +108,15 @@ namespace Core.TelreNex.Client.Report
                 this.ultraGrid1.Rows[2].Cells["ZJJZ"].Value =
                     Convert.ToSingle(ultraGrid1.Rows[0].Cells["ZJJZ"].Value) +
                     Convert.ToSingle(ultraGrid1.Rows[1].Cells["ZJJZ"].Value);
-                // For these three count columns, the total is set to 0 whenever row 0's value
-                // reads exactly as the text "0", whatever row 1 holds. So row 0 = 0 and row 1 = 12
-                // gives a total of 0, not 12. The test compares text, so a value that prints as
-                // "0.0" or as an empty string does not count as zero.
-                if (ultraGrid1.Rows[0].Cells["JRNUM"].Value.ToString() != "0")
-                {
-                    this.ultraGrid1.Rows[2].Cells["JRNUM"].Value =
-                        Convert.ToSingle(ultraGrid1.Rows[0].Cells["JRNUM"].Value) +
-                        Convert.ToSingle(ultraGrid1.Rows[1].Cells["JRNUM"].Value);
-                }
-                else
-                {
-                    this.ultraGrid1.Rows[2].Cells["JRNUM"].Value = 0;
-                }
-                if (ultraGrid1.Rows[0].Cells["TOTAL_WD"].Value.ToString() != "0")
-                {
-                    this.ultraGrid1.Rows[2].Cells["TOTAL_WD"].Value =
-                        Convert.ToSingle(ultraGrid1.Rows[0].Cells["TOTAL_WD"].Value) +
-                        Convert.ToSingle(ultraGrid1.Rows[1].Cells["TOTAL_WD"].Value);
-                }
-                else
-                {
-                    this.ultraGrid1.Rows[2].Cells["TOTAL_WD"].Value = 0;
-                }
-                if (ultraGrid1.Rows[0].Cells["IS_400"].Value.ToString() != "0")
-                {
-                    this.ultraGrid1.Rows[2].Cells["IS_400"].Value =
-                        Convert.ToSingle(ultraGrid1.Rows[0].Cells["IS_400"].Value) +
-                        Convert.ToSingle(ultraGrid1.Rows[1].Cells["IS_400"].Value);
-                }
-                else
-                {
-                    this.ultraGrid1.Rows[2].Cells["IS_400"].Value = 0;
-                }
+                this.ultraGrid1.Rows[2].Cells["JRNUM"].Value =
+                    Convert.ToSingle(ultraGrid1.Rows[0].Cells["JRNUM"].Value) +
+                    Convert.ToSingle(ultraGrid1.Rows[1].Cells["JRNUM"].Value);
+                this.ultraGrid1.Rows[2].Cells["TOTAL_WD"].Value =
+                    Convert.ToSingle(ultraGrid1.Rows[0].Cells["TOTAL_WD"].Value) +
+                    Convert.ToSingle(ultraGrid1.Rows[1].Cells["TOTAL_WD"].Value);
+                this.ultraGrid1.Rows[2].Cells["IS_400"].Value =
+                    Convert.ToSingle(ultraGrid1.Rows[0].Cells["IS_400"].Value) +
+                    Convert.ToSingle(ultraGrid1.Rows[1].Cells["IS_400"].Value);
 
 
                 // Same summing as for row 2, applied to the second group: rows 3 and 4 into row 5.
@@ -211,38 +186,15 @@ namespace Core.TelreNex.Client.Report
                 this.ultraGrid1.Rows[5].Cells["ZJJZ"].Value =
                     Convert.ToSingle(ultraGrid1.Rows[3].Cells["ZJJZ"].Value) +
                     Convert.ToSingle(ultraGrid1.Rows[4].Cells["ZJJZ"].Value);
-                // Same rule as for row 2: when row 3's value reads "0", row 5 is 0, whatever row 4
-                // holds.
-                if (ultraGrid1.Rows[3].Cells["JRNUM"].Value.ToString() != "0")
-                {
-                    this.ultraGrid1.Rows[5].Cells["JRNUM"].Value =
-                        Convert.ToSingle(ultraGrid1.Rows[3].Cells["JRNUM"].Value) +
-                        Convert.ToSingle(ultraGrid1.Rows[4].Cells["JRNUM"].Value);
-                }
-                else
-                {
-                    this.ultraGrid1.Rows[5].Cells["JRNUM"].Value = 0;
-                }
-                if (ultraGrid1.Rows[3].Cells["TOTAL_WD"].Value.ToString() != "0")
-                {
-                    this.ultraGrid1.Rows[5].Cells["TOTAL_WD"].Value =
-                        Convert.ToSingle(ultraGrid1.Rows[3].Cells["TOTAL_WD"].Value) +
-                        Convert.ToSingle(ultraGrid1.Rows[4].Cells["TOTAL_WD"].Value);
-                }
-                else
-                {
-                    this.ultraGrid1.Rows[5].Cells["TOTAL_WD"].Value = 0;
-                }
-                if (ultraGrid1.Rows[3].Cells["IS_400"].Value.ToString() != "0")
-                {
-                    this.ultraGrid1.Rows[5].Cells["IS_400"].Value =
-                        Convert.ToSingle(ultraGrid1.Rows[3].Cells["IS_400"].Value) +
-                        Convert.ToSingle(ultraGrid1.Rows[4].Cells["IS_400"].Value);
-                }
-                else
-                {
-                    this.ultraGrid1.Rows[5].Cells["IS_400"].Value = 0;
-                }
+                this.ultraGrid1.Rows[5].Cells["JRNUM"].Value =
+                    Convert.ToSingle(ultraGrid1.Rows[3].Cells["JRNUM"].Value) +
+                    Convert.ToSingle(ultraGrid1.Rows[4].Cells["JRNUM"].Value);
+                this.ultraGrid1.Rows[5].Cells["TOTAL_WD"].Value =
+                    Convert.ToSingle(ultraGrid1.Rows[3].Cells["TOTAL_WD"].Value) +
+                    Convert.ToSingle(ultraGrid1.Rows[4].Cells["TOTAL_WD"].Value);
+                this.ultraGrid1.Rows[5].Cells["IS_400"].Value =
+                    Convert.ToSingle(ultraGrid1.Rows[3].Cells["IS_400"].Value) +
+                    Convert.ToSingle(ultraGrid1.Rows[4].Cells["IS_400"].Value);
                 #endregion
                 // Derived columns are worked out per row in a set order. Each step reads the one
                 // before, so the order must stay: KRZ, AVG_WGT, SJRZ, ZGYYRZ, the two rates, then

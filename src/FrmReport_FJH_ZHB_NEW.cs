@@ -146,10 +146,10 @@ namespace Core.TelreNex.Client.Report
                                 + "','yyyy-mm') and to_date('" + dateTimePicker2.Value.AddDays(-i).ToString("yyyy-MM-dd")
                                    + " 23:59:59','yyyy-mm-dd hh24:mi:ss') ";
 
-                    // Here the compact dates are shifted by ZQ and rqxq carries no time part,
-                    // unlike Query_FJH_ZB.
+                    // Here the compact dates are shifted by ZQ; rqxq ends at the last second of
+                    // the day, as in Query_FJH_ZB.
                     rqgq = dateTimePicker1.Value.AddDays(-ZQ).ToString("yyyyMMdd");
-                    rqxq = dateTimePicker2.Value.AddDays(-ZQ).ToString("yyyyMMdd");
+                    rqxq = dateTimePicker2.Value.AddDays(-ZQ).ToString("yyyyMMdd") + "235959";
                     sql = "";
                     // rqx is chosen only when the end date's year and month are both no later than
                     // the start date's. Otherwise the shifted period rqg is used.

@@ -492,7 +492,7 @@ namespace Core.TelreNex.Client.Report
                         return;
                     }
 
-                    op1.QueryCondition = " WHERE A.YN_YCMZ = 'N' AND TO_DATE(A.PRODUCETIME,'yyyy-mm-dd hh24:mi:ss') " + AddSql2;
+                    op1.QueryCondition = " WHERE A.YN_YCMZ = 'Y' AND TO_DATE(A.PRODUCETIME,'yyyy-mm-dd hh24:mi:ss') " + AddSql2;
                     op1.Text = "二炼钢现场一次未命中信息";
                     op1.ShowDialog();
                 }

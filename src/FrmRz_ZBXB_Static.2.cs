@@ -69,38 +69,13 @@ namespace Core.TelreNex.Client.Report
                     ultraGrid1.Rows[2].Cells["ZJJZ"].Value = Convert.ToSingle(ultraGrid1.Rows[0].Cells["ZJJZ"].Value) + Convert.ToSingle(ultraGrid1.Rows[1].Cells["ZJJZ"].Value);
 
 
-                    // Text compare: only a value whose text is exactly "0" counts as zero. When
-                    // the first row of the pair is "0", the subtotal is 0 even if the second row
-                    // is not. Example: 0 and 12 give 0, not 12.
-                    if (ultraGrid1.Rows[0].Cells["JRNUM"].Value.ToString()!="0")
-                    {
-                        ultraGrid1.Rows[2].Cells["JRNUM"].Value = Convert.ToSingle(ultraGrid1.Rows[0].Cells["JRNUM"].Value) + Convert.ToSingle(ultraGrid1.Rows[1].Cells["JRNUM"].Value);
-                    }
-                    else
-                    {
-                        ultraGrid1.Rows[2].Cells["JRNUM"].Value = 0;
-                    }
+                    ultraGrid1.Rows[2].Cells["JRNUM"].Value = Convert.ToSingle(ultraGrid1.Rows[0].Cells["JRNUM"].Value) + Convert.ToSingle(ultraGrid1.Rows[1].Cells["JRNUM"].Value);
 
 
-                    // Same rule as JRNUM. A zero TOTAL_WD subtotal later forces that row's AVG_WGT
-                    // and SJRZ to 0.
-                    if (ultraGrid1.Rows[0].Cells["TOTAL_WD"].Value.ToString() != "0")
-                    {
-                        ultraGrid1.Rows[2].Cells["TOTAL_WD"].Value = Convert.ToSingle(ultraGrid1.Rows[0].Cells["TOTAL_WD"].Value) + Convert.ToSingle(ultraGrid1.Rows[1].Cells["TOTAL_WD"].Value);
-                    }
-                    else
-                    {
-                        ultraGrid1.Rows[2].Cells["TOTAL_WD"].Value = 0;
-                    }
+                    // A zero TOTAL_WD subtotal later forces that row's AVG_WGT and SJRZ to 0.
+                    ultraGrid1.Rows[2].Cells["TOTAL_WD"].Value = Convert.ToSingle(ultraGrid1.Rows[0].Cells["TOTAL_WD"].Value) + Convert.ToSingle(ultraGrid1.Rows[1].Cells["TOTAL_WD"].Value);
 
-                    if (ultraGrid1.Rows[0].Cells["IS_400"].Value.ToString() != "0")
-                    {
-                        ultraGrid1.Rows[2].Cells["IS_400"].Value = Convert.ToSingle(ultraGrid1.Rows[0].Cells["IS_400"].Value) + Convert.ToSingle(ultraGrid1.Rows[1].Cells["IS_400"].Value);
-                    }
-                    else
-                    {
-                        ultraGrid1.Rows[2].Cells["IS_400"].Value = 0;
-                    }
+                    ultraGrid1.Rows[2].Cells["IS_400"].Value = Convert.ToSingle(ultraGrid1.Rows[0].Cells["IS_400"].Value) + Convert.ToSingle(ultraGrid1.Rows[1].Cells["IS_400"].Value);
 
 
                     // Same 19 sums as for row 2, taken from rows 3 and 4 into row 5.
@@ -129,33 +104,12 @@ namespace Core.TelreNex.Client.Report
                     ultraGrid1.Rows[5].Cells["ZJJZ"].Value = Convert.ToSingle(ultraGrid1.Rows[3].Cells["ZJJZ"].Value) + Convert.ToSingle(ultraGrid1.Rows[4].Cells["ZJJZ"].Value);
 
 
-                    if (ultraGrid1.Rows[3].Cells["JRNUM"].Value.ToString() != "0")
-                    {
-                        ultraGrid1.Rows[5].Cells["JRNUM"].Value = Convert.ToSingle(ultraGrid1.Rows[3].Cells["JRNUM"].Value) + Convert.ToSingle(ultraGrid1.Rows[4].Cells["JRNUM"].Value);
-                    }
-                    else
-                    {
-                        ultraGrid1.Rows[5].Cells["JRNUM"].Value = 0;
-                    }
+                    ultraGrid1.Rows[5].Cells["JRNUM"].Value = Convert.ToSingle(ultraGrid1.Rows[3].Cells["JRNUM"].Value) + Convert.ToSingle(ultraGrid1.Rows[4].Cells["JRNUM"].Value);
 
 
-                    if (ultraGrid1.Rows[3].Cells["TOTAL_WD"].Value.ToString() != "0")
-                    {
-                        ultraGrid1.Rows[5].Cells["TOTAL_WD"].Value = Convert.ToSingle(ultraGrid1.Rows[3].Cells["TOTAL_WD"].Value) + Convert.ToSingle(ultraGrid1.Rows[4].Cells["TOTAL_WD"].Value);
-                    }
-                    else
-                    {
-                        ultraGrid1.Rows[5].Cells["TOTAL_WD"].Value = 0;
-                    }
+                    ultraGrid1.Rows[5].Cells["TOTAL_WD"].Value = Convert.ToSingle(ultraGrid1.Rows[3].Cells["TOTAL_WD"].Value) + Convert.ToSingle(ultraGrid1.Rows[4].Cells["TOTAL_WD"].Value);
 
-                    if (ultraGrid1.Rows[3].Cells["IS_400"].Value.ToString() != "0")
-                    {
-                        ultraGrid1.Rows[5].Cells["IS_400"].Value = Convert.ToSingle(ultraGrid1.Rows[3].Cells["IS_400"].Value) + Convert.ToSingle(ultraGrid1.Rows[4].Cells["IS_400"].Value);
-                    }
-                    else
-                    {
-                        ultraGrid1.Rows[5].Cells["IS_400"].Value = 0;
-                    }
+                    ultraGrid1.Rows[5].Cells["IS_400"].Value = Convert.ToSingle(ultraGrid1.Rows[3].Cells["IS_400"].Value) + Convert.ToSingle(ultraGrid1.Rows[4].Cells["IS_400"].Value);
 
 
                     // Every row is processed, including subtotal rows 2 and 5. Rows after 5 get
@@ -175,8 +129,7 @@ namespace Core.TelreNex.Client.Report
 
                         // On rows 2 and 5 this divides summed JLL by summed TOTAL_WD, a weighted
                         // average and not the mean of the two averages. Example: JLL 1200,
-                        // TOTAL_WD 400 gives 3. If row 0 or 3 had TOTAL_WD "0", its subtotal's
-                        // TOTAL_WD is 0 and AVG_WGT is 0 here.
+                        // TOTAL_WD 400 gives 3. Where TOTAL_WD is 0, AVG_WGT is 0 here.
                         if (ultraGrid1.Rows[i].Cells["TOTAL_WD"].Value.ToString() != "0")
                         {
                             ultraGrid1.Rows[i].Cells["AVG_WGT"].Value = Math.Round(Convert.ToSingle(ultraGrid1.Rows[i].Cells["JLL"].Value) / Convert.ToSingle(ultraGrid1.Rows[i].Cells["TOTAL_WD"].Value), 2);

@@ -100,6 +100,25 @@ namespace Core.TelreNex.Client.Report
             }
         }
 
+        private void Chk_Filter_CheckedChanged(object sender, EventArgs e)
+        {
+            //行过滤功能无效，清除过滤信息
+            ultraGrid1.DisplayLayout.Override.AllowRowFiltering = Chk_Filter.Checked ? Infragistics.Win.DefaultableBoolean.True : Infragistics.Win.DefaultableBoolean.False;
+            if (!Chk_Filter.Checked)
+            {
+                for (int i = 0; i < ultraGrid1.DisplayLayout.Bands[0].ColumnFilters.Count; i++)
+                {
+                    //过滤条件清除
+                    ultraGrid1.DisplayLayout.Bands[0].ColumnFilters[i].FilterConditions.Clear();
+                }
+            }
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
 
 
         /// <summary>
@@ -687,6 +706,7 @@ namespace Core.TelreNex.Client.Report
             this.Chk_Filter.TabIndex = 180;
 
             this.Chk_Filter.Text = "行过滤设置";
+            this.Chk_Filter.CheckedChanged += new System.EventHandler(this.Chk_Filter_CheckedChanged);
 
             // 
 
@@ -703,6 +723,7 @@ namespace Core.TelreNex.Client.Report
             this.button1.TabIndex = 125;
 
             this.button1.Text = "关闭";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
 
             // 
 

@@ -62,9 +62,8 @@ namespace Core.TelreNex.Client.Report
             // every yyyyMMddhhmmss value of that month. In the reason queries TO_DATE with
             // 'yyyyMM' gives the first day of that month.
             string strMonth = "" + dateTimePicker1.Value.ToString("yyyyMM") + "";
-            // Month-to-date ends at 23:59:59 of the first picked day, not the second. So the MON
-            // columns run from the start of the month to the end of the first picked day.
-            string strtimeto = "" + dateTimePicker1.Value.ToString("yyyyMMdd") + "235959";
+            // Month-to-date ends at 23:59:59 of the second picked day, as the period does.
+            string strtimeto = "" + dateTimePicker2.Value.ToString("yyyyMMdd") + "235959";
 
             try
             {
@@ -73,6 +72,7 @@ namespace Core.TelreNex.Client.Report
                 // grid then shows no rows, and the catch below only sees errors raised while
                 // binding.
                 ultraGrid1.DataSource = GetZSPTJ(strtime1, strtime2, strMonth, strtimeto);//正式
+                FrmZSL2_Load(this, EventArgs.Empty);
 
                 for (int i = 0; i < ultraGrid1.Rows.Count; i++)
                 {
@@ -526,12 +526,13 @@ namespace Core.TelreNex.Client.Report
         #endregion
 
         /// <summary>
-        /// The header uses the current month from the clock, not the month of the picked dates.
+        /// The header takes the month of the first picked day, the month the query counts; DoQuery
+        /// sets it again.
         /// </summary>
         private void FrmZSL2_Load(object sender, EventArgs e)
         {
             //在标题上添加月份
-            ultraGrid1.DisplayLayout.Bands[0].Columns["REPORTDATE"].Header.Caption = "二钢厂" + DateTime.Now.Month + "月板坯直送率统计报表";
+            ultraGrid1.DisplayLayout.Bands[0].Columns["REPORTDATE"].Header.Caption = "二钢厂" + dateTimePicker1.Value.Month + "月板坯直送率统计报表";
         }
 
         private void DoExcel()

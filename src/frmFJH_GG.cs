@@ -159,25 +159,24 @@ namespace Core.TelreNex.Client.Report
             // On failure the grid keeps whatever it showed before and no message is given. A query
             // that matches no rows still binds an empty set.
             if (rtnStr == "") this.ultraGrid1.DataSource = ds;
+            frmFJH_GG_Load(this, EventArgs.Empty);
 
            
         }
 
         /// <summary>
-        /// On load, puts the current year into the rate headers and the week number into the
-        /// weekly-total header, before any data is queried.
+        /// On load, and again after each query, puts the picked day's year into the rate headers
+        /// and its week number into the weekly-total header.
         /// </summary>
         private void frmFJH_GG_Load(object sender, EventArgs e)
         {
-            // The captions are built once, from the picker's value when the form loads, and
-            // query() does not refresh them. If the user later picks a date in another year, the
-            // header still shows the load-time year. Both this header and the merged group header
-            // above it carry the year.
+            // The captions follow the picker's value: query() builds them again for the day it
+            // queried. Both this header and the merged group header above it carry the year.
             this.ultraGrid1.DisplayLayout.Bands[0].Columns["FJH_GZL"].Header.Caption = dateTimePicker1.Value.ToString("yyyy") + "年非计划率，%";
             this.ultraGrid1.DisplayLayout.Bands[0].Columns["UnboundColumn4"].Header.Caption = dateTimePicker1.Value.ToString("yyyy") + "年非计划率，%";
             string rtnStr = "";
             string qDate = dateTimePicker1.Value.ToString("yyyyMMdd");
-            // This reads SEQ_NO from any one row stored on the load date and uses it as the week
+            // This reads SEQ_NO from any one row stored on the picked date and uses it as the week
             // number in the weekly-total header.
             string strSql = "SELECT T.SEQ_NO FROM RPTTMP_FJH2_TURNOFFQUALITY T "
                             + " WHERE " + " SUBSTR(CREATIME,1,8)='" + qDate+"' AND ROWNUM=1";                    

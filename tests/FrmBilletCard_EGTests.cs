@@ -117,6 +117,9 @@ namespace Core.TelreNex.Client.Report.Tests
                 ui.Get<TextBox>("txtCarNo").Text = "C5";
                 ui.Get<TextBox>("txt_NO").Text = "L7";
                 ui.Get<TextBox>("txt_Recoder").Text = "质检甲";
+                ui.Tool("DoExcel");
+                Assert.Equal(new object[] { "E1", "E2" }, Ticked(grid));
+                Assert.Equal(0L, Db.Query("SELECT COUNT(*) FROM BILLET_CARD").Tables[0].Rows[0][0]);
                 ui.SaveAs = file;
                 ui.Tool("DoExcel");
                 Assert.Empty(Ticked(grid));

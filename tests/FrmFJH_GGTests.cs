@@ -70,6 +70,8 @@ namespace Core.TelreNex.Client.Report.Tests
                 Assert.Equal(4000m, plant1.Cells["WEIGHT"].Value);
                 UltraGridRow plant2 = grid.Rows.Single(r => (string)r.Cells["LY"].Value == "二钢厂" && (string)r.Cells["CX"].Value == "总非计划值");
                 Assert.Equal(1200m, plant2.Cells["FJH_RL_NL"].Value);
+                Assert.Equal("2026年非计划率，%", grid.DisplayLayout.Bands[0].Columns["FJH_GZL"].Header.Caption);
+                Assert.Equal("非计划率第10周累，%", grid.DisplayLayout.Bands[0].Columns["FJH_GZL_ZL"].Header.Caption);
             }
         }
 

@@ -132,6 +132,7 @@ namespace Core.TelreNex.Client.Report.Tests
 
         [Theory]
         [InlineData("chk_Steelcode", "ucemSteelcode", "Q235", "B001")]
+        [InlineData("ultrachkQheatono2", "txtQheatno2", "HB002", "B002")]
         [InlineData("chkgowhere", "ucmeGowhere", "4001HB1", "B002")]
         [InlineData("chk_BC", "ucmeBC", "3", "B002")]
         [InlineData("chk_BZ", "ucmeBZ", "2", "B001")]

@@ -53,6 +53,20 @@ namespace Core.TelreNex.Client.Report.Tests
         }
 
         [Fact]
+        public void Query_without_the_date_condition_is_refused_and_sends_nothing()
+        {
+            using (Ui ui = new Ui("FrmRZReaon"))
+            {
+                ui.Get<CheckBox>("checkBox1").Checked = false;
+                ui.Click("bQuery");
+                ui.Get<UltraTabControl>("ultraTabControl1").SelectedIndex = 1;
+                ui.Click("bQuery");
+                Assert.Equal(Enumerable.Repeat("请选择条件进行查询！！！！！", 2), ui.Messages);
+                Assert.True(ui.Get<Button>("bQuery").Enabled);
+            }
+        }
+
+        [Fact]
         public void Wire_and_bar_lines_share_the_charged_weight_by_the_pieces_at_400()
         {
             Billet("B1", "3", Day.AddHours(8), 30, "4");

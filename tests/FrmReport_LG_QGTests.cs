@@ -137,19 +137,10 @@ namespace Core.TelreNex.Client.Report.Tests
             }
         }
 
-        /// <summary>FrmQGMX opened alone, once the query of its Load has come back.</summary>
-        private static Ui Open()
-        {
-            Ui ui = new Ui("FrmQGMX");
-            UltraGrid grid = ui.Get<UltraGrid>("ultraGridForBatch");
-            Ui.Pump(() => grid.DataSource != null);
-            return ui;
-        }
-
         /// <summary>FrmQGMX as FrmReport_LG_QG opens it, for a plant.</summary>
         private static Ui Details(string plant)
         {
-            Ui ui = Open();
+            Ui ui = new Ui("FrmQGMX");
             ((FrmQGMX)ui.Form).strCX = plant;
             ui.Get<CheckBox>("checkBox1").Checked = true;
             ui.Get<DateTimePicker>("dte_B").Value = Day;
@@ -164,10 +155,15 @@ namespace Core.TelreNex.Client.Report.Tests
             Slab("S1", "4001LG0", "1", Day.AddHours(1), 60, true);
             Slab("S2", "4001LG0", "1", Day.AddDays(1), 60, true);
             Slab("S3", "4001LGX", "2", Day.AddHours(5), 40, false);
-            using (Ui ui = Open())
+            using (Ui ui = new Ui("FrmQGMX"))
             {
-                Assert.Equal(new[] { "请选择条件进行查询！！！！！" }, ui.Messages);
                 Assert.Equal(2, ui.Get<ComboBox>("cmb_RSYY").Items.Count);
+                ui.Click("bQuery");
+                ui.Get<UltraTabControl>("ultraTabControl1").SelectedIndex = 1;
+                ui.Click("bQuery");
+                Assert.Equal(Enumerable.Repeat("请选择条件进行查询！！！！！", 3), ui.Messages);
+                Assert.True(ui.Get<Button>("bQuery").Enabled);
+                Assert.Null(ui.Get<UltraGrid>("ultraGridForBatch").DataSource);
             }
             using (Ui ui = Details("0"))
                 Assert.Equal(new object[] { "S1" }, Ui.Column(ui.Get<UltraGrid>("ultraGridForBatch"), "BILLETNO"));

@@ -106,7 +106,7 @@ namespace Core.TelreNex.Client.Report.Tests
                 Assert.Equal(25m, Value(ui, "ultraGrid2", 0, "YCMZ_RATE"));
                 Assert.Equal(30m, Value(ui, "ultraGrid5", 0, "GZFJH_TC_WEIGHT"));
                 Assert.StartsWith("统计对象:二炼钢厂", Caption(ui, "ultraGrid5"));
-                ui.Inspect = f => Assert.Equal(new object[] { "S2" }, Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "BILLETNO"));
+                ui.Inspect = f => Assert.Equal(new object[] { "S1" }, Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "BILLETNO"));
                 ui.DoubleClickCell("ultraGrid5", 0, "GZFJH_WEIGHT");
                 Assert.Equal("二炼钢现场一次未命中信息", ui.Opened.Single().Text);
                 ui.Get<UltraComboEditor>("ProdLine").SelectedIndex = 0;

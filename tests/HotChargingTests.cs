@@ -83,16 +83,25 @@ namespace Core.TelreNex.Client.Report.Tests
                 Assert.Equal(new[] { 80m, 0m, 80m, 100m, 60m, 20m }, new[] { "JLL", "SJRZ", "ZGYYRZ", "ZGYYRZL", "GZ", "QT" }.Select(k => Value(grid, 1, k)));
                 Assert.Equal(new[] { 180m, 55.56m, 80m, 44.44m, 20m }, new[] { "KRZ", "SJRZL", "ZGYYRZ", "ZGYYRZL", "QT" }.Select(k => Value(grid, 2, k)));
 
-                object[] listed = null;
+                object[] listed = null, filtered = null;
+                bool closed = false;
                 ui.SaveAs = Path.Combine(Path.GetTempPath(), "rz_detail_" + Guid.NewGuid().ToString("N") + ".xls");
                 ui.Inspect = f =>
                 {
                     listed = Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "BILLETID").OrderByDescending(b => b).ToArray();
                     Ui.Get<Button>(f, "bExc").PerformClick();
+                    Ui.Get<UltraCheckEditor>(f, "Chk_Filter").Checked = true;
+                    Ui.Get<TextBox>(f, "filter_BILLETID").Text = "C";
+                    Application.DoEvents();
+                    filtered = Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "BILLETID").ToArray();
+                    Ui.Get<Button>(f, "button1").PerformClick();
+                    closed = !f.Visible;
                 };
                 ui.DoubleClickCell("ultraGrid1", 0, "XM");
                 Assert.Equal("热装详细信息", ui.Opened.Single().Text);
                 Assert.Equal(new object[] { "D", "C", "B", "A" }, listed);
+                Assert.Equal(new object[] { "C" }, filtered);
+                Assert.True(closed);
                 Assert.True(new FileInfo(ui.SaveAs).Length > 0);
                 File.Delete(ui.SaveAs);
             }
@@ -110,6 +119,8 @@ namespace Core.TelreNex.Client.Report.Tests
                 Assert.Equal(new[] { 150m, 140m, 64.29m, 50m, 35.71m, 40m }, new[] { "JLL", "KRZ", "SJRZL", "ZGYYRZ", "ZGYYRZL", "QT" }.Select(k => Value(grid, 0, k)));
                 ui.DoubleClickCell("ultraGrid1", 0, "XM");
                 Assert.Empty(ui.Opened);
+                ui.Click("button1");
+                Assert.True(ui.Form.IsDisposed || !ui.Form.Visible);
             }
         }
 
@@ -163,6 +174,21 @@ namespace Core.TelreNex.Client.Report.Tests
                 File.Delete(file);
                 ui.Click("button1");
                 Assert.True(ui.Form.IsDisposed || !ui.Form.Visible);
+            }
+        }
+
+        [Theory]
+        [InlineData("FrmRZ_ZB_XB", "0", "bQuery")]
+        [InlineData("FrmRz_ZBXB_Static", null, "Query")]
+        public void Subtotal_pieces_are_the_sum_when_the_first_row_has_none(string form, string source, string button)
+        {
+            Billet("Z2", "0", "4001LGX", Day.AddHours(1), 80, 4, 650);
+            Stored("ZBXB", Day, 0, 0, 0, 0);
+            Db.Execute("UPDATE RPT_RZ_JT SET JLL=80, JRNUM=4, TOTAL_WD=4, IS_400=4 WHERE ROWIDX=1");
+            using (Ui ui = new Ui(form))
+            {
+                UltraGrid grid = Query(ui, source, Day, Day, button);
+                Assert.Equal(new[] { 4m, 4m, 4m, 20m }, new[] { "JRNUM", "TOTAL_WD", "IS_400", "AVG_WGT" }.Select(k => Value(grid, 2, k)));
             }
         }
 

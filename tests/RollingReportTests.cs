@@ -128,12 +128,14 @@ namespace Core.TelreNex.Client.Report.Tests
                 UltraGrid grid = Query(ui, "RQRQ", "ultraGrid1");
                 Assert.Equal(12m, grid.Rows[2].Cells["DAYALL"].Value);
                 ui.Get<UltraComboEditor>("ProdLine").SelectedIndex = 1;
+                OffPlanData.Plate("P4", "4001HB1", "4001LG0", "1", Day.AddDays(4).AddHours(20), 50, fjh: true);
                 grid = Query(ui, "RQRQ", "ultraGrid1");
                 Assert.Equal(25m, grid.Rows[3].Cells["DAYALL"].Value);
+                Assert.Equal(75m, grid.Rows[4].Cells["DAYALL"].Value);
                 List<string> seen = new List<string>();
                 ui.Inspect = f => seen.Add(Opened(f));
                 ui.DoubleClickRow("ultraGrid1", 3);
-                Assert.Equal(new[] { "厚板明细数据|P3" }, seen);
+                Assert.Equal(new[] { "厚板明细数据|P3,P4" }, seen);
                 object shown = grid.DataSource;
                 ui.Get<UltraTextEditor>("RQRQ").Text = "0";
                 ui.Click("bQuery");
@@ -151,6 +153,7 @@ namespace Core.TelreNex.Client.Report.Tests
                 ui.Get<DateTimePicker>("dateTimePicker1").Value = Day;
                 ui.Get<DateTimePicker>("dateTimePicker2").Value = Day.AddDays(4);
                 UltraGrid grid = ui.WaitForRows("ultraGrid1", () => ui.Click("bQuery"));
+                Assert.StartsWith("统计期 : 2026-03-01~2026-03-05  入库日期:2026-03-01~2026-03-05", grid.DisplayLayout.Bands[0].Columns["REPORTDATE"].Header.Caption);
                 UltraGridRow pickling = grid.Rows.Single(r => (string)r.Cells["ZB"].Value == "酸轧卷");
                 Assert.Equal(20m, pickling.Cells["FJHZL_DAY"].Value);
                 Assert.Equal(25m, pickling.Cells["FJHPL_DAY"].Value);

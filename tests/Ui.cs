@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Core.Mes.Shell;
@@ -18,6 +19,7 @@ namespace Core.TelreNex.Client.Report.Tests
     {
         private readonly System.Windows.Forms.Timer dialogs = new System.Windows.Forms.Timer { Interval = 50 };
         private readonly HashSet<Form> answered = new HashSet<Form>();
+        private Exception inspectFailure;
 
         /// <summary>
         /// Forms read their help files from Application.StartupPath, which Mono takes from the first
@@ -51,7 +53,7 @@ namespace Core.TelreNex.Client.Report.Tests
 
         public Action<Form> Inspect { get; set; }
 
-        /// <summary>The file name the next save dialog is answered with.</summary>
+        /// <summary>The file name the next save dialog is answered with; none cancels it.</summary>
         public string SaveAs { get; set; }
 
         /// <summary>How many save dialogs have been answered.</summary>
@@ -83,20 +85,29 @@ namespace Core.TelreNex.Client.Report.Tests
         {
             DataGridView view = Get<UltraGrid>(gridName).Controls.OfType<DataGridView>().Single();
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(column(view), row) });
-            Application.DoEvents();
+            Pumped();
         }
 
         public void Click(string button)
         {
             Get<Button>(button).PerformClick();
+            Pumped();
+        }
+
+        /// <summary>Pumps messages, then fails with what an inspection of an opened form failed with.</summary>
+        private void Pumped()
+        {
             Application.DoEvents();
+            Exception failure = inspectFailure;
+            inspectFailure = null;
+            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
         public void Tool(string key)
         {
             ToolStripItem tool = AllStrips(Form).SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Name == key);
             tool.PerformClick();
-            Application.DoEvents();
+            Pumped();
         }
 
         /// <summary>Pumps messages until the grid has been bound again (an async query has come back).</summary>
@@ -161,8 +172,9 @@ namespace Core.TelreNex.Client.Report.Tests
                     Opened.Add(detail);
                     detail.BeginInvoke(new Action(() =>
                     {
-                        if (Inspect != null) Inspect(detail);
-                        detail.Close();
+                        try { if (Inspect != null) Inspect(detail); }
+                        catch (Exception ex) { inspectFailure = ex; }
+                        finally { detail.Close(); }
                     }));
                 }
                 else if (open.GetType().Name == "DialogForm" && open.Visible && Field(open, "owner") is FileDialog)
@@ -173,7 +185,7 @@ namespace Core.TelreNex.Client.Report.Tests
                     open.BeginInvoke(new Action(() =>
                     {
                         ((ComboBox)Field(dialog, "fileNameComboBox")).Text = SaveAs;
-                        ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                        ((Button)Field(dialog, SaveAs == null ? "cancelButton" : "openSaveButton")).PerformClick();
                         Saves++;
                     }));
                 }
