@@ -254,7 +254,7 @@ namespace Core.TelreNex.Client.Report
                     {
                         frmRepot_FJH_Detail.QueryProdLine = " RPTTMP_HB_TURNOFFQUALITY";
                     }
-                    frmRepot_FJH_Detail.ShowDialog();
+                    ShowDetail(frmRepot_FJH_Detail);
                 }
 
                 if (e.Cell.Column.Key == "SEND_XH_WEIGHT")//执行SQL
@@ -266,8 +266,8 @@ namespace Core.TelreNex.Client.Report
 
         /// <summary>
         /// This handler does not use the date range. Each stock column maps to its own
-        /// DETERMINANTRESULT filter. schema_name_num is still parsed, so text that is not an
-        /// integer stops the handler here.
+        /// DETERMINANTRESULT filter on the off-plan rows of the line in stock. schema_name_num is
+        /// still parsed, so text that is not an integer stops the handler here.
         /// </summary>
         private void ultraGrid8_DoubleClickCell(object sender, DoubleClickCellEventArgs e)
         {
@@ -284,9 +284,11 @@ namespace Core.TelreNex.Client.Report
                     MessageBox.Show("存盘数据不允许查询详细信息！");
                     return;
                 }
+                //库存非计划：板为 YN_FJH = 'Y'，卷为无计划重量
+                string stock = ProdLine.SelectedIndex < 2 ? "AND A.PSTATFLAG = '1' AND A.YN_FJH = 'Y' AND A.STORAGESTATUS = '在库' " : "AND NVL(A.JHN_WEIGHT, 0) = 0 AND A.STORAGESTATUS = '在库' ";
                 if (e.Cell.Column.Key == "KC_DJ_WEIGHT")
                 {
-                    frmRepot_FJH_Detail.QueryCondition = "AND (A.DETERMINANTRESULT LIKE '401404%' OR A.DETERMINANTRESULT IS NULL) ";
+                    frmRepot_FJH_Detail.QueryCondition = "AND (A.DETERMINANTRESULT LIKE '401404%' OR A.DETERMINANTRESULT IS NULL) " + stock;
                     frmRepot_FJH_Detail.Text = "库存非计划待检信息";
                     // The detail form receives "0" for index 0 and "1" for every other index.
                     if (ProdLine.SelectedIndex == 0)
@@ -297,11 +299,11 @@ namespace Core.TelreNex.Client.Report
                     {
                         frmRepot_FJH_Detail.ProdLine = "1";
                     }
-                    frmRepot_FJH_Detail.ShowDialog();
+                    ShowDetail(frmRepot_FJH_Detail);
                 }
                 if (e.Cell.Column.Key == "KC_HG_WEIGHT")//执行SQL
                 {
-                    frmRepot_FJH_Detail.QueryCondition = "AND (A.DETERMINANTRESULT LIKE '401401%' OR A.DETERMINANTRESULT = '40140201') ";
+                    frmRepot_FJH_Detail.QueryCondition = "AND (A.DETERMINANTRESULT LIKE '401401%' OR A.DETERMINANTRESULT = '40140201') " + stock;
                     frmRepot_FJH_Detail.Text = "库存非计划合格品信息";
                     if (ProdLine.SelectedIndex == 0)
                     {
@@ -311,11 +313,11 @@ namespace Core.TelreNex.Client.Report
                     {
                         frmRepot_FJH_Detail.ProdLine = "1";
                     }
-                    frmRepot_FJH_Detail.ShowDialog();
+                    ShowDetail(frmRepot_FJH_Detail);
                 }
                 if (e.Cell.Column.Key == "KC_CP_WEIGHT")//执行SQL
                 {
-                    frmRepot_FJH_Detail.QueryCondition = "AND (A.DETERMINANTRESULT = '40140301' OR A.DETERMINANTRESULT = '40140302') ";
+                    frmRepot_FJH_Detail.QueryCondition = "AND (A.DETERMINANTRESULT = '40140301' OR A.DETERMINANTRESULT = '40140302') " + stock;
                     frmRepot_FJH_Detail.Text = "库存非计划次品信息";
                     if (ProdLine.SelectedIndex == 0)
                     {
@@ -325,11 +327,11 @@ namespace Core.TelreNex.Client.Report
                     {
                         frmRepot_FJH_Detail.ProdLine = "1";
                     }
-                    frmRepot_FJH_Detail.ShowDialog();
+                    ShowDetail(frmRepot_FJH_Detail);
                 }
                 if (e.Cell.Column.Key == "KC_FP_WEIGHT")//执行SQL
                 {
-                    frmRepot_FJH_Detail.QueryCondition = "AND A.DETERMINANTRESULT = '40140303' ";
+                    frmRepot_FJH_Detail.QueryCondition = "AND A.DETERMINANTRESULT = '40140303' " + stock;
                     frmRepot_FJH_Detail.Text = "库存非计划废品信息";
                     if (ProdLine.SelectedIndex == 0)
                     {
@@ -339,7 +341,7 @@ namespace Core.TelreNex.Client.Report
                     {
                         frmRepot_FJH_Detail.ProdLine = "1";
                     }
-                    frmRepot_FJH_Detail.ShowDialog();
+                    ShowDetail(frmRepot_FJH_Detail);
                 }
             }
             catch (Exception ep) { System.Console.Write(ep.Message); }
@@ -454,6 +456,23 @@ namespace Core.TelreNex.Client.Report
             catch (Exception ep) { System.Console.Write(ep.Message); }
         }
 
+
+        /// <summary>
+        /// Shows the list of a grid-3 or grid-8 cell: the plate list on the plate lines; on the hot
+        /// strip, pickling and annealing lines (index 2, 3, 4) the coil list of the line (Pline 3, 2,
+        /// 1) with the same condition on its alias T, as grid 1 opens it.
+        /// </summary>
+        private void ShowDetail(FrmReport_FJH_LG_Detail detail)
+        {
+            if (ProdLine.SelectedIndex < 2)
+            {
+                detail.ShowDialog();
+                return;
+            }
+            Frm_ZG_FJHDetail coils = new Frm_ZG_FJHDetail { Pline = (5 - ProdLine.SelectedIndex).ToString(), Text = detail.Text };
+            coils.QueryCondition = detail.QueryCondition.Replace("A.", "T.");
+            coils.ShowDialog();
+        }
 
         private void ultraOptionSet2_ValueChanged(object sender, EventArgs e)
         {

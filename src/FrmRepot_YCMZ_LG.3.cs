@@ -433,7 +433,7 @@ namespace Core.TelreNex.Client.Report
                         MessageBox.Show("您的时间选择有误，请核实！");
                         return;
                     }
-                    op1.QueryCondition = " AND A.PRODUCETIME " + AddSql2;
+                    op1.QueryCondition = " AND A.YN_YCMZ = 'Y' AND A.PRODUCETIME " + AddSql2;
                     op1.Text = "一炼钢现场一次未命中信息";
                     op1.ShowDialog();
                 }

@@ -122,6 +122,17 @@ namespace Core.TelreNex.Client.Report.Tests
         }
 
         [Fact]
+        public void The_chemistry_list_opened_alone_lists_every_slab_missed_for_its_chemistry()
+        {
+            OffPlanData.Slab("S4", "4001LGX", "1", Day, 15, "4001ZB1", ycmz: "成分");
+            using (Ui ui = new Ui("FrmChem_Detail"))
+            {
+                Assert.Empty(ui.Messages);
+                Assert.Equal(new object[] { "S4" }, Ui.Column(ui.Get<UltraGrid>("ultraGrid1"), "BILLETNO"));
+            }
+        }
+
+        [Fact]
         public void Each_drill_down_row_opens_the_list_of_its_records()
         {
             Dictionary<int, string[]> expected = new Dictionary<int, string[]>

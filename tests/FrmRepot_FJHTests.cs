@@ -186,9 +186,29 @@ namespace Core.TelreNex.Client.Report.Tests
                 Assert.Equal(new[] { 10m, 66m }, Ui.Column(grid8, "KC_XJ_WEIGHT").Select(Convert.ToDecimal));
                 Assert.Equal(7m, Value(ui, "ultraGrid8", 0, "KC_FP_WEIGHT"));
                 Assert.Equal(3m, Value(ui, "ultraGrid8", 0, "KC_DJ_WEIGHT"));
-                ui.Inspect = f => Assert.Equal(new object[] { "P1", "P3" }, Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "BILLETID"));
+                ui.Inspect = f => Assert.Equal(new object[] { "P1" }, Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "BILLETID"));
                 ui.DoubleClickCell("ultraGrid8", 0, "KC_FP_WEIGHT");
                 Assert.Equal("库存非计划废品信息", ui.Opened.Single().Text);
+            }
+        }
+
+        [Fact]
+        public void Strip_line_stock_and_shipment_details_list_the_coils_of_the_cell()
+        {
+            Plate("P1", "4001HB1", Made, 50, "轧制", "性能", "40140303", sent: Made.AddDays(1), storage: "在库");
+            Coil("C1", "4001RZ1", Made, 30, 0);
+            Coil("C2", "4001RZ1", Made, 10, 10);
+            Db.Execute("UPDATE FJH_COIL SET STORAGESTATUS='在库', DETERMINANTRESULT='40140303', ALLOTORDERFORM='DD1', SENDTIME=@p0", Made.AddDays(1));
+            using (Ui ui = new Ui("FrmRepot_FJH"))
+            {
+                ui.Get<CheckBox>("checkBox4").Checked = true;
+                Query(ui, "RZ", periods23: false);
+                Assert.Equal(new[] { 30m, 40m }, new[] { Value(ui, "ultraGrid8", 0, "KC_FP_WEIGHT"), Value(ui, "ultraGrid3", 0, "SEND_QY_WEIGHT") });
+                string[] seen = new string[2];
+                ui.Inspect = f => seen[ui.Opened.Count - 1] = f.GetType().Name + "|" + string.Join(",", Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "OLD_SAMPL_NO"));
+                ui.DoubleClickCell("ultraGrid8", 0, "KC_FP_WEIGHT");
+                ui.DoubleClickCell("ultraGrid3", 0, "SEND_QY_WEIGHT");
+                Assert.Equal(new[] { "Frm_ZG_FJHDetail|C1", "Frm_ZG_FJHDetail|C1,C2" }, seen);
             }
         }
 

@@ -143,7 +143,7 @@ namespace Core.TelreNex.Client.Report.Tests
             using (Ui ui = new Ui("FrmRepot_YCMZ_LG"))
             {
                 Query(ui, 0);
-                ui.Inspect = f => Assert.Equal(new object[] { "S1", "S2" }, Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "BILLETNO"));
+                ui.Inspect = f => Assert.Equal(new object[] { "S2" }, Ui.Column(Ui.Get<UltraGrid>(f, "ultraGrid1"), "BILLETNO"));
                 ui.DoubleClickCell("ultraGrid3", 0, "XCFJH_WEIGHT");
                 Assert.Equal("一炼钢现场一次未命中信息", ui.Opened.Single().Text);
                 ui.DoubleClickCell("ultraGrid3", 1, "XCFJH_WEIGHT");

@@ -86,16 +86,16 @@ namespace Core.TelreNex.Server.Report
             return SlabList("T", "T.SOURCE='4001LGX' AND T.GOWHERE='4001WQ2' AND " + condition);
         }
 
-        /// <summary>The slabs of plant 1 off plan (FJH) or missed (YCMZ) for their chemistry, in the window.</summary>
+        /// <summary>The slabs of plant 1 off plan (FJH) or missed (YCMZ) for their chemistry; a window, where given, on their making.</summary>
         public DataSet Rpt_LG1_CF_Detail(string condition, string flag)
         {
-            return SlabList("T", "T.SOURCE='4001LG0' AND T." + ChemColumn(flag) + "='成分' AND " + string.Format(SlabDate, "T") + condition);
+            return SlabList("T", "T.SOURCE='4001LG0' AND T." + ChemColumn(flag) + "='成分'" + (string.IsNullOrEmpty(condition) ? "" : " AND " + string.Format(SlabDate, "T") + condition));
         }
 
-        /// <summary>The same for plant 2; the condition is on alias a.</summary>
+        /// <summary>The same for plant 2; a condition on alias a, where given.</summary>
         public DataSet Rpt_LG2_CF_Detail(string condition, string flag)
         {
-            return SlabList("a", "a.SOURCE='4001LGX' AND a." + ChemColumn(flag) + "='成分' AND " + condition);
+            return SlabList("a", "a.SOURCE='4001LGX' AND a." + ChemColumn(flag) + "='成分'" + (string.IsNullOrEmpty(condition) ? "" : " AND " + condition));
         }
 
         /// <summary>Whether the steel plant report's condition, on alias A, starts with AND or WHERE.</summary>
