@@ -49,6 +49,7 @@ namespace Core.TelreNex.Client.Report.Tests
                 UltraGrid grid = Query(ui, line);
                 Assert.Equal(new object[] { "B1" }, Ui.Column(grid, "BILLETID"));
                 Assert.StartsWith(line == "2" ? Day.ToString("yyyyMMdd") : Day.ToString("yyyy-MM-dd"), grid.Rows[0].Cells["INSTOVETIME"].Value.ToString());
+                Assert.Equal(line == "2" ? (object)Day.AddHours(8).ToString("yyyyMMddHHmmss") : Day.AddHours(8), grid.Rows[0].Cells["TIME_"].Value);
             }
         }
 

@@ -128,6 +128,7 @@ namespace Core.TelreNex.Client.Report.Tests
         public void Modify_saves_the_chosen_rows_of_one_day_and_the_stored_query_shows_them()
         {
             Billet("A", "1", "4001LG0", Day.AddHours(1), 100, 1, 300);
+            Billet("J", "1", "4001LG0", Day.AddHours(2), 8, 1, 300, reason: "炼轧计划不匹配");
             string file = Path.Combine(Path.GetTempPath(), "rzxx_" + Guid.NewGuid().ToString("N") + ".xls");
             using (Ui ui = new Ui("FrmRZXX"))
             {
@@ -143,7 +144,7 @@ namespace Core.TelreNex.Client.Report.Tests
 
                 grid = Query(ui, "1", Day, Day);
                 Assert.Equal(new object[] { "厚板线（一钢坯）" }, Ui.Column(grid, "XM"));
-                Assert.Equal(new[] { 100m, 30m, 70m }, new[] { "ZGYYRZ", "BPP", "QT" }.Select(k => Value(grid, 0, k)));
+                Assert.Equal(new[] { 108m, 30m, 8m, 70m }, new[] { "ZGYYRZ", "BPP", "JH", "QT" }.Select(k => Value(grid, 0, k)));
 
                 ui.SaveAs = file;
                 ui.Click("bExc");
@@ -202,6 +203,27 @@ namespace Core.TelreNex.Client.Report.Tests
                 UltraGrid grid = Query(ui, "1", Day.AddDays(-1), Day);
                 Assert.Equal(new[] { 200m, 180m, 10m, 100m, 80m, 55.56m }, new[] { "JLL", "KRZ", "AVG_WGT", "SJRZ", "ZGYYRZ", "SJRZL" }.Select(k => Value(grid, 0, k)));
                 Assert.Equal(new[] { 400m, 200m, 20m }, new[] { "JLL", "SJRZ", "GZ" }.Select(k => Value(grid, 2, k)));
+            }
+        }
+
+        [Theory]
+        [InlineData("FrmHBRZ_Static", "HB", "ultraGrid2")]
+        [InlineData("FrmRz_ZBXB_Static", "ZBXB", "ultraGrid1")]
+        public void Update_refuses_no_row_chosen_and_a_figure_that_is_no_number_and_keeps_the_stored_rows(string form, string report, string gridName)
+        {
+            Stored(report, Day, 90, 0, 50, 0);
+            using (Ui ui = new Ui(form))
+            {
+                ui.Tool("Update");
+                UltraGrid grid = Query(ui, null, Day, Day, "Query", gridName);
+                DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+                view.CurrentCell = view.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                ui.Get<Control>("txt_GZ").Text = "abc";
+                ui.Tool("Update");
+                Assert.Equal(new[] { "请先选择报表中要修改的项目！", "Input string was not in a correct format." }, ui.Messages);
+                grid = Query(ui, null, Day, Day, "Query", gridName);
+                Assert.Equal(Db.Query("SELECT XM FROM RPT_RZ_XM WHERE REPORT=@p0 ORDER BY ROWIDX", report).Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0]), Ui.Column(grid, "XM"));
+                Assert.Equal(90m, Value(grid, 1, "JLL"));
             }
         }
 

@@ -81,6 +81,20 @@ namespace Core.TelreNex.Client.Report.Tests
             }
         }
 
+        [Fact]
+        public void Month_to_date_rows_take_the_whole_period_when_it_crosses_a_month()
+        {
+            OffPlanData.Coil("C7", "4001SZ1", "4001LG0", "1", Day.AddDays(-2), 15, fjh: true);
+            using (Ui ui = new Ui("FrmReport_FJH_LZ"))
+            {
+                ui.Get<TextBoxBase>("ultraTextEditor2").Text = "0";
+                ui.Get<DateTimePicker>("dateTimePicker1").Value = Day.AddDays(-3);
+                ui.Get<DateTimePicker>("dateTimePicker2").Value = Day.AddDays(1);
+                UltraGrid grid = ui.WaitForRows("ultraGrid2", () => ui.Click("bQuery"));
+                Assert.Equal(35m, grid.Rows[6].Cells["DAYALL"].Value);
+            }
+        }
+
         [Theory]
         [InlineData("FrmReport_FJH_RZ_2015", 3, 1)]
         [InlineData("FrmReport_FJH_RZ_NEW", 2, 1)]

@@ -173,43 +173,47 @@ namespace Core.TelreNex.Server.Report
         private static readonly string[] RollingClasses = { "钢质", "热轧", "冷轧", "其他" };
         private static readonly string[] PlateClasses = { "钢质", "轧制", "冷轧", "其它" };
 
-        /// <summary>Cold-rolled coils (pickling-rolling and continuous annealing lines): the period, month to date, the chosen one, text bounds.</summary>
+        /// <summary>
+        /// Cold-rolled coils (pickling-rolling and continuous annealing lines): the period, month to date, the
+        /// chosen one, text bounds. Here and in the methods below, the month-to-date rows take the chosen
+        /// window: the whole shifted period where it crosses a month, else the month to date.
+        /// </summary>
         public DataSet Rpt_FJH_LZ_Query(string period, string monthToDate, string chosen, string from, string to)
         {
-            return Indicators("LZ", null, RollingClasses, period, monthToDate, null, from, to);
+            return Indicators("LZ", null, RollingClasses, period, chosen, null, from, to);
         }
 
         public DataSet Rpt_FJH_LZ_Query2014(string period, string monthToDate, string chosen, string from, string to)
         {
-            return Indicators("LZ2014", null, RollingClasses, period, monthToDate, null, from, to);
+            return Indicators("LZ2014", null, RollingClasses, period, chosen, null, from, to);
         }
 
         /// <summary>Hot-rolled coils.</summary>
         public DataSet Rpt_FJH_RZ_Query(string period, string monthToDate, string chosen, string from, string to)
         {
-            return Indicators("RZ", null, RollingClasses, period, monthToDate, null, from, to);
+            return Indicators("RZ", null, RollingClasses, period, chosen, null, from, to);
         }
 
         public DataSet Rpt_FJH_RZ_Query2014(string period, string monthToDate, string chosen, string from, string to)
         {
-            return Indicators("RZ2014", null, RollingClasses, period, monthToDate, null, from, to);
+            return Indicators("RZ2014", null, RollingClasses, period, chosen, null, from, to);
         }
 
         /// <summary>Medium and heavy plates, 2014 layout: the period, month to date, the chosen one, text bounds, the storage band.</summary>
         public DataSet Rpt_FJH_ZB_Query2014(string period, string monthToDate, string chosen, string from, string to, string band)
         {
-            return Indicators("ZHB2014", null, PlateClasses, period, monthToDate, band, from, to);
+            return Indicators("ZHB2014", null, PlateClasses, period, chosen, band, from, to);
         }
 
         /// <summary>The medium plate line, and the heavy plate line, in the older layout.</summary>
         public DataSet Rpt_FJH_ZB_Query(string period, string monthToDate, string chosen, string from, string to)
         {
-            return Indicators("ZB", null, PlateClasses, period, monthToDate, null, from, to);
+            return Indicators("ZB", null, PlateClasses, period, chosen, null, from, to);
         }
 
         public DataSet Rpt_FJH_HB_Query(string period, string monthToDate, string chosen, string from, string to)
         {
-            return Indicators("HB", null, PlateClasses, period, monthToDate, null, from, to);
+            return Indicators("HB", null, PlateClasses, period, chosen, null, from, to);
         }
 
         /// <summary>

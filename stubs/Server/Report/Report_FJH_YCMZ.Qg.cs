@@ -147,13 +147,14 @@ namespace Core.TelreNex.Server.Report
 
         /// <summary>
         /// FrmRZReaon: the billets charged into the furnaces of a line ("0" to "4") that the form's fragment on
-        /// alias T selects; INSTOVETIME is the charging text of line 2, else the charging time.
+        /// alias T selects; INSTOVETIME is the charging text of line 2, else the charging time; TIME_ the line's time column.
         /// </summary>
         public DataSet PL_RZDetailQuery(string where, string line)
         {
-            string time = line == "2" ? "T.CHARING_DTIME" : "TO_CHAR(" + (line == "3" || line == "4" ? "T.CREATTIME" : "T.INTIME") + ",'yyyy-mm-dd hh24:mi:ss')";
+            string column = line == "2" ? "T.CHARING_DTIME" : line == "3" || line == "4" ? "T.CREATTIME" : "T.INTIME";
+            string time = line == "2" ? column : "TO_CHAR(" + column + ",'yyyy-mm-dd hh24:mi:ss')";
             return Db.Query("SELECT 'FALSE' SELECTINF, " + time + " INSTOVETIME, T.BILLETID, T.NUM, T.INSTOVEWT1, T.INSTOVEWT2, T.IS_400, T.STEELNAME, T.IS_RZ, T.IS_6, "
-                            + "NULL TIME_, T.NO_HOT_REASON, T.STEELCODE, T.NO_CRAFT_STEELNAME, T.NO_RS_REASON, T.HEATID, T.HANGNO, T.BATCHNO, T.SJWD, T.THICK, T.WIDTH, "
+                            + column + " TIME_, T.NO_HOT_REASON, T.STEELCODE, T.NO_CRAFT_STEELNAME, T.NO_RS_REASON, T.HEATID, T.HANGNO, T.BATCHNO, T.SJWD, T.THICK, T.WIDTH, "
                             + "T.OPERATOR FROM PL_RZDETAIL T WHERE T.CX=@p0 " + where + " ORDER BY 2, T.BILLETID", line);
         }
 

@@ -45,12 +45,14 @@ namespace Core.TelreNex.Server.Report
 
         /// <summary>
         /// Replaces the stored rows of the item values[0] of a plant from begin to end (yyyyMMddHHmmss) with one
-        /// row at begin, of the values the form sends in RsStoredColumns' order (an empty one 0).
+        /// row at begin, of the values the form sends in RsStoredColumns' order (an empty one 0). An item with
+        /// no stored rows there, or a value that is no number, is refused before anything changes.
         /// </summary>
         internal static void RsSave(string plant, IList values, string begin, string end)
         {
-            Db.Execute("DELETE FROM RPT_RS_JT WHERE SOURCE=@p0 AND XM=@p1 AND CREATIME BETWEEN @p2 AND @p3", plant, values[0], begin, end);
             object[] row = new object[] { plant, begin, values[0] }.Concat(values.Cast<string>().Skip(1).Select(v => (object)(v == "" ? 0m : Convert.ToDecimal(v)))).ToArray();
+            if (Db.Execute("DELETE FROM RPT_RS_JT WHERE SOURCE=@p0 AND XM=@p1 AND CREATIME BETWEEN @p2 AND @p3", plant, values[0], begin, end) == 0)
+                throw new ArgumentException(NotAnItem);
             Db.Execute("INSERT INTO RPT_RS_JT (SOURCE, CREATIME, XM, " + string.Join(", ", RsStoredColumns) + ") VALUES ("
                        + string.Join(", ", Enumerable.Range(0, row.Length).Select(i => "@p" + i)) + ")", row);
         }

@@ -31,7 +31,7 @@ namespace Core.TelreNex.Server.Report
             "JHJX", "HGGG", "YLGZ", "ZGGZ", "JZJGZ", "ZQGZ", "ZJJZ", "JRNUM", "TOTAL_WD", "IS_400",
         };
 
-        /// <summary>FrmRZXX's modify: 27 strings a row in this order (no JH: the stored JH stays).</summary>
+        /// <summary>FrmRZXX's modify: 27 strings a row in this order (no JH: the day's own JH stays).</summary>
         private static readonly string[] RzXgColumns =
         {
             "XM", "JLL", "BKRZ", "KRZ", "SJRZ", "SJRZL", "ZGYYRZ", "ZGYYRZL", "BPP", "GZ", "GG", "MC", "QGC", "QT", "LGYY", "LGYYL",
@@ -96,23 +96,26 @@ namespace Core.TelreNex.Server.Report
 
         /// <summary>
         /// Replaces the stored rows of the item values[0] from begin to end with one row at begin: the
-        /// columns given take the values (an empty one 0), the others keep their sum over those rows.
+        /// columns given take the values (an empty one 0), the others keep their sum over those rows, or,
+        /// where none is stored, the live figure of the window. An item not of the report, or a value
+        /// that is no number, is refused before anything changes.
         /// </summary>
         internal static void RzSave(string report, string[] columns, IList values, string begin, string end)
         {
+            if (Db.Query("SELECT 1 FROM RPT_RZ_XM WHERE REPORT=@p0 AND XM=@p1", report, values[0]).Tables[0].Rows.Count == 0)
+                throw new ArgumentException(NotAnItem);
             string[] stored = RzAmounts.Concat(new[] { "SJRZL", "ZGYYRZL", "LGYYL", "AVG_WGT" }).ToArray();
             DataRow old = Db.Query("SELECT MIN(J.ROWIDX) ROWIDX, " + string.Join(", ", stored.Select(c => "COALESCE(SUM(J." + c + "),0) " + c))
                                    + " FROM RPT_RZ_JT J WHERE J.REPORT=@p0 AND J.XM=@p1 AND J.CREATIME BETWEEN @p2 AND @p3", report, values[0], begin, end).Tables[0].Rows[0];
-            object rowIndex = old["ROWIDX"] is DBNull
-                ? Db.Query("SELECT NVL(MAX(ROWIDX),0) FROM RPT_RZ_XM WHERE REPORT=@p0 AND XM=@p1", report, values[0]).Tables[0].Rows[0][0]
-                : old["ROWIDX"];
-            Db.Execute("DELETE FROM RPT_RZ_JT WHERE REPORT=@p0 AND XM=@p1 AND CREATIME BETWEEN @p2 AND @p3", report, values[0], begin, end);
-            var row = new List<object> { report, begin, rowIndex, values[0] };
+            if (old["ROWIDX"] is DBNull)
+                old = RzLive(report, begin, end).Tables[0].Rows.Cast<DataRow>().First(r => Equals(r["XM"], values[0]));
+            var row = new List<object> { report, begin, old["ROWIDX"], values[0] };
             foreach (string column in stored)
             {
                 int at = Array.IndexOf(columns, column, 0, Math.Min(columns.Length, values.Count));
                 row.Add(at < 0 ? old[column] : string.IsNullOrEmpty(Convert.ToString(values[at])) ? 0m : Convert.ToDecimal(values[at]));
             }
+            Db.Execute("DELETE FROM RPT_RZ_JT WHERE REPORT=@p0 AND XM=@p1 AND CREATIME BETWEEN @p2 AND @p3", report, values[0], begin, end);
             Db.Execute("INSERT INTO RPT_RZ_JT (REPORT, CREATIME, ROWIDX, XM, " + string.Join(", ", stored) + ") VALUES ("
                        + string.Join(", ", Enumerable.Range(0, row.Count).Select(i => "@p" + i)) + ")", row.ToArray());
         }

@@ -8,6 +8,9 @@ namespace Core.TelreNex.Server.Report
 {
     public partial class Report_FJH_YCMZ
     {
+        /// <summary>The refusal of an update whose item is none of the report's (no row chosen).</summary>
+        internal const string NotAnItem = "请先选择报表中要修改的项目！";
+
         /// <summary>Runs a query the form sends whole.</summary>
         public DataSet FillUrdGrid(string sql)
         {
