@@ -46,6 +46,7 @@ namespace Core.TelreNex.Client.Report.Tests
             using (Ui ui = new Ui("FrmRZReaon"))
             {
                 Assert.Equal(2, ui.Get<UltraComboEditor>("cmd_RZYY").Items.Count);
+                Assert.Equal(new[] { "00:00", "23:59" }, new[] { "dte1", "dte2" }.Select(n => ui.Get<UltraDateTimeEditor>(n).Text));
                 UltraGrid grid = Query(ui, line);
                 Assert.Equal(new object[] { "B1" }, Ui.Column(grid, "BILLETID"));
                 Assert.StartsWith(line == "2" ? Day.ToString("yyyyMMdd") : Day.ToString("yyyy-MM-dd"), grid.Rows[0].Cells["INSTOVETIME"].Value.ToString());

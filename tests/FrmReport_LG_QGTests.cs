@@ -152,7 +152,7 @@ namespace Core.TelreNex.Client.Report.Tests
         [Fact]
         public void Cut_slabs_are_found_by_date_for_each_plant_and_by_heat()
         {
-            Slab("S1", "4001LG0", "1", Day.AddHours(1), 60, true);
+            Slab("S1", "4001LG0", "1", Day.AddHours(1), 60, true, "中板");
             Slab("S2", "4001LG0", "1", Day.AddDays(1), 60, true);
             Slab("S3", "4001LGX", "2", Day.AddHours(5), 40, false);
             using (Ui ui = new Ui("FrmQGMX"))
@@ -166,7 +166,11 @@ namespace Core.TelreNex.Client.Report.Tests
                 Assert.Null(ui.Get<UltraGrid>("ultraGridForBatch").DataSource);
             }
             using (Ui ui = Details("0"))
-                Assert.Equal(new object[] { "S1" }, Ui.Column(ui.Get<UltraGrid>("ultraGridForBatch"), "BILLETNO"));
+            {
+                UltraGrid grid = ui.Get<UltraGrid>("ultraGridForBatch");
+                Assert.Equal(new object[] { "S1" }, Ui.Column(grid, "BILLETNO"));
+                Assert.Equal(new object[] { "中板", Day.AddHours(4) }, new[] { "CX", "RLTIME" }.Select(k => grid.Rows[0].Cells[k].Value));
+            }
             using (Ui ui = Details("1"))
             {
                 Assert.Equal(new object[] { "S3" }, Ui.Column(ui.Get<UltraGrid>("ultraGridForBatch"), "BILLETNO"));

@@ -201,14 +201,14 @@ namespace Infragistics.Win.UltraWinEditors
             set { base.Value = value; }
         }
 
-        /// <summary>The input mask: "yyyy-mm-dd hh:mm" style masks show the time too.</summary>
+        /// <summary>The input mask: "yyyy-mm-dd hh:mm" style masks show the time too, "{LOC}hh:mm" the time alone.</summary>
         public string MaskInput
         {
             get { return maskInput; }
             set
             {
                 maskInput = value;
-                CustomFormat = value != null && value.Contains("hh") ? (value.Contains("ss") ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd HH:mm") : "yyyy-MM-dd";
+                CustomFormat = value != null && value.Contains("hh") ? (value.Contains("yy") ? "yyyy-MM-dd " : "") + (value.Contains("ss") ? "HH:mm:ss" : "HH:mm") : "yyyy-MM-dd";
             }
         }
 

@@ -317,7 +317,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             foreach (UltraGridColumn column in band.CellColumns.Where(c => c.IsUnbound || table.Columns.Contains(c.Key)))
             {
-                DataColumn field = column.IsUnbound ? null : table.Columns[column.Key];
+                DataColumn field = table.Columns.Contains(column.Key) ? table.Columns[column.Key] : null;
                 DataGridViewColumn cell;
                 if (column.Style == ColumnStyle.CheckBox || column.DataType == typeof(bool) || (field != null && field.DataType == typeof(bool)))
                 {
@@ -397,6 +397,7 @@ namespace Infragistics.Win.UltraWinGrid
             footer.Visible = hasSummaries;
             footer.Height = LineHeight * (Band != null && Band.SummaryFooterCaption != null ? 2 : 1);
             footer.Invalidate();
+            PerformLayout();
             PlaceFilterBoxes();
         }
 
