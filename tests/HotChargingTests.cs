@@ -124,14 +124,17 @@ namespace Core.TelreNex.Client.Report.Tests
             }
         }
 
-        [Fact]
-        public void Modify_saves_the_chosen_rows_of_one_day_and_the_stored_query_shows_them()
+        [Theory]
+        [InlineData("0", "1", "厚板线（一钢坯）")]
+        [InlineData("1", "2", "热连轧（一钢坯）")]
+        public void Modify_saves_the_chosen_rows_of_one_day_and_the_stored_query_shows_them(string choice, string line, string item)
         {
-            Billet("A", "1", "4001LG0", Day.AddHours(1), 100, 1, 300);
-            Billet("J", "1", "4001LG0", Day.AddHours(2), 8, 1, 300, reason: "炼轧计划不匹配");
+            Billet("A", line, "4001LG0", Day.AddHours(1), 100, 1, 300);
+            Billet("J", line, "4001LG0", Day.AddHours(2), 8, 1, 300, reason: "炼轧计划不匹配");
             string file = Path.Combine(Path.GetTempPath(), "rzxx_" + Guid.NewGuid().ToString("N") + ".xls");
             using (Ui ui = new Ui("FrmRZXX"))
             {
+                ui.Get<UltraComboEditor>("cmb_LY").Value = choice;
                 UltraGrid grid = Query(ui, "0", Day.AddDays(-1), Day);
                 ui.Click("butUpdate");
                 Assert.Equal(new[] { "不能跨天数据修改！！" }, ui.Messages);
@@ -143,7 +146,7 @@ namespace Core.TelreNex.Client.Report.Tests
                 Assert.Equal("修改成功！！", ui.Messages.Last());
 
                 grid = Query(ui, "1", Day, Day);
-                Assert.Equal(new object[] { "厚板线（一钢坯）" }, Ui.Column(grid, "XM"));
+                Assert.Equal(new object[] { item }, Ui.Column(grid, "XM"));
                 Assert.Equal(new[] { 108m, 30m, 8m, 70m }, new[] { "ZGYYRZ", "BPP", "JH", "QT" }.Select(k => Value(grid, 0, k)));
 
                 ui.SaveAs = file;

@@ -132,11 +132,17 @@ namespace Core.TelreNex.Server.Report
             return RzStored("HB", where);
         }
 
-        /// <summary>FrmRZXX's modify of one day: 27 strings a chosen row (RzXgColumns) into the plate line's stored items.</summary>
+        /// <summary>
+        /// FrmRZXX's modify of one day: 27 strings a chosen row (RzXgColumns), each into the stored items
+        /// of the report that holds its item in RPT_RZ_XM (the plate line's "HB", the hot strip mill's "RZ").
+        /// </summary>
         public void RZ_XG(ArrayList buffer, string begin, string end)
         {
             for (int i = 0; i + RzXgColumns.Length <= buffer.Count; i += RzXgColumns.Length)
-                RzSave("HB", RzXgColumns, buffer.GetRange(i, RzXgColumns.Length), begin, end);
+            {
+                DataRowCollection report = Db.Query("SELECT REPORT FROM RPT_RZ_XM WHERE XM=@p0", buffer[i]).Tables[0].Rows;
+                RzSave(report.Count == 0 ? "HB" : (string)report[0]["REPORT"], RzXgColumns, buffer.GetRange(i, RzXgColumns.Length), begin, end);
+            }
         }
 
         /// <summary>FrmHBRZ_Static's update: the edit area (RzEditColumns) into the plate line's stored item.</summary>
