@@ -1,6 +1,7 @@
 // Stand-in for the application server's Report_FJH_YCMZ, part 4: the hot-charging rate reports of
 // FrmRZXX, FrmHBRZ_Static (plate line, report "HB"), FrmRZ_ZB_XB and FrmRz_ZBXB_Static (medium plate,
-// wire and bar lines, report "ZBXB"); the hot strip mill ("RZ") is HotReport's. A report's items are
+// wire and bar lines, report "ZBXB"); the hot strip mill ("RZ") is HotReport's, but for FrmRZXX's
+// modify, which saves each row into the report of its item. A report's items are
 // the rows of RPT_RZ_XM in their order (the lines CX and the slab plant SOURCE each sums). Live figures
 // are summed from the billets charged (PL_RZDETAIL) in the window; stored figures are the daily rows
 // of RPT_RZ_JT, summed over the form's CREATIME fragment. A modify replaces an item's stored rows of
