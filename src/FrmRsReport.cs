@@ -78,6 +78,8 @@ namespace Core.TelreNex.Client.Report
                         catch { }
 
 
+                        try
+                        {
                         //实际热送率，%= 实际热送量（子项）÷ 可热送钢种量（母项） × 100%
                         if (ultraGrid1.Rows[a].Cells["RSZL"].Value.ToString() != "0")
                         {
@@ -105,6 +107,8 @@ namespace Core.TelreNex.Client.Report
                         {
                             ultraGrid1.Rows[a].Cells["ZGZSL"].Value = 0;
                         }
+                        }
+                        catch { }
                     }
                 }
                 catch (Exception)
