@@ -302,8 +302,10 @@ namespace Core.TelreNex.Client.Report
                     catch { }
                     // Rates are percentages of RSZL rounded to 2 decimals. For example, SJ_RSZL
                     // 680 over RSZL 850 gives 80.00. The zero guard tests the cell's text against
-                    // "0". This line is outside an inner try, so an exception here is caught by
-                    // the outer catch and the remaining rows are left unprocessed.
+                    // "0". A value that fails to convert skips this row's three rates; the next
+                    // rows are still processed.
+                    try
+                    {
                     if (ultraGrid1.Rows[i].Cells["RSZL"].Value.ToString() != "0") { ultraGrid1.Rows[i].Cells["SJ_RSL"].Value = Math.Round(Convert.ToSingle(ultraGrid1.Rows[i].Cells["SJ_RSZL"].Value) * 100 / Convert.ToSingle(ultraGrid1.Rows[i].Cells["RSZL"].Value), 2); }
                     else { ultraGrid1.Rows[i].Cells["SJ_RSL"].Value = 0; }
                     // This uses the ISGZZL sum computed above. For example, 17 over 850 gives
@@ -314,6 +316,8 @@ namespace Core.TelreNex.Client.Report
                     // goes into ZGZSL.
                     if (ultraGrid1.Rows[i].Cells["RSZL"].Value.ToString() != "0") { ultraGrid1.Rows[i].Cells["ZGZSL"].Value = Math.Round(Convert.ToSingle(ultraGrid1.Rows[i].Cells["ZGZS"].Value) * 100 / Convert.ToSingle(ultraGrid1.Rows[i].Cells["RSZL"].Value), 2); }
                     else { ultraGrid1.Rows[i].Cells["ZGZSL"].Value = 0; }
+                    }
+                    catch { }
                 }                           
              }
             catch (Exception ex)
