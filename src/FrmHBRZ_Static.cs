@@ -1742,9 +1742,8 @@ namespace Core.TelreNex.Client.Report
                 try
                 {
                     // Each derived value depends on the one before it: KRZ, then SJRZL, then
-                    // ZGYYRZ, then ZGYYRZL, then QT. The two rate lines sit outside the per-step
-                    // try blocks. A conversion failure there reaches the outer catch and stops the
-                    // loop, leaving all later rows unconverted.
+                    // ZGYYRZ, then ZGYYRZL, then QT. A conversion failure in a rate line skips the
+                    // rest of that row; the later rows are still converted.
                     for (int i = 0; i < ultraGrid2.Rows.Count; i++)
                     {
                         try
@@ -1761,6 +1760,8 @@ namespace Core.TelreNex.Client.Report
                         // The rate is computed only when KRZ's text is not "0", otherwise it is
                         // set to 0. Float division by zero does not throw, so without this check
                         // the cell would get Infinity or NaN.
+                        try
+                        {
                         if (this.ultraGrid2.Rows[i].Cells["KRZ"].Value.ToString() != "0")
                         {
                             // SJRZL = SJRZ * 100 / KRZ, rounded to 2 decimals, e.g. 840.2 * 100 /
@@ -1804,6 +1805,10 @@ namespace Core.TelreNex.Client.Report
                          - Convert.ToSingle(this.ultraGrid2.Rows[i].Cells["CT"].Value) - Convert.ToSingle(this.ultraGrid2.Rows[i].Cells["JRLNP"].Value) - Convert.ToSingle(this.ultraGrid2.Rows[i].Cells["JHJX"].Value)
                          - Convert.ToSingle(this.ultraGrid2.Rows[i].Cells["HGGG"].Value) - Convert.ToSingle(this.ultraGrid2.Rows[i].Cells["YLGZ"].Value) - Convert.ToSingle(this.ultraGrid2.Rows[i].Cells["ZGGZ"].Value)
                          - Convert.ToSingle(this.ultraGrid2.Rows[i].Cells["JZJGZ"].Value) - Convert.ToSingle(this.ultraGrid2.Rows[i].Cells["ZQGZ"].Value) - Convert.ToSingle(this.ultraGrid2.Rows[i].Cells["ZJJZ"].Value) - Convert.ToSingle(this.ultraGrid2.Rows[i].Cells["JH"].Value)), 3);
+                        }
+                        catch
+                        {
+                        }
                         }
                         catch
                         {
