@@ -791,7 +791,9 @@ namespace Core.TelreNex.Client.Report
                     catch { }
                     // The steps below each read a value set above, so KRZ must be filled before
                     // the rates, and ZGYYRZ before QT. A KRZ of zero gives a rate of 0 instead of
-                    // dividing by zero.
+                    // dividing by zero. A value that fails to convert skips the rest of this row.
+                    try
+                    {
                     if (ultraGrid1.Rows[i].Cells["KRZ"].Value.ToString() != "0")
                     {
                         // Actual hot-charge rate as a percentage to 2 decimals. For example, SJRZ
@@ -826,6 +828,8 @@ namespace Core.TelreNex.Client.Report
                         // you add a reason column, subtract it here too.
                         ultraGrid1.Rows[i].Cells["QT"].Value = Math.Round(Convert.ToSingle(ultraGrid1.Rows[i].Cells["ZGYYRZ"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["BPP"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["GZ"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["GG"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["MC"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["QGC"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["LGYYWRS"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["DCZ"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["CT"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["JRLNP"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["JHJX"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["HGGG"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["YLGZ"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["ZGGZ"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["JZJGZ"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["ZQGZ"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["ZJJZ"].Value) - Convert.ToSingle(ultraGrid1.Rows[i].Cells["JH"].Value), 3);
                         
+                    }
+                    catch { }
                     }
                     catch { }
                }
