@@ -15,20 +15,22 @@ namespace Core.TelreNex.Client.Report
         /// <summary>
         /// Fills the derived columns of ultraGrid1 to ultraGrid5 from ultraGrid2. Row i of every
         /// grid is read as the same row, so each grid must have at least as many rows as
-        /// ultraGrid2. If one does not, the exception is caught and the rows after that point keep
-        /// their old values.
+        /// ultraGrid2. If one does not, the exception is caught and the rows it lacks keep their
+        /// old values.
         /// </summary>
         private void set_RowValue()
         {
             
             // Any failure, such as a value Convert.ToDecimal cannot parse, is only written to the
-            // console. The loop then stops for all rows that remain.
+            // console. It skips the rest of that row; the rows after it are still filled.
             try
             {
                 if (ultraGrid2.Rows.Count > 0)
                 {
                     for (int i = 0; i < ultraGrid2.Rows.Count; i++)
                     {
+                        try
+                        {
 
                         //判断统计公式母分子不为零
 
@@ -118,6 +120,8 @@ namespace Core.TelreNex.Client.Report
                             ultraGrid5.Rows[i].Cells["GZFJH_QT_WEIGHT"].Value = Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["GZFJH_WEIGHT"].Value), 3) - Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["GZFJH_TS_WEIGHT"].Value), 3) - Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["DPP_WEIGHT"].Value), 3) - Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["GZFJH_JZS_WEIGHT"].Value), 3) - Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["GZFJH_LF_WEIGHT"].Value), 3) - Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["GZFJH_AK_WEIGHT"].Value), 3) - Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["GZFJH_FC_WEIGHT"].Value), 3) - Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["GZFJH_QP_WEIGHT"].Value), 3) - Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["GZFJH_ZHGZJJ_WEIGHT"].Value), 3) - Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["GZFJH_ZZGZJJ_WEIGHT"].Value), 3) - Math.Round(Convert.ToDecimal(ultraGrid5.Rows[i].Cells["GZFJH_LKP_WEIGHT"].Value), 3);
 
                         }
+                        }
+                        catch (Exception ep) { System.Console.Write(ep.Message); }
                     }
 
                 }
