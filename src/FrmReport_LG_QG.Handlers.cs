@@ -12,6 +12,15 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinTabControl;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinEditors;
+using NPOI.HSSF.UserModel;
+using NPOI.HSSF.Util;
+using NPOI.POIFS.FileSystem;
+using NPOI.SS.Util;
+using Infragistics.Win.Printing;
+using Infragistics.Win;
+using Infragistics.Win.Misc;
+using Core.Mes.ClientFrameWork.Print;
+using System.Drawing.Printing;
 
 namespace Core.TelreNex.Client.Report
 {
