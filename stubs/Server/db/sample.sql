@@ -118,7 +118,7 @@ INSERT INTO fcc_askplan VALUES ('FY0001', 'HT2601', '北站', '废钢回收公�
 DELETE FROM fcc_send;
 INSERT INTO fcc_send VALUES ('1', 'FY0001', '辽A12345', 'RF0001', 'C00001', 'SPHC', localtimestamp, 'HT2601', NULL, '王工', 21.3, 'H', '01');
 
--- The data-entry forms of issue 10: the plates' making time and order requirements, inclusion results of some.
+-- The data-entry forms (FrmInclusion_Report, FrmSet, FrmBilletCard_EG): the plates' making time and order requirements, inclusion results of some.
 UPDATE fjh_plate SET maketime = instoragetime - interval '3 hours', tsyq = CASE WHEN ply > 25 THEN 'A类≤1.5 B类≤1.0' END, ybz = '探伤';
 DELETE FROM jzw_result;
 INSERT INTO jzw_result (billetid, wt, cybs, fybs, recoder_wt, recoder_time, dj, pdresult, pdbz, pdsj, pdr)

@@ -146,7 +146,7 @@ CREATE TABLE fcc_send (
     stl_grd varchar(50), pickstoragetime timestamp, ord_no varchar(30), remark varchar(200), pickstorageman varchar(50),
     xjjl_weight numeric, prod_line varchar(2), category varchar(20));
 
--- The data-entry forms of issue 10 (FrmInclusion_Report, FrmSet, FrmBilletCard_EG).
+-- The data-entry forms FrmInclusion_Report, FrmSet and FrmBilletCard_EG.
 -- FrmInclusion_Report: the plates' making time and the inclusion requirement and remark of their
 -- order (FJH_PLATE), and the inclusion results per plate: sample flags CYBS / FYBS '0' or '1', the
 -- standard level DJ, the judgement PDRESULT (an ID_ of SCM_BASE_INFO sort 4020), the lab's entry
