@@ -26,7 +26,7 @@ namespace Core.TelreNex.Client.Report.Tests
         {
             Db.Execute("INSERT INTO PL_RZRS (BILLETNO, SOURCE, CCMID, CREATTIME, PRODUCETIME, HEATNO, CHARGE_NO, WEIGHT, ISRS, CX, RLTIME, ISRZ) "
                        + "VALUES (@p0, @p1, @p2, @p3, to_char(@p3, 'yyyymmddhh24miss'), 'H' || @p0, 'C' || @p0, @p4, @p5, @p6, @p7, @p8)",
-                id, plant, caster, cut, weight, hotDelivered ? "是" : "否", mill ?? (object)DBNull.Value, cut.AddHours(3), hotCharged ? "是" : "否");
+                id, plant, caster, cut, weight, hotDelivered ? "是" : "否", mill, cut.AddHours(3), hotCharged ? "是" : "否");
         }
 
         private static void Tab(Ui ui, string key)

@@ -28,14 +28,14 @@ namespace Core.TelreNex.Client.Report.Tests
         {
             Db.Execute("INSERT INTO FJH_PLATE (BILLETID, PRODLINE, PRODUCETIME, INSTORAGETIME, THEORYWEIGHT, PSTATFLAG, YN_FJH, FJH_QXLB, FJH_YY, DETERMINANTRESULT, "
                        + "ALLOTORDERFORM, SENDTIME, TDSJ, STORAGESTATUS) VALUES (@p0, @p1, @p2, @p2, @p3, '1', @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11)",
-                id, line, made, weight, fjhClass == null ? "N" : "Y", fjhClass ?? (object)DBNull.Value, defect ?? (object)DBNull.Value, result, order,
-                sent ?? (object)DBNull.Value, withdrawn ?? (object)DBNull.Value, storage);
+                id, line, made, weight, fjhClass == null ? "N" : "Y", fjhClass, defect, result, order,
+                sent, withdrawn, storage);
         }
 
         private static void Coil(string no, string line, DateTime made, decimal weight, decimal planned, string fjhClass = null, string defect = null)
         {
             Db.Execute("INSERT INTO FJH_COIL (OLD_SAMPL_NO, PRODLINE, PRODUCETIME, ACT_WGT, JHN_WEIGHT, FJH_QXLB, FJHYY) VALUES (@p0, @p1, to_char(@p2, 'yyyymmddhh24miss'), @p3, @p4, @p5, @p6)",
-                no, line, made, weight, planned, fjhClass ?? (object)DBNull.Value, defect ?? (object)DBNull.Value);
+                no, line, made, weight, planned, fjhClass, defect);
         }
 
         private static void Stored(string line, string key, int table, string column, string value)

@@ -27,7 +27,7 @@ namespace Core.TelreNex.Client.Report.Tests
         private static void Slab(string id, string plant, DateTime made, decimal weight, string missed = null, DateTime? withdrawn = null)
         {
             Db.Execute("INSERT INTO FJH_SLAB (BILLETNO, SOURCE, PRODUCETIME, THEORYWEIGHT, YN_YCMZ, YCBMZYY, TDSJ) VALUES (@p0, @p1, to_char(@p2, 'yyyymmddhh24miss'), @p3, @p4, @p5, @p6)",
-                id, plant, made, weight, missed == null ? "N" : "Y", missed ?? (object)DBNull.Value, withdrawn ?? (object)DBNull.Value);
+                id, plant, made, weight, missed == null ? "N" : "Y", missed, withdrawn);
         }
 
         private static void Query(Ui ui, int plant, bool periods23 = true)

@@ -16,7 +16,6 @@ namespace Core.TelreNex.Client.Report.Tests
     public class HotChargingTests
     {
         private static readonly DateTime Day = DateTime.Today;
-        private static readonly string Today = Day.ToString("yyyyMMdd");
 
         public HotChargingTests()
         {
@@ -28,7 +27,7 @@ namespace Core.TelreNex.Client.Report.Tests
         {
             Db.Execute("INSERT INTO PL_RZDETAIL (BILLETID, CX, SOURCE, INTIME, CREATTIME, CHARING_DTIME, INSTOVEWT1, NUM, SJWD, IS_RZ, NO_HOT_REASON) "
                        + "VALUES (@p0, @p1, @p2, @p3, @p3, to_char(@p3, 'yyyymmddhh24miss'), @p4, @p5, @p6, @p7, @p8)",
-                id, line, plant, charged, weight, pieces, (object)temperature ?? DBNull.Value, cannot ? "是" : "否", (object)reason ?? DBNull.Value);
+                id, line, plant, charged, weight, pieces, temperature, cannot ? "是" : "否", reason);
         }
 
         /// <summary>A day's stored figures of each item of a report.</summary>

@@ -168,13 +168,12 @@ namespace Core.TelreNex.Client.Report.Tests
                 {
                     // Run after this tick: Mono does not tick a timer again inside its own Tick, and
                     // the inspection may open dialogs of its own.
-                    Form detail = open;
-                    Opened.Add(detail);
-                    detail.BeginInvoke(new Action(() =>
+                    Opened.Add(open);
+                    open.BeginInvoke(new Action(() =>
                     {
-                        try { if (Inspect != null) Inspect(detail); }
+                        try { if (Inspect != null) Inspect(open); }
                         catch (Exception ex) { inspectFailure = ex; }
-                        finally { detail.Close(); }
+                        finally { open.Close(); }
                     }));
                 }
                 else if (open.GetType().Name == "DialogForm" && open.Visible && Field(open, "owner") is FileDialog)

@@ -129,7 +129,7 @@ namespace Infragistics.Win.UltraWinEditors
             items.Changed = delegate
             {
                 base.Items.Clear();
-                base.Items.AddRange(items.Cast<object>().ToArray());
+                base.Items.AddRange(items.ToArray());
             };
         }
 
@@ -236,7 +236,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public new object Value
         {
-            get { return NumericType == NumericType.Integer ? (object)(int)base.Value : NumericType == NumericType.Double ? (object)(double)base.Value : base.Value; }
+            get { return NumericType == NumericType.Integer ? (int)base.Value : NumericType == NumericType.Double ? (object)(double)base.Value : base.Value; }
             set { base.Value = value == null || value is DBNull ? 0 : Convert.ToDecimal(value); }
         }
 

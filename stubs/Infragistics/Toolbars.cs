@@ -139,11 +139,10 @@ namespace Infragistics.Win.UltraWinToolbars
                 {
                     ToolBase root = Tools[tool.Key];
                     if (root != null) tool.SharedProps = root.SharedProps;
-                    ToolBase clicked = tool;
                     ToolStripButton button = new ToolStripButton(tool.SharedProps.Caption ?? tool.Key) { Name = tool.Key, Enabled = tool.SharedProps.Enabled, Visible = tool.SharedProps.Visible };
                     button.Click += delegate
                     {
-                        if (ToolClick != null) ToolClick(this, new ToolClickEventArgs(clicked));
+                        if (ToolClick != null) ToolClick(this, new ToolClickEventArgs(tool));
                     };
                     strip.Items.Add(button);
                 }

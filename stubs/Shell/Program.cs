@@ -46,7 +46,7 @@ namespace Core.Mes.Shell
             }
             Form menu = new Form { Text = "MES 报表", Width = 360, Height = 520 };
             ListBox list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
-            list.Items.AddRange(FormTypes().Select(t => (object)t.Name).ToArray());
+            list.Items.AddRange(FormTypes().Select(t => t.Name).ToArray());
             Button open = new Button { Dock = DockStyle.Bottom, Text = "打开" };
             EventHandler show = delegate
             {
