@@ -318,7 +318,7 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (UltraGridColumn column in band.CellColumns.Where(c => c.IsUnbound || table.Columns.Contains(c.Key)))
             {
                 DataColumn field = table.Columns.Contains(column.Key) ? table.Columns[column.Key] : null;
-                DataGridViewColumn cell;
+                DataGridViewColumn viewColumn;
                 if (column.Style == ColumnStyle.CheckBox || column.DataType == typeof(bool) || (field != null && field.DataType == typeof(bool)))
                 {
                     DataGridViewCheckBoxColumn check = new DataGridViewCheckBoxColumn();
@@ -327,15 +327,15 @@ namespace Infragistics.Win.UltraWinGrid
                         check.TrueValue = "TRUE";
                         check.FalseValue = "FALSE";
                     }
-                    cell = check;
+                    viewColumn = check;
                 }
-                else cell = new DataGridViewTextBoxColumn();
-                cell.Name = column.Key;
-                cell.DataPropertyName = field == null ? "" : field.ColumnName;
-                cell.Tag = column;
-                cell.SortMode = DisplayLayout.Override.HeaderClickAction == HeaderClickAction.Select ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
-                view.Columns.Add(cell);
-                ApplyColumn(column, cell);
+                else viewColumn = new DataGridViewTextBoxColumn();
+                viewColumn.Name = column.Key;
+                viewColumn.DataPropertyName = field == null ? "" : field.ColumnName;
+                viewColumn.Tag = column;
+                viewColumn.SortMode = DisplayLayout.Override.HeaderClickAction == HeaderClickAction.Select ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
+                view.Columns.Add(viewColumn);
+                ApplyColumn(column, viewColumn);
             }
             view.RowHeadersVisible = DisplayLayout.Override.RowSelectors != DefaultableBoolean.False;
             view.ColumnHeadersDefaultCellStyle.WrapMode = DisplayLayout.Override.WrapHeaderText == DefaultableBoolean.True ? DataGridViewTriState.True : DataGridViewTriState.NotSet;
@@ -358,30 +358,30 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        private void ApplyColumn(UltraGridColumn column, DataGridViewColumn cell)
+        private void ApplyColumn(UltraGridColumn column, DataGridViewColumn viewColumn)
         {
-            cell.HeaderText = column.Header.Caption;
-            cell.Visible = !column.Hidden;
+            viewColumn.HeaderText = column.Header.Caption;
+            viewColumn.Visible = !column.Hidden;
             int width = column.Width > 0 ? column.Width : column.RowLayoutColumnInfo.PreferredCellSize.Width;
-            if (width > 0) cell.Width = width;
-            cell.ReadOnly = !Editable(column) || cell is DataGridViewCheckBoxColumn;
+            if (width > 0) viewColumn.Width = width;
+            viewColumn.ReadOnly = !Editable(column) || viewColumn is DataGridViewCheckBoxColumn;
             string format = column.Format;
             if (format == null && !string.IsNullOrEmpty(column.MaskInput) && column.DataType == typeof(DateTime))
                 format = column.MaskInput.Replace("mm-", "MM-").Replace("hh", "HH");
-            if (format != null) cell.DefaultCellStyle.Format = format;
+            if (format != null) viewColumn.DefaultCellStyle.Format = format;
             Appearance look = column.CellAppearance;
             if (look != null)
             {
-                if (!look.ForeColor.IsEmpty) cell.DefaultCellStyle.ForeColor = look.ForeColor;
-                if (!look.BackColor.IsEmpty) cell.DefaultCellStyle.BackColor = look.BackColor;
-                if (look.Alignment.HasValue) cell.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)look.Alignment.Value;
+                if (!look.ForeColor.IsEmpty) viewColumn.DefaultCellStyle.ForeColor = look.ForeColor;
+                if (!look.BackColor.IsEmpty) viewColumn.DefaultCellStyle.BackColor = look.BackColor;
+                if (look.Alignment.HasValue) viewColumn.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)look.Alignment.Value;
             }
         }
 
         internal void ColumnChanged(UltraGridColumn column)
         {
-            DataGridViewColumn cell = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
-            if (cell != null) ApplyColumn(column, cell);
+            DataGridViewColumn viewColumn = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+            if (viewColumn != null) ApplyColumn(column, viewColumn);
             LayoutChanged();
         }
 
@@ -389,8 +389,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             int captionLines = view.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText.Split('\n').Length).DefaultIfEmpty(1).Max();
             view.ColumnHeadersHeight = captionLines * (Font.Height + 2) + 6;
-            List<List<Tuple<string, int, int>>> lines = HeaderLineSpans();
-            headerLines.Visible = lines.Count > 0 && data != null;
+            headerLines.Visible = HeaderLineSpans().Count > 0 && data != null;
             headerLines.Height = Math.Max(1, HeaderLineHeights().Sum());
             headerLines.Invalidate();
             bool hasSummaries = Band != null && Band.Summaries.Count > 0 && data != null;
@@ -403,8 +402,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         private Rectangle ColumnBounds(UltraGridColumn column)
         {
-            DataGridViewColumn cell = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
-            return cell == null ? Rectangle.Empty : view.GetColumnDisplayRectangle(cell.Index, false);
+            DataGridViewColumn viewColumn = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+            return viewColumn == null ? Rectangle.Empty : view.GetColumnDisplayRectangle(viewColumn.Index, false);
         }
 
         private Font LabelFont(UltraGridColumn label)
@@ -480,9 +479,9 @@ namespace Infragistics.Win.UltraWinGrid
         private void PlaceFilterBoxes()
         {
             if (!filterRow.Visible) return;
-            foreach (DataGridViewColumn cell in view.Columns)
+            foreach (DataGridViewColumn viewColumn in view.Columns)
             {
-                UltraGridColumn column = (UltraGridColumn)cell.Tag;
+                UltraGridColumn column = (UltraGridColumn)viewColumn.Tag;
                 TextBox box = filterRow.Controls.Cast<TextBox>().FirstOrDefault(b => b.Tag == column);
                 if (box == null)
                 {
@@ -499,7 +498,7 @@ namespace Infragistics.Win.UltraWinGrid
                     };
                     filterRow.Controls.Add(box);
                 }
-                Rectangle bounds = view.GetColumnDisplayRectangle(cell.Index, false);
+                Rectangle bounds = view.GetColumnDisplayRectangle(viewColumn.Index, false);
                 box.Visible = bounds.Width > 0 && column.AllowRowFiltering != DefaultableBoolean.False;
                 box.SetBounds(bounds.Left, 0, bounds.Width, LineHeight);
             }
