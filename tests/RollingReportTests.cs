@@ -27,13 +27,13 @@ namespace Core.TelreNex.Client.Report.Tests
             OffPlanData.Plate("P1", "4001ZB1", "4001LG0", "1", Day.AddDays(1), 12, fjh: true);
             OffPlanData.Plate("P2", "4001ZB1", "4001LG0", "1", Day.AddDays(2), 36);
             OffPlanData.Plate("P3", "4001HB1", "4001LG0", "1", Day.AddDays(2), 25, ycmz: true);
-            DataClass("FJH_COIL", "OLD_SAMPL_NO", "C1", "冷轧");
-            DataClass("FJH_COIL", "OLD_SAMPL_NO", "C3", "钢质");
-            DataClass("FJH_COIL", "OLD_SAMPL_NO", "C4", "热轧");
-            DataClass("FJH_PLATE", "BILLETID", "P1", "轧制");
+            SetDefectClass("FJH_COIL", "OLD_SAMPL_NO", "C1", "冷轧");
+            SetDefectClass("FJH_COIL", "OLD_SAMPL_NO", "C3", "钢质");
+            SetDefectClass("FJH_COIL", "OLD_SAMPL_NO", "C4", "热轧");
+            SetDefectClass("FJH_PLATE", "BILLETID", "P1", "轧制");
         }
 
-        private static void DataClass(string table, string key, string id, string defectClass)
+        private static void SetDefectClass(string table, string key, string id, string defectClass)
         {
             Core.TelreNex.Server.Db.Execute("UPDATE " + table + " SET FJH_QXLB=@p0 WHERE " + key + "=@p1", defectClass, id);
         }

@@ -1,8 +1,8 @@
 // Stand-in for the application server's Report_FJH: the off-plan report of a rolling line
 // (FrmRepot_FJH), one row a call in the column order of the form's table. A live row is computed from
 // FJH_PLATE (medium and heavy plate, ZB/HB) or FJH_COIL (hot strip, pickling, annealing: RZ/SX/LT)
-// over the windows the form sends: a1 the production window (" between to_date(...)-N and ..."), a2 the
-// statistics window; a3 and a4 label them (SCQ, TJQ). A stored row (_CPn) reads RPT_FJH_CP.
+// over the windows the form sends: production (" between to_date(...)-N and ...") and statistics; scq
+// and tjq label them (SCQ, TJQ). A stored row (_CPn) reads RPT_FJH_CP.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,8 +16,8 @@ namespace Core.TelreNex.Server.Report
         // The columns of table 1-10, each KEY=condition on the rows (A) of the line: its value is the weight
         // of the rows selected. KEY:defect adds the defect to the table's base condition, a plain KEY is the
         // base itself; KEY=0 is a rate the form computes or a correction entered on stored data; TJQ, SCQ,
-        // MAKETIME, RKZQ and ZDR are labels. {P} made in a1, {X} of those off plan, {J} in plan, {H} order
-        // withdrawn downstream in a2, {S} shipped in a1, {K} off plan in stock; {ZZ} {GZ} {QT} the class.
+        // MAKETIME, RKZQ and ZDR are labels. {P} made in the production window, {X} of those off plan, {J} in plan, {H} order
+        // withdrawn downstream in the statistics window, {S} shipped in the production window, {K} off plan in stock; {ZZ} {GZ} {QT} the class.
         private static readonly string[] Bases = { null, "", "", "", "{X} AND {ZZ}", "{X} AND {GZ}", "{H} AND {ZZ}", "{H} AND {GZ}", "{K}", "{X} AND {ZZ}", "{X} AND {GZ}" };
 
         private static readonly string[] Columns =
@@ -84,18 +84,18 @@ namespace Core.TelreNex.Server.Report
             return n >= 4 && n <= 5 && line != "ZB" && line != "HB" ? n + 5 : n;
         }
 
-        /// <summary>One live row of table n of the line, or of its stock (n = 8, a1 being the day).</summary>
-        private static DataSet Live(string line, int n, string a1, string a2, string label, string scq)
+        /// <summary>One live row of table n of the line, or of its stock (n = 8, the production window being the day).</summary>
+        private static DataSet Live(string line, int n, string production, string statistics, string label, string scq)
         {
             int table = Table(line, n);
-            return Compute(line == "ZB" || line == "HB" ? Plate : Coil, Columns[table], Bases[table], Lines[line], a1, a2, label, scq);
+            return Compute(line == "ZB" || line == "HB" ? Plate : Coil, Columns[table], Bases[table], Lines[line], production, statistics, label, scq);
         }
 
         /// <summary>
         /// The row of the columns given (see Columns) over the rows of the line ({L}) in table {T}, the words of
         /// the table's kind replaced; KEY=%NUM/DEN is NUM / DEN of that row in percent.
         /// </summary>
-        internal static DataSet Compute(Dictionary<string, string> words, string columns, string baseCondition, string line, string a1, string a2, string label, string scq)
+        internal static DataSet Compute(Dictionary<string, string> words, string columns, string baseCondition, string line, string production, string statistics, string label, string scq)
         {
             var values = new List<object> { line };
             var select = new List<string>();
@@ -129,7 +129,7 @@ namespace Core.TelreNex.Server.Report
             string sql = "SELECT " + string.Join(", ", select) + " FROM {T} A WHERE {L}=@p0";
             for (int i = 0; i < 3; i++)
                 foreach (var word in words.Concat(Common)) sql = sql.Replace(word.Key, word.Value);
-            DataSet ds = Db.Query(sql.Replace("{a1}", a1).Replace("{a2}", a2), values.ToArray());
+            DataSet ds = Db.Query(sql.Replace("{a1}", production).Replace("{a2}", statistics), values.ToArray());
             DataRow row = ds.Tables[0].Rows[0];
             foreach (string[] rate in rates)
             {
@@ -171,12 +171,12 @@ namespace Core.TelreNex.Server.Report
         }
 
         /// <summary>Period one of a line at once: tables 1-7 (4 and 5 being 9 and 10 for the strip lines).</summary>
-        private static DataSet All(string line, string a1, string a2, string a3, string a4)
+        private static DataSet All(string line, string production, string statistics, string scq, string tjq)
         {
             var ds = new DataSet();
             for (int n = 1; n <= 7; n++)
             {
-                DataTable table = Live(line, n, a1, a2, a4, a3).Tables[0];
+                DataTable table = Live(line, n, production, statistics, tjq, scq).Tables[0];
                 table.DataSet.Tables.Remove(table);
                 table.TableName = "Table" + n;
                 ds.Tables.Add(table);
@@ -189,57 +189,57 @@ namespace Core.TelreNex.Server.Report
             return Live(line, 8, "", "", day, null);
         }
 
-        // Medium plate. The month to date (a5) that some calls send is in none of the tables.
-        public DataSet Report_FJH_ZB(string a1, string a2, string a3, string a4, string a5) { return All("ZB", a1, a2, a3, a4); }
-        public DataSet Report_FJH_ZB_1(string a1, string a2, string a3, string a4, string a5) { return Live("ZB", 1, a1, a2, a4, a3); }
-        public DataSet Report_FJH_ZB_2(string a1, string a2, string a3, string a4, string a5) { return Live("ZB", 2, a1, a2, a4, a3); }
-        public DataSet Report_FJH_ZB_3(string a1, string a2, string a3, string a4) { return Live("ZB", 3, a1, a2, a4, a3); }
-        public DataSet Report_FJH_ZB_4(string a1, string a2, string a3, string a4, string a5) { return Live("ZB", 4, a1, a2, a4, a3); }
-        public DataSet Report_FJH_ZB_5(string a1, string a2, string a3, string a4, string a5) { return Live("ZB", 5, a1, a2, a4, a3); }
-        public DataSet Report_FJH_ZB_6(string a1, string a2, string a3, string a4) { return Live("ZB", 6, a1, a2, a4, a3); }
-        public DataSet Report_FJH_ZB_7(string a1, string a2, string a3, string a4) { return Live("ZB", 7, a1, a2, a4, a3); }
+        // Medium plate. The month to date (monthToDate) that some calls send is in none of the tables.
+        public DataSet Report_FJH_ZB(string production, string statistics, string scq, string tjq, string monthToDate) { return All("ZB", production, statistics, scq, tjq); }
+        public DataSet Report_FJH_ZB_1(string production, string statistics, string scq, string tjq, string monthToDate) { return Live("ZB", 1, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_ZB_2(string production, string statistics, string scq, string tjq, string monthToDate) { return Live("ZB", 2, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_ZB_3(string production, string statistics, string scq, string tjq) { return Live("ZB", 3, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_ZB_4(string production, string statistics, string scq, string tjq, string monthToDate) { return Live("ZB", 4, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_ZB_5(string production, string statistics, string scq, string tjq, string monthToDate) { return Live("ZB", 5, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_ZB_6(string production, string statistics, string scq, string tjq) { return Live("ZB", 6, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_ZB_7(string production, string statistics, string scq, string tjq) { return Live("ZB", 7, production, statistics, tjq, scq); }
         public DataSet Report_FJH_ZB_8(string day) { return Stock("ZB", day); }
 
         // Heavy plate
-        public DataSet Report_FJH_HB(string a1, string a2, string a3, string a4, string a5) { return All("HB", a1, a2, a3, a4); }
-        public DataSet Report_FJH_HB_1(string a1, string a2, string a3, string a4, string a5) { return Live("HB", 1, a1, a2, a4, a3); }
-        public DataSet Report_FJH_HB_2(string a1, string a2, string a3, string a4, string a5) { return Live("HB", 2, a1, a2, a4, a3); }
-        public DataSet Report_FJH_HB_3(string a1, string a2, string a3, string a4) { return Live("HB", 3, a1, a2, a4, a3); }
-        public DataSet Report_FJH_HB_4(string a1, string a2, string a3, string a4, string a5) { return Live("HB", 4, a1, a2, a4, a3); }
-        public DataSet Report_FJH_HB_5(string a1, string a2, string a3, string a4, string a5) { return Live("HB", 5, a1, a2, a4, a3); }
-        public DataSet Report_FJH_HB_6(string a1, string a2, string a3, string a4) { return Live("HB", 6, a1, a2, a4, a3); }
-        public DataSet Report_FJH_HB_7(string a1, string a2, string a3, string a4) { return Live("HB", 7, a1, a2, a4, a3); }
+        public DataSet Report_FJH_HB(string production, string statistics, string scq, string tjq, string monthToDate) { return All("HB", production, statistics, scq, tjq); }
+        public DataSet Report_FJH_HB_1(string production, string statistics, string scq, string tjq, string monthToDate) { return Live("HB", 1, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_HB_2(string production, string statistics, string scq, string tjq, string monthToDate) { return Live("HB", 2, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_HB_3(string production, string statistics, string scq, string tjq) { return Live("HB", 3, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_HB_4(string production, string statistics, string scq, string tjq, string monthToDate) { return Live("HB", 4, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_HB_5(string production, string statistics, string scq, string tjq, string monthToDate) { return Live("HB", 5, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_HB_6(string production, string statistics, string scq, string tjq) { return Live("HB", 6, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_HB_7(string production, string statistics, string scq, string tjq) { return Live("HB", 7, production, statistics, tjq, scq); }
         public DataSet Report_FJH_HB_8(string day) { return Stock("HB", day); }
 
         // Hot strip mill
-        public DataSet Report_FJH_RZ(string a1, string a2, string a3, string a4, string a5) { return All("RZ", a1, a2, a3, a4); }
-        public DataSet Report_FJH_RZ_1(string a1, string a2, string a3, string a4) { return Live("RZ", 1, a1, a2, a4, a3); }
-        public DataSet Report_FJH_RZ_2(string a1, string a2, string a3, string a4) { return Live("RZ", 2, a1, a2, a4, a3); }
-        public DataSet Report_FJH_RZ_3(string a1, string a2, string a3, string a4) { return Live("RZ", 3, a1, a2, a4, a3); }
-        public DataSet Report_FJH_RZ_4(string a1, string a2, string a3, string a4) { return Live("RZ", 4, a1, a2, a4, a3); }
-        public DataSet Report_FJH_RZ_5(string a1, string a2, string a3, string a4) { return Live("RZ", 5, a1, a2, a4, a3); }
-        public DataSet Report_FJH_RZ_6(string a1, string a2, string a3, string a4) { return Live("RZ", 6, a1, a2, a4, a3); }
-        public DataSet Report_FJH_RZ_7(string a1, string a2, string a3, string a4) { return Live("RZ", 7, a1, a2, a4, a3); }
+        public DataSet Report_FJH_RZ(string production, string statistics, string scq, string tjq, string monthToDate) { return All("RZ", production, statistics, scq, tjq); }
+        public DataSet Report_FJH_RZ_1(string production, string statistics, string scq, string tjq) { return Live("RZ", 1, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_RZ_2(string production, string statistics, string scq, string tjq) { return Live("RZ", 2, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_RZ_3(string production, string statistics, string scq, string tjq) { return Live("RZ", 3, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_RZ_4(string production, string statistics, string scq, string tjq) { return Live("RZ", 4, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_RZ_5(string production, string statistics, string scq, string tjq) { return Live("RZ", 5, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_RZ_6(string production, string statistics, string scq, string tjq) { return Live("RZ", 6, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_RZ_7(string production, string statistics, string scq, string tjq) { return Live("RZ", 7, production, statistics, tjq, scq); }
         public DataSet Report_FJH_RZ_8(string day) { return Stock("RZ", day); }
 
         // Pickling
-        public DataSet Report_FJH_SX_1(string a1, string a2, string a3, string a4) { return Live("SX", 1, a1, a2, a4, a3); }
-        public DataSet Report_FJH_SX_2(string a1, string a2, string a3, string a4) { return Live("SX", 2, a1, a2, a4, a3); }
-        public DataSet Report_FJH_SX_3(string a1, string a2, string a3, string a4) { return Live("SX", 3, a1, a2, a4, a3); }
-        public DataSet Report_FJH_SX_4(string a1, string a2, string a3, string a4) { return Live("SX", 4, a1, a2, a4, a3); }
-        public DataSet Report_FJH_SX_5(string a1, string a2, string a3, string a4) { return Live("SX", 5, a1, a2, a4, a3); }
-        public DataSet Report_FJH_SX_6(string a1, string a2, string a3, string a4) { return Live("SX", 6, a1, a2, a4, a3); }
-        public DataSet Report_FJH_SX_7(string a1, string a2, string a3, string a4) { return Live("SX", 7, a1, a2, a4, a3); }
+        public DataSet Report_FJH_SX_1(string production, string statistics, string scq, string tjq) { return Live("SX", 1, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_SX_2(string production, string statistics, string scq, string tjq) { return Live("SX", 2, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_SX_3(string production, string statistics, string scq, string tjq) { return Live("SX", 3, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_SX_4(string production, string statistics, string scq, string tjq) { return Live("SX", 4, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_SX_5(string production, string statistics, string scq, string tjq) { return Live("SX", 5, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_SX_6(string production, string statistics, string scq, string tjq) { return Live("SX", 6, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_SX_7(string production, string statistics, string scq, string tjq) { return Live("SX", 7, production, statistics, tjq, scq); }
         public DataSet Report_FJH_SX_8(string day) { return Stock("SX", day); }
 
         // Continuous annealing; its stored stock of the second day is read through Report_FJH_SX_LT8.
-        public DataSet Report_FJH_LT_1(string a1, string a2, string a3, string a4) { return Live("LT", 1, a1, a2, a4, a3); }
-        public DataSet Report_FJH_LT_2(string a1, string a2, string a3, string a4) { return Live("LT", 2, a1, a2, a4, a3); }
-        public DataSet Report_FJH_LT_3(string a1, string a2, string a3, string a4) { return Live("LT", 3, a1, a2, a4, a3); }
-        public DataSet Report_FJH_LT_4(string a1, string a2, string a3, string a4) { return Live("LT", 4, a1, a2, a4, a3); }
-        public DataSet Report_FJH_LT_5(string a1, string a2, string a3, string a4) { return Live("LT", 5, a1, a2, a4, a3); }
-        public DataSet Report_FJH_LT_6(string a1, string a2, string a3, string a4) { return Live("LT", 6, a1, a2, a4, a3); }
-        public DataSet Report_FJH_LT_7(string a1, string a2, string a3, string a4) { return Live("LT", 7, a1, a2, a4, a3); }
+        public DataSet Report_FJH_LT_1(string production, string statistics, string scq, string tjq) { return Live("LT", 1, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_LT_2(string production, string statistics, string scq, string tjq) { return Live("LT", 2, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_LT_3(string production, string statistics, string scq, string tjq) { return Live("LT", 3, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_LT_4(string production, string statistics, string scq, string tjq) { return Live("LT", 4, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_LT_5(string production, string statistics, string scq, string tjq) { return Live("LT", 5, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_LT_6(string production, string statistics, string scq, string tjq) { return Live("LT", 6, production, statistics, tjq, scq); }
+        public DataSet Report_FJH_LT_7(string production, string statistics, string scq, string tjq) { return Live("LT", 7, production, statistics, tjq, scq); }
         public DataSet Report_FJH_LT_8(string day) { return Stock("LT", day); }
         public DataSet Report_FJH_SX_LT8(string day) { return Stored("LT", 8, day); }
 
