@@ -1,4 +1,4 @@
-// Stand-in for the application server's Report_FJH_YCMZ, part 3: the slab hot-delivery and
+// Stand-in for the application server's Report_FJH_YCMZ, the part for the slab hot-delivery and
 // hot-charging report of FrmReport_LG_QG with its plan entries (RPT_LZ_ZL), and the cut slabs and
 // reason log of FrmQGMX (PL_RZRS, PL_CZXX).
 using System;

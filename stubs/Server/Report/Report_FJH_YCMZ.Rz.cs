@@ -1,4 +1,4 @@
-// Stand-in for the application server's Report_FJH_YCMZ, part 4: the hot-charging rate reports of
+// Stand-in for the application server's Report_FJH_YCMZ, the part for the hot-charging rate reports of
 // FrmRZXX, FrmHBRZ_Static (plate line, report "HB"), FrmRZ_ZB_XB and FrmRz_ZBXB_Static (medium plate,
 // wire and bar lines, report "ZBXB"); the hot strip mill ("RZ") is HotReport's, but for FrmRZXX's
 // modify, which saves each row into the report of its item. A report's items are
