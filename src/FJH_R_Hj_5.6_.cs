@@ -46,9 +46,13 @@ namespace Core.TelreNex.Client.Report
 
         private void bQuery_Click(object sender, EventArgs e)
         {
-            // The cycle text must parse as an integer; a blank or non-numeric entry throws here
+            // The cycle text must parse as an integer; a blank or non-numeric entry returns here
             // before any query or header update happens.
-            int Intev = Convert.ToInt32(this.ultraTextEditor2.Text.ToString().Trim());
+            int Intev;
+            if (!int.TryParse(this.ultraTextEditor2.Text.ToString().Trim(), out Intev))
+            {
+                return;
+            }
             this.Query_FJH_RZ();
             // The header is rewritten right after the query is started, not when results arrive,
             // so it shows the chosen dates even if the service later reports an error.
@@ -194,7 +198,11 @@ namespace Core.TelreNex.Client.Report
         {
             // The detail window's condition uses the same shifted dates as the storage-entry
             // range, as compact strings with the end day closed at 235959.
-            int intev = Convert.ToInt32(this.ultraTextEditor2.Text.ToString().Trim());
+            int intev;
+            if (!int.TryParse(this.ultraTextEditor2.Text.ToString().Trim(), out intev))
+            {
+                return;
+            }
             if ((e.Row.Index == 2) || (e.Row.Index == 3))
             {
                 Frm_ZG_FJHDetail detail = new Frm_ZG_FJHDetail();
