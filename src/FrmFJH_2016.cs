@@ -617,7 +617,7 @@ namespace Core.TelreNex.Client.Report
 					ayncHelp.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "Rpt_FJH_Query_2016",
 						new object[]{beginDate,endDate} );
 					// The query button stays disabled until _RemotingHelp_OnComplete gets a result
-					// with an empty message.
+					// or an error message.
 					bQuery.Enabled=false;
 				}
 				catch(Exception)
@@ -635,6 +635,7 @@ namespace Core.TelreNex.Client.Report
 			if(returnMsg!="")
 			{
 				MessageBox.Show(returnMsg);
+				bQuery.Enabled=true;
 			}
 			else
 			{
