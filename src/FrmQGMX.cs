@@ -246,6 +246,7 @@ namespace Core.TelreNex.Client.Report
 			if(returnMsg!="")
 			{
 				System.Windows.Forms.MessageBox.Show(returnMsg);
+				bQuery.Enabled=true;
 				return;
 			}
 			System.Data.DataSet objData =returnObj as DataSet;
@@ -289,6 +290,7 @@ namespace Core.TelreNex.Client.Report
             if (returnMsg != "")
             {
                 System.Windows.Forms.MessageBox.Show(returnMsg);
+                bQuery.Enabled = true;
                 return;
             }
             System.Data.DataSet objData = returnObj as DataSet;
