@@ -102,8 +102,8 @@ namespace Core.TelreNex.Client.Report
 
        /// <summary>
        /// Adds one entry to each of the eleven lists for every row whose SELECTINF text is "TRUE"
-       /// or "True", so the same index refers to the same billet in every list. The lists are not
-       /// emptied here; Clear() does that.
+       /// or "True", so the same index refers to the same billet in every list. The lists are
+       /// emptied by Clear(), here only when a furnace time fails to convert.
        /// </summary>
        private void RowSeleted()
        {
@@ -114,7 +114,6 @@ namespace Core.TelreNex.Client.Report
                    if (this.ultraGridForBatch.Rows[i].Cells["SELECTINF"].Text == "TRUE" || this.ultraGridForBatch.Rows[i].Cells["SELECTINF"].Text == "True")
                    {
                        this.ultraGridForBatch.Rows[i].Selected = true;
-                       arrInBilletId.Add(this.ultraGridForBatch.Rows[i].Cells["BILLETID"].Text.Trim().ToString());
                        // For line "2" the furnace time is kept as the cell text. Other lines
                        // reparse it into yyyyMMddHHmmss.
                        if (this.cmb_LY.Value.ToString() == "2")
@@ -126,6 +125,7 @@ namespace Core.TelreNex.Client.Report
                            DateTime dt = Convert.ToDateTime(this.ultraGridForBatch.Rows[i].Cells["INSTOVETIME"].Text.Trim().ToString());
                            arrInStoveTime.Add(dt.ToString("yyyyMMddHHmmss"));
                        }
+                       arrInBilletId.Add(this.ultraGridForBatch.Rows[i].Cells["BILLETID"].Text.Trim().ToString());
                        arrInNum.Add(this.ultraGridForBatch.Rows[i].Cells["NUM"].Text.Trim().ToString());
                        arrInZl1.Add(this.ultraGridForBatch.Rows[i].Cells["INSTOVEWT1"].Text.Trim().ToString());
                        arrInZl2.Add(this.ultraGridForBatch.Rows[i].Cells["INSTOVEWT2"].Text.Trim().ToString());
@@ -178,6 +178,8 @@ namespace Core.TelreNex.Client.Report
            catch (Exception ex)
            {
                Debug.WriteLine(ex.ToString());
+               Clear();
+               MessageBox.Show(ex.Message);
            }
        }
 
@@ -240,8 +242,7 @@ namespace Core.TelreNex.Client.Report
                    asyncexcute.BusyLocation = new Point(this.Width - 64);
                    asyncexcute.OnComplete += new AsyncExecute.CompleteEventHandler(_RemotingHelp_OnComplete);
                    asyncexcute.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "PL_RZDetailQuery", new object[] { strWhere, this.cmb_LY.Value.ToString() });
-                   // The button is re-enabled only in the success branch of the completion
-                   // handler.
+                   // The button is re-enabled by the completion handler.
                    this.bQuery.Enabled = false;
                }
                catch (Exception)
@@ -260,6 +261,7 @@ namespace Core.TelreNex.Client.Report
            if (returnMsg != "")
            {
                MessageBox.Show(returnMsg);
+               this.bQuery.Enabled = true;
            }
            else
            {
@@ -344,6 +346,7 @@ namespace Core.TelreNex.Client.Report
            if (returnMsg != "")
            {
                MessageBox.Show(returnMsg);
+               this.bQuery.Enabled = true;
            }
            else
            {
