@@ -1058,8 +1058,9 @@ namespace Core.TelreNex.Client.Report
             }
             catch (Exception ex)
             {
-                // Failures are only written to the debug output, so the user sees no message.
+                // Failures are written to the debug output and shown to the user.
                 System.Diagnostics.Debug.WriteLine(ex.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message, "提示");
                 return;
             }
         }
