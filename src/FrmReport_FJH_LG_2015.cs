@@ -482,10 +482,11 @@ namespace Core.TelreNex.Client.Report
         private void _RemotingHelp_OnComplete(object returnObj, string returnMsg)
         {
             // A non-empty message means the remote call failed. The grid keeps its old data and
-            // the query button stays disabled.
+            // the query button is enabled again.
             if (returnMsg != "")
             {
                 MessageBox.Show(returnMsg);
+                this.bQuery.Enabled = true;
             }
             else
             {
