@@ -766,9 +766,14 @@ namespace Core.TelreNex.Client.Report
 
 	    private void bQuery_Click(object sender, System.EventArgs e)
 	    {
-               // This conversion is outside any try block, so non-numeric cycle text raises out of
-               // the click handler before the query starts.
-               int days=System.Convert.ToInt32(ultraTextEditor2.Text.ToString().Trim());
+               // Empty or non-numeric cycle text shows a message and stops here, before the query
+               // starts.
+               int days;
+               if (!int.TryParse(ultraTextEditor2.Text.ToString().Trim(), out days))
+               {
+                   MessageBox.Show("入库周期请输入整数");
+                   return;
+               }
              
                 Query_FJH_LZ();
                 // The caption is set as soon as the request is issued, not when data arrives. It
@@ -798,7 +803,12 @@ namespace Core.TelreNex.Client.Report
 
         private void ultraGrid2_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
         {
-            int days=System.Convert.ToInt32(ultraTextEditor2.Text.ToString().Trim());
+            int days;
+            if (!int.TryParse(ultraTextEditor2.Text.ToString().Trim(), out days))
+            {
+                MessageBox.Show("入库周期请输入整数");
+                return;
+            }
          Frm_ZG_FJHDetail frm;
 
              // Positions 2 and 3 open the detail form for Pline 5. The filter is built over the
