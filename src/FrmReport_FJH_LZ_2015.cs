@@ -708,9 +708,13 @@ namespace Core.TelreNex.Client.Report
         #region 事件
         private void bQuery_Click(object sender, EventArgs e)
         {
-            // The same parse runs here outside any try, so a non-integer storage-days value stops
-            // the click before the query starts.
-            int n = Convert.ToInt32(ultraTextEditor2.Text.ToString().Trim());//入库周期
+            // The storage-days value is parsed here as well, so a non-integer value stops the
+            // click before the query starts.
+            int n;
+            if (!int.TryParse(ultraTextEditor2.Text.ToString().Trim(), out n))//入库周期
+            {
+                return;
+            }
 
             Query_FJH_LZ();
 
@@ -742,7 +746,11 @@ namespace Core.TelreNex.Client.Report
         }
         private void ultraGrid2_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
         {
-            int n = Convert.ToInt32(ultraTextEditor2.Text.ToString().Trim());
+            int n;
+            if (!int.TryParse(ultraTextEditor2.Text.ToString().Trim(), out n))
+            {
+                return;
+            }
             // The detail filter uses the same n-day shift as the query, compared as yyyyMMdd
             // strings. The upper bound gets "235959" appended so the whole end day is included.
             if (e.Row.Index == 2 || e.Row.Index == 3)
