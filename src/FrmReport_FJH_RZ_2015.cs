@@ -499,9 +499,14 @@ namespace Core.TelreNex.Client.Report
 
         private void bQuery_Click(object sender, System.EventArgs e)
         {
-            // The entry-lag text must parse as an integer. Convert.ToInt32 throws on empty or
-            // non-numeric text, and this call sits outside any try.
-            int period = Convert.ToInt32(this.ultraTextEditor2.Text.ToString().Trim());
+            // The entry-lag text must parse as an integer. Empty or non-numeric text is reported
+            // to the user and the query is not run.
+            int period;
+            if (!int.TryParse(this.ultraTextEditor2.Text.ToString().Trim(), out period))
+            {
+                System.Windows.Forms.MessageBox.Show("入库周期必须为整数");
+                return;
+            }
             Query_FJH_RZ();
             ((Infragistics.Win.UltraWinGrid.UltraGridBase)this.ultraGrid2).DisplayLayout.Bands[0].Columns["REPORTDATE"].Header.Caption = "统计期 : " + dateTimePicker1.Value.ToString("yyyy-MM-dd") + "~" + dateTimePicker2.Value.ToString("yyyy-MM-dd") + "  入库周期" + this.ultraTextEditor2.Text.ToString().Trim() + "  入库日期:" + dateTimePicker1.Value.AddDays(-period).ToString("yyyy-MM-dd") + "~" + dateTimePicker2.Value.AddDays(-period).ToString("yyyy-MM-dd") + "  统计日:" + dateTimePicker1.Value.ToString("yyyy-MM-dd hh:mm:ss");
         }
@@ -588,8 +593,9 @@ namespace Core.TelreNex.Client.Report
                             // must match Rpt_FJH_RZ_Query2014.
                             Execute1.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "Rpt_FJH_RZ_Query2014", t_sql, t_sql2, Sql3, Sql1, Sql2);
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            System.Windows.Forms.MessageBox.Show(ex.Message);
                         }
                     }
 
