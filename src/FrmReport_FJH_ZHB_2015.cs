@@ -215,11 +215,10 @@ namespace Core.TelreNex.Client.Report
                     {
                         date = " between to_date('" + dateTimePicker1.Value.ToString("yyyy-MM-dd") + "','yyyy-mm-dd')-" + hkzq + " and to_date('" + dateTimePicker2.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss')- " + hkzq + "";
                         date2 = " between to_date('" + dateTimePicker2.Value.ToString("yyyy-MM") + "','yyyy-mm') and to_date('" + dateTimePicker2.Value.AddDays(-i).ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss') ";
-                        // Unlike the mid-plate query, date3 and date4 here use hkzq and carry no
-                        // 235959 suffix on the end date. i and hkzq are both parsed from the same
-                        // text box, so the offset value is the same.
+                        // Unlike the mid-plate query, date3 and date4 here use hkzq. i and hkzq
+                        // are both parsed from the same text box, so the offset value is the same.
                         date3 = dateTimePicker1.Value.AddDays(-hkzq).ToString("yyyyMMdd");
-                        date4 = dateTimePicker2.Value.AddDays(-hkzq).ToString("yyyyMMdd");
+                        date4 = dateTimePicker2.Value.AddDays(-hkzq).ToString("yyyyMMdd") + "235959";
                         date6 = "";
                         // Month-to-date (date2) is chosen only when the end's year and month are
                         // both not after the start's. For example, 2016-12-05 to 2017-01-10 fails
@@ -328,7 +327,8 @@ namespace Core.TelreNex.Client.Report
 
         private void ultraGrid1_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
         {
-            int hkzq = Convert.ToInt32(RQRQ.Text.ToString().Trim());
+            int hkzq;
+            if (!int.TryParse(RQRQ.Text.ToString().Trim(), out hkzq)) return;
             FrmReport_FJH_LG_Detail frm;
             // These rows open the detail view for production line "0", titled 中板. The next set
             // uses line "1". A row in neither set does nothing on double-click.
