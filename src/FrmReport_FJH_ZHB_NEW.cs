@@ -287,7 +287,12 @@ namespace Core.TelreNex.Client.Report
         /// </summary>
         private void ultraGrid1_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
         {
-            int ZQ = System.Convert.ToInt32(RQRQ.Text.ToString().Trim());
+            int ZQ;
+            if (!int.TryParse(RQRQ.Text.ToString().Trim(), out ZQ))
+            {
+                System.Console.Write("输入入库周期有误，请核实！");
+                return;
+            }
             if ("0".Equals(this.ProdLine.Value))
             {
                 if (e.Row.Index == 2 || e.Row.Index == 3 || e.Row.Index == 8 || e.Row.Index == 9 || e.Row.Index == 10 || e.Row.Index == 13 || e.Row.Index == 14 || e.Row.Index == 15 || e.Row.Index == 17 || e.Row.Index == 18 || e.Row.Index == 19)
