@@ -108,6 +108,7 @@ namespace Core.TelreNex.Client.Report
             if (returnMsg != "")
             {
                 MessageBox.Show(returnMsg);
+                this.bQuery.Enabled = true;
                 return;
             }
 
@@ -235,6 +236,11 @@ namespace Core.TelreNex.Client.Report
                     arrlst.Add((this.uCmb_LX.Value).ToString());
                     string strMessage = "";
                     ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "InsertCcmid", new object[] { arrlst }, ref strMessage);
+                    if (strMessage != "")
+                    {
+                        MessageBox.Show(strMessage);
+                        return;
+                    }
 
                     arrlst.Clear();
                     QueryLG();
@@ -261,13 +267,19 @@ namespace Core.TelreNex.Client.Report
                     arrlst.Add((this.txt_RemarkZG.Value).ToString());
                     string strMessage = "";
                     ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "InsertZG", new object[] { arrlst }, ref strMessage);
+                    if (strMessage != "")
+                    {
+                        MessageBox.Show(strMessage);
+                        return;
+                    }
 
                     arrlst.Clear();
                     QueryZG();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
