@@ -180,9 +180,10 @@ namespace Core.TelreNex.Client.Report
             }
             catch (Exception ex)
             {
-                // Any failure from the dialog or the export is written only to the console. The
-                // user gets no message and the method returns normally.
+                // Any failure from the dialog or the export is written to the console and shown
+                // to the user in a message box, and the method returns normally.
                 System.Console.Write(ex.Message);
+                MessageBox.Show(ex.Message, "导出到Excel文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
