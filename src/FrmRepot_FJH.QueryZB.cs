@@ -151,7 +151,7 @@ namespace Core.TelreNex.Client.Report
 						string DateStr1=" between to_date('"+dateTimePicker3.Value.ToString("yyyy-MM-dd")+"','yyyy-mm-dd') and to_date('"+dateTimePicker4.Value.ToString("yyyy-MM-dd")+" 23:59:59','yyyy-mm-dd hh24:mi:ss')";
 						string DateStr2=dateTimePicker3.Value.AddDays(-PFBASE).ToString("yyyyMMdd")+"-"+dateTimePicker4.Value.AddDays(-PFBASE).ToString("yyyyMMdd");
 						string DateStr3=dateTimePicker3.Value.ToString("yyyyMMdd")+"-"+dateTimePicker4.Value.ToString("yyyyMMdd");
-						string DateStr4=" between to_date('"+dateTimePicker2.Value.ToString("yyyy-MM")+"','yyyy-mm') and to_date('"+dateTimePicker2.Value.ToString("yyyy-MM-dd")+" 23:59:59','yyyy-mm-dd hh24:mi:ss') ";
+						string DateStr4=" between to_date('"+dateTimePicker3.Value.ToString("yyyy-MM")+"','yyyy-mm') and to_date('"+dateTimePicker4.Value.ToString("yyyy-MM-dd")+" 23:59:59','yyyy-mm-dd hh24:mi:ss') ";
 						DataSet ds=ClientCommon._RemotingHelp.ExecuteMethod("FJHReport","Core.TelreNex.Server.Report.Report_FJH",
 							"Report_FJH_ZB_1",
 							new object[]{DateStr,DateStr1,DateStr2,DateStr3,DateStr4},ref _Error)as DataSet;
@@ -223,7 +223,7 @@ namespace Core.TelreNex.Client.Report
 						string DateStr1=" between to_date('"+dateTimePicker5.Value.ToString("yyyy-MM-dd")+"','yyyy-mm-dd') and to_date('"+dateTimePicker6.Value.ToString("yyyy-MM-dd")+" 23:59:59','yyyy-mm-dd hh24:mi:ss')";
 						string DateStr2=dateTimePicker5.Value.AddDays(-PFBASE).ToString("yyyyMMdd")+"-"+dateTimePicker6.Value.AddDays(-PFBASE).ToString("yyyyMMdd");
 						string DateStr3=dateTimePicker5.Value.ToString("yyyyMMdd")+"-"+dateTimePicker6.Value.ToString("yyyyMMdd");
-						string DateStr4=" between to_date('"+dateTimePicker2.Value.ToString("yyyy-MM")+"','yyyy-mm') and to_date('"+dateTimePicker2.Value.ToString("yyyy-MM-dd")+" 23:59:59','yyyy-mm-dd hh24:mi:ss') ";
+						string DateStr4=" between to_date('"+dateTimePicker5.Value.ToString("yyyy-MM")+"','yyyy-mm') and to_date('"+dateTimePicker6.Value.ToString("yyyy-MM-dd")+" 23:59:59','yyyy-mm-dd hh24:mi:ss') ";
 						DataSet ds=ClientCommon._RemotingHelp.ExecuteMethod("FJHReport","Core.TelreNex.Server.Report.Report_FJH",
 							"Report_FJH_ZB_1",
 							new object[]{DateStr,DateStr1,DateStr2,DateStr3,DateStr4},ref _Error)as DataSet;
@@ -335,7 +335,7 @@ namespace Core.TelreNex.Client.Report
 			}
 			catch(Exception e)
 			{
-				Console.Write(e.Message);
+				MessageBox.Show(e.Message);
 			}
 
 		}
