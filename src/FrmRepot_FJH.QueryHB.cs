@@ -325,6 +325,7 @@ namespace Core.TelreNex.Client.Report
             catch (Exception ex)
             {
                 System.Console.Write(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
