@@ -311,6 +311,7 @@ namespace Core.TelreNex.Client.Report
             catch (Exception e)
             {
                 Console.Write(e.Message);
+                MessageBox.Show(e.Message);
             }
         }
         #endregion
