@@ -392,6 +392,20 @@ namespace Core.TelreNex.Client.Report
                             " and to_date('" + dateTimePicker2.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss')- "
                             + schema_name_num;
                     }
+                    if (e.Cell.Row.Cells["TJQ"].Value.ToString() == condition_TJQ2)
+                    {
+                        condition = " between to_date('" + dateTimePicker3.Value.ToString("yyyy-MM-dd")
+                            + "','yyyy-mm-dd')-" + schema_name_num +
+                            " and to_date('" + dateTimePicker4.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss')- "
+                            + schema_name_num;
+                    }
+                    if (e.Cell.Row.Cells["TJQ"].Value.ToString() == condition_TJQ3)
+                    {
+                        condition = " between to_date('" + dateTimePicker5.Value.ToString("yyyy-MM-dd")
+                            + "','yyyy-mm-dd')-" + schema_name_num +
+                            " and to_date('" + dateTimePicker6.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss')- "
+                            + schema_name_num;
+                    }
                     // Unlike the shipment grid, periods two and three are refused only while
                     // checkBox3 or checkBox2, respectively, is checked.
                     if (e.Cell.Row.Cells["TJQ"].Value.ToString() == condition_TJQ2 && checkBox3.Checked)
