@@ -333,6 +333,7 @@ namespace Core.TelreNex.Client.Report
             catch (Exception ex)
             {
                 Console.Write(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
     }
