@@ -117,7 +117,7 @@ namespace Core.TelreNex.Client.Report
             }
             catch (Exception ex)
             {
-                Console.Write(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
