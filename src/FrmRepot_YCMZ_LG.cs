@@ -263,8 +263,10 @@ namespace Core.TelreNex.Client.Report
             catch (System.Exception ex)
             {
                 // Any failure ends up here, including a bad cycle, a missing DATE, RKZQ or
-                // MAKETIME column, or a failed query. It is only written to the console.
+                // MAKETIME column, or a failed query. It is written to the console and shown to
+                // the user.
                 System.Console.Write(ex.Message.ToString());
+                MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }     
         }
     }
