@@ -238,9 +238,9 @@ namespace Core.TelreNex.Client.Report
                 // This is one shared instance from ClientCommon. Its ParentBusy, BusyLocation and
                 // OnComplete settings stay on that object after this method returns.
                 AsyncExecute async = ClientCommon._RemotingHelp.AsyncExecute;
-                // Any exception while setting up or starting the call is swallowed by the empty
-                // catch below. It never reaches the outer catch, so nothing is written to the
-                // console and the user sees no message.
+                // Any exception while setting up or starting the call is caught below and shown
+                // to the user in a message box. It never reaches the outer catch, so nothing is
+                // written to the console.
                 try
                 {
                     // The busy marker is tied to this form while the remote call is pending.
@@ -259,8 +259,10 @@ namespace Core.TelreNex.Client.Report
                     // server class and its method. The filter string is the only parameter.
                     async.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "ZBXB_JT_Query", new object[] { filterstr });
                 }
-                catch (Exception)
-                { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, ex.Message);
+                }
             }
             catch (Exception e0)
             {
