@@ -828,11 +828,12 @@ namespace Core.TelreNex.Client.Report
                     Async.AsyncExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ", "FCC_Query", where);
                     // Query is disabled only after the call is issued, and it is enabled again in
                     // the completion handler on both success and error. If the call throws first,
-                    // the empty catch leaves the button enabled and shows nothing.
+                    // the button stays enabled and the error message is shown.
                     bQuery.Enabled = false;
                 }
-                catch(Exception)
+                catch(Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
             catch(Exception ex)
