@@ -193,7 +193,7 @@ namespace Core.TelreNex.Client.Report
 
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn22 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AVG_WGT");
 
-            Infragistics.Win.UltraWinGrid.SummarySettings ultraGridBand1_SummarySettings1 = new Infragistics.Win.UltraWinGrid.SummarySettings("", Infragistics.Win.UltraWinGrid.SummaryType.Sum, "", "INSTOVEWT1", 3, true, "BATCHPLAN", 0, Infragistics.Win.UltraWinGrid.SummaryPosition.Right, "INSTOVEWT1", 3, true);
+            Infragistics.Win.UltraWinGrid.SummarySettings ultraGridBand1_SummarySettings1 = new Infragistics.Win.UltraWinGrid.SummarySettings("", Infragistics.Win.UltraWinGrid.SummaryType.Sum, null, "INSTOVEWT1", 3, true, "BATCHPLAN", 0, Infragistics.Win.UltraWinGrid.SummaryPosition.Right, "INSTOVEWT1", 3, true);
 
             Infragistics.Win.Appearance ultraGridBand1_SummarySettings1_GroupBySummaryValueAppearance = new Infragistics.Win.Appearance();
 
