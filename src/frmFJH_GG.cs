@@ -156,9 +156,14 @@ namespace Core.TelreNex.Client.Report
                 (DataSet)
                 ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH_YCMZ",
                                                          "FillUrdGrid", new Object[] { strSql }, ref rtnStr);
-            // On failure the grid keeps whatever it showed before and no message is given. A query
+            // On failure the grid is cleared and the error text is shown. A query
             // that matches no rows still binds an empty set.
             if (rtnStr == "") this.ultraGrid1.DataSource = ds;
+            else
+            {
+                this.ultraGrid1.DataSource = null;
+                MessageBox.Show(rtnStr);
+            }
             frmFJH_GG_Load(this, EventArgs.Empty);
 
            
