@@ -911,8 +911,9 @@ namespace Core.TelreNex.Client.Report
         //双击到明细界面 
         private void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
-            // A non-numeric storage cycle throws before any detail screen opens.
-            int rq = Convert.ToInt32(RQRQ.Text.ToString().Trim());
+            // A non-numeric storage cycle opens no detail screen.
+            int rq;
+            if (!int.TryParse(RQRQ.Text.ToString().Trim(), out rq)) return;
             FrmReport_FJH_LG_Detail fm; //炼钢明细界面       
             Frm_ZG_FJHDetail fm1;    //卷材明细
             FrmReport_FJH_ZHB_Detail fm2;  //炼钢、中板明细界面

@@ -222,7 +222,8 @@ namespace Core.TelreNex.Client.Report
         {
             // The cycle is parsed again at click time. If the text was edited after the last
             // query, the detail window can differ from the grid's data.
-            int intIn = Convert.ToInt32(this.ultraTextEditor2.Text.ToString().Trim());
+            int intIn;
+            if (!int.TryParse(this.ultraTextEditor2.Text.ToString().Trim(), out intIn)) return;
             // Row indexes are fixed positions in the server's result. If the server adds or
             // reorders rows, these branches open the wrong detail list.
             if (e.Row.Index == 7 || e.Row.Index == 10 || e.Row.Index == 24 || e.Row.Index == 28)

@@ -632,7 +632,8 @@ namespace Core.TelreNex.Client.Report
 
         private void ultraGrid2_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
         {
-            int period = Convert.ToInt32(this.ultraTextEditor2.Text.ToString().Trim());
+            int period;
+            if (!int.TryParse(this.ultraTextEditor2.Text.ToString().Trim(), out period)) return;
             // Only rows drawn in red open the detail list. All other rows ignore a double-click.
             if (((((e.Row.Index == 3) || (e.Row.Index == 4)) || ((e.Row.Index == 5) || (e.Row.Index == 6)))
                 || (((e.Row.Index == 9) || (e.Row.Index == 12)) || ((e.Row.Index == 14) || (e.Row.Index == 15))))
