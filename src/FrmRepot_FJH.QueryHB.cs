@@ -118,7 +118,7 @@ namespace Core.TelreNex.Client.Report
                         string sql_c_c = (dateTimePicker3.Value.AddDays(-k_day)).ToString("yyyyMMdd") + "-" + (dateTimePicker4.Value.AddDays(-k_day)).ToString("yyyyMMdd");//查询生产单的指标
                         string sql_c_c_c = dateTimePicker3.Value.ToString("yyyyMMdd") + "-" + dateTimePicker4.Value.ToString("yyyyMMdd");
 
-                        string where_d_c = " between to_date('" + dateTimePicker2.Value.ToString("yyyy-MM") + "','yyyy-mm') and to_date('" + dateTimePicker2.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss') ";//当月查询时间段
+                        string where_d_c = " between to_date('" + dateTimePicker3.Value.ToString("yyyy-MM") + "','yyyy-mm') and to_date('" + dateTimePicker4.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss') ";//当月查询时间段
                         //累计生产报表指标之前
                         //标题 客户   日期   型号  生产批次  生产周令 开工日期 入库计划   实际投产量   实际入库量 和    完成率   发料量  接受返修量    返修入库量    返修入库量   成品入库良率     报废数量  实际损失良率  制程良率  工程分析   报废明细 厂商SC      SC扣款报废数量    SC扣款金额    PL扣款报废数量  PL扣款金额         
                         DataSet dst1 = ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH", "Report_FJH_HB_1", new object[] { sql_f, sql_c, sql_c_c, sql_c_c_c, where_d_c }, ref sErr) as DataSet;//1 SQLID 1001
@@ -201,7 +201,7 @@ namespace Core.TelreNex.Client.Report
                         string sql_c_c = (dateTimePicker5.Value.AddDays(-k_day)).ToString("yyyyMMdd") + "-" + (dateTimePicker6.Value.AddDays(-k_day)).ToString("yyyyMMdd");//查询生产单的指标
                         string sql_c_c_c = dateTimePicker5.Value.ToString("yyyyMMdd") + "-" + dateTimePicker6.Value.ToString("yyyyMMdd");
 
-                        string where_d_c = " between to_date('" + dateTimePicker2.Value.ToString("yyyy-MM") + "','yyyy-mm') and to_date('" + dateTimePicker2.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss') ";//当月查询时间段
+                        string where_d_c = " between to_date('" + dateTimePicker5.Value.ToString("yyyy-MM") + "','yyyy-mm') and to_date('" + dateTimePicker6.Value.ToString("yyyy-MM-dd") + " 23:59:59','yyyy-mm-dd hh24:mi:ss') ";//当月查询时间段
                         //累计生产报表指标之前
                         //标题 客户   日期   型号  生产批次  生产周令 开工日期 入库计划   实际投产量   实际入库量 和    完成率   发料量  接受返修量    返修入库量    返修入库量   成品入库良率     报废数量  实际损失良率  制程良率  工程分析   报废明细 厂商SC      SC扣款报废数量    SC扣款金额    PL扣款报废数量  PL扣款金额         
                         DataSet dst1 = ClientCommon._RemotingHelp.ExecuteMethod("FJHReport", "Core.TelreNex.Server.Report.Report_FJH", "Report_FJH_HB_1", new object[] { sql_f, sql_c, sql_c_c, sql_c_c_c, where_d_c }, ref sErr) as DataSet;//1 SQLID 1001
