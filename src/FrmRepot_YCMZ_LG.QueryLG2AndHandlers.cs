@@ -237,7 +237,7 @@ namespace Core.TelreNex.Client.Report
             }
             catch (Exception ex)
             {
-                Console.Write(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
