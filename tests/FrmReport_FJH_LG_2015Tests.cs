@@ -163,6 +163,10 @@ namespace Core.TelreNex.Client.Report.Tests
                     ui.DoubleClickRow("ultraGrid1", row.Key);
                     Assert.Equal(row.Value, seen);
                 }
+                seen.Clear();
+                ui.Get<UltraTextEditor>("RQRQ").Text = "";
+                ui.DoubleClickRow("ultraGrid1", 6);
+                Assert.Empty(seen);
             }
         }
 

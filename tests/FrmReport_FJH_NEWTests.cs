@@ -60,6 +60,8 @@ namespace Core.TelreNex.Client.Report.Tests
                 foreach (int row in new[] { 7, 9, 35, 47 }) ui.DoubleClickRow("ultraGrid1", row);
                 Query(ui, 1);
                 ui.DoubleClickRow("ultraGrid1", 57);
+                ui.Get<UltraTextEditor>("ultraTextEditor2").Text = "";
+                ui.DoubleClickRow("ultraGrid1", 57);
                 Assert.Equal(new[] { "FrmReport_FJH_LG_Detail|3", "Frm_ZG_FJHDetail|1", "FrmReport_FJH_ZHB_Detail|1", "FrmReport_FJH_ZHB_Detail|1", "Frm_ZG_FJHDetail|1" }, seen);
             }
         }

@@ -116,6 +116,12 @@ namespace Core.TelreNex.Client.Report.Tests
                 Assert.Equal(new object[] { "厚板厂" }, Ui.Column(zg, "STEELMAKING_UNIT"));
                 Assert.Equal("检修", zg.Rows[0].Cells["REMARK_ZG"].Value);
                 Assert.Equal(new[] { "请输入日计划切割量！！！", "请输入日计划热送量！！！", "请输入计划未热送量！！！", "请输入日计划热装量！！！", "请输入计划未热装量！！！" }, ui.Messages);
+
+                // A figure that is no number comes back as the server's error, shown, and nothing is stored.
+                ui.Get<UltraTextEditor>("txt_RZ").Text = "七十";
+                ui.Click("btn_Save");
+                Assert.Equal(6, ui.Messages.Count);
+                Assert.Equal(1, zg.Rows.Count);
             }
         }
 

@@ -118,6 +118,28 @@ namespace Core.TelreNex.Client.Report.Tests
             File.Delete(file);
         }
 
+        [Theory]
+        [InlineData("FrmReport_FJH_LZ", "ultraTextEditor2", "ultraGrid2", 2)]
+        [InlineData("FrmReport_FJH_LZ_2015", "ultraTextEditor2", "ultraGrid2", 2)]
+        [InlineData("FrmReport_FJH_RZ_2015", "ultraTextEditor2", "ultraGrid2", 3)]
+        [InlineData("FrmReport_FJH_RZ_NEW", "ultraTextEditor2", "ultraGrid2", 2)]
+        [InlineData("FrmReport_FJH_ZHB_2015", "RQRQ", "ultraGrid1", 5)]
+        [InlineData("FrmReport_FJH_ZHB_NEW", "RQRQ", "ultraGrid1", 2)]
+        public void A_blank_storage_cycle_runs_no_query_and_opens_no_detail(string form, string cycleBox, string gridName, int detailRow)
+        {
+            using (Ui ui = new Ui(form))
+            {
+                UltraGrid grid = Query(ui, cycleBox, gridName);
+                object shown = grid.DataSource;
+                ui.Get<TextBoxBase>(cycleBox).Text = "";
+                ui.Click("bQuery");
+                ui.DoubleClickRow(gridName, detailRow);
+                Application.DoEvents();
+                Assert.Same(shown, grid.DataSource);
+                Assert.Empty(ui.Opened);
+            }
+        }
+
         [Fact]
         public void Plate_report_2015_opens_the_medium_or_heavy_plate_list_by_row()
         {
