@@ -310,6 +310,7 @@ namespace Core.TelreNex.Client.Report
             catch (Exception ex)
             {
                 Console.Write(ex.Message);
+                MessageBox.Show(ex.Message, "导出到Excel文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

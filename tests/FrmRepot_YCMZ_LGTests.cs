@@ -171,6 +171,9 @@ namespace Core.TelreNex.Client.Report.Tests
                     var sheet = new HSSFWorkbook(stream).GetSheetAt(0);
                     Assert.Contains("套材", Enumerable.Range(0, 5).Select(r => sheet.GetRow(r)).Where(r => r != null).SelectMany(r => r.Cells).Select(c => c.ToString()));
                 }
+                using (File.Open(file, FileMode.Open, FileAccess.Read, FileShare.None))
+                    ui.Click("bExc");
+                Assert.Equal(2, ui.Messages.Count); // the dialog's overwrite question, then the failure
                 File.Delete(file);
                 ui.Click("button1");
                 Assert.True(ui.Form.IsDisposed || !ui.Form.Visible);
